@@ -1,0 +1,1144 @@
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// Valid only when both presence bytes, at offsets 10 and 18, are nonzero. A range with just
+    /// one of them set counts as invalid.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lhb(cc.WavelengthRange* range)
+    {
+        byte startSet;
+        byte incrementSet;
+        startSet = (*((byte*)range + 10));
+        incrementSet = (*((byte*)range + 18));
+        if (((startSet != 0) && (incrementSet != 0)))
+        {
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// The narrow file-name, wide file-name, string and stream overloads all forward to tzf with
+    /// the same ap_debug_error. Only the type of the second argument differs.
+    /// </summary>
+    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzf(range, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzf(range, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzf(range, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzf(range, ar_sos, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lhe(cc.WavelengthRange* range, lmx.c_xml_writer* ar_writer)
+    {
+        return 0;
+    }
+
+    /// <summary>
+    /// All three overloads forward to tzg. The c_any_info form passes ar_any_info in place of a
+    /// file name.
+    /// </summary>
+    internal static lmx.elmx_error lhf(cc.WavelengthRange* range, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzg(range, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lhf(cc.WavelengthRange* range, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzg(range, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lhf(cc.WavelengthRange* range, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzg(range, ar_any_info, ap_debug_error);
+    }
+
+    /// <summary>
+    /// Passes the 32-bit words at offsets 32 and 36 of the helper to lhm, in that order. lhi hands
+    /// the same pair to lhn.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lhh(cc.db.__l2.WavelengthRange_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return lhm((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+    }
+
+    internal static lmx.elmx_error lhi(cc.db.__l2.WavelengthRange_unmarshal_helper* helper)
+    {
+        return lhn((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lhj(cc.db.__l2.WavelengthRange_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lho(cc.WavelengthRange* range, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
+    {
+        return true;
+    }
+
+    /// <summary>
+    /// Puts the illuminant in the no-choice state by clearing the slot at offset 8 and setting the
+    /// kind at offset 4 to 2. lii reports kind 2 as unset, and lij refuses to write it.
+    /// </summary>
+    internal static void lhr(cc.anon_Illuminant* illuminant)
+    {
+        *((int*)((byte*)illuminant + 8)) = 0;
+        *((int*)((byte*)illuminant + 4)) = 2;
+    }
+
+    internal static cc.anon_Illuminant* lib(cc.anon_Illuminant* source)
+    {
+        cc.anon_Illuminant* memory;
+        bool constructed;
+        memory = (cc.anon_Illuminant*)@new(12u);
+        constructed = false;
+        cc.anon_Illuminant* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = lhp(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Set only after lhp returns. If lhp throws, the finally block frees the 12 bytes so
+            // the partly built copy does not leak, and the exception still propagates.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 12u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Reads the slot at offset 8 without checking the kind at offset 4. Through aarq, lie runs
+    /// first, so the slot holds the aam object made for kind 0. Called directly, pbj gets whatever
+    /// the slot currently holds.
+    /// </summary>
+    internal static cc.Illuminant* lic(cc.anon_Illuminant* illuminant)
+    {
+        int choice;
+        cc.Illuminant* result;
+        choice = (*((int*)((byte*)illuminant + 8)));
+        result = pbj(choice);
+        return result;
+    }
+
+    internal static cc.Illuminant* aarq(cc.anon_Illuminant* illuminant)
+    {
+        cc.Illuminant* result;
+        // Order matters here: lie must switch the kind to 0 before lic reads offset 8.
+        lie(illuminant);
+        result = lic(illuminant);
+        return result;
+    }
+
+    internal static void lie(cc.anon_Illuminant* illuminant)
+    {
+        int kind;
+        kind = (*((int*)((byte*)illuminant + 4)));
+        // When the kind is already 0 nothing is done, so the object at offset 8 is kept rather
+        // than rebuilt.
+        if ((kind != 0))
+        {
+            // lhu sees the old choice before the new object is allocated. If @new or lhv throws,
+            // control leaves lie before the writes below, so offsets 4 and 8 keep their previous
+            // values.
+            lhu(illuminant);
+            lmx.aam* memory;
+            bool constructed;
+            memory = (lmx.aam*)@new(12u);
+            constructed = false;
+            lmx.aam* created;
+            try
+            {
+                if ((memory != null))
+                {
+                    created = lhv(memory);
+                }
+                else
+                {
+                    created = null;
+                }
+                constructed = true;
+            }
+            finally
+            {
+                if (!(constructed))
+                {
+                    delete((void*)(memory), 12u);
+                }
+            }
+            *((int*)((byte*)illuminant + 8)) = (int)created;
+            *((int*)((byte*)illuminant + 4)) = 0;
+        }
+    }
+
+    /// <summary>
+    /// Like lic, this does no kind check. aars runs lih first so that the slot holds the aan object
+    /// made for kind 1.
+    /// </summary>
+    internal static cc.CustomIlluminant* lif(cc.anon_Illuminant* illuminant)
+    {
+        int choice;
+        cc.CustomIlluminant* result;
+        choice = (*((int*)((byte*)illuminant + 8)));
+        result = pbf(choice);
+        return result;
+    }
+
+    internal static cc.CustomIlluminant* aars(cc.anon_Illuminant* illuminant)
+    {
+        cc.CustomIlluminant* result;
+        // lih must run before lif so that the slot matches kind 1.
+        lih(illuminant);
+        result = lif(illuminant);
+        return result;
+    }
+
+    internal static void lih(cc.anon_Illuminant* illuminant)
+    {
+        int kind;
+        kind = (*((int*)((byte*)illuminant + 4)));
+        // When the kind is already 1, the object at offset 8 is kept as it is.
+        if ((kind != 1))
+        {
+            // Same order as lie: lhu sees the old choice first. A throw from @new or lhw leaves
+            // offsets 4 and 8 unchanged.
+            lhu(illuminant);
+            lmx.aan* memory;
+            bool constructed;
+            memory = (lmx.aan*)@new(12u);
+            constructed = false;
+            lmx.aan* created;
+            try
+            {
+                if ((memory != null))
+                {
+                    created = lhw(memory);
+                }
+                else
+                {
+                    created = null;
+                }
+                constructed = true;
+            }
+            finally
+            {
+                if (!(constructed))
+                {
+                    delete((void*)(memory), 12u);
+                }
+            }
+            *((int*)((byte*)illuminant + 8)) = (int)created;
+            *((int*)((byte*)illuminant + 4)) = 1;
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lii(cc.anon_Illuminant* illuminant)
+    {
+        int kind;
+        int isSet;
+        kind = (*((int*)((byte*)illuminant + 4)));
+        // Kinds 0 and 1 both count as set. Only the value 2 written by lhr counts as unset.
+        if ((kind != 2))
+        {
+            isSet = 1;
+        }
+        else
+        {
+            isSet = 0;
+        }
+        return isSet != 0;
+    }
+
+    internal static lmx.elmx_error lij(cc.anon_Illuminant* illuminant, lmx.c_xml_writer* ar_writer, sbyte* ap_name)
+    {
+        int kind;
+        lmx.elmx_error result;
+        kind = (*((int*)((byte*)illuminant + 4)));
+        // With no choice made, error 46 is returned before lik runs, so nothing reaches ar_writer.
+        if ((kind == 2))
+        {
+            return (lmx.elmx_error)46;
+        }
+        result = lik(illuminant, ar_writer);
+        return result;
+    }
+
+    internal static void lip(cc.Tag* tag)
+    {
+    }
+
+    /// <summary>
+    /// Assigns the two ls members at offsets 4 and 36 of ar_rhs into tag in place. Nothing is
+    /// allocated here.
+    /// </summary>
+    internal static void lis(cc.Tag* tag, cc.Tag* ar_rhs)
+    {
+        jdf(((lmx.ls*)((byte*)tag + 4)), ((lmx.ls*)((byte*)ar_rhs + 4)));
+        jdf(((lmx.ls*)((byte*)tag + 36)), ((lmx.ls*)((byte*)ar_rhs + 36)));
+    }
+
+    internal static cc.Tag* liu(cc.Tag* source)
+    {
+        cc.Tag* memory;
+        bool constructed;
+        memory = (cc.Tag*)@new(68u);
+        constructed = false;
+        cc.Tag* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = lin(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Same guard as lib, for the 68-byte Tag block: a throw from lin frees the block.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 68u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Both presence bytes, at offsets 32 and 64, must be nonzero for the tag to be valid.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool liv(cc.Tag* tag)
+    {
+        byte nameSet;
+        byte valueSet;
+        nameSet = (*((byte*)tag + 32));
+        valueSet = (*((byte*)tag + 64));
+        if (((nameSet != 0) && (valueSet != 0)))
+        {
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Same four-way forwarding as lhc, here to tzj.
+    /// </summary>
+    internal static lmx.elmx_error liw(cc.Tag* tag, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzj(tag, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error liw(cc.Tag* tag, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzj(tag, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error liw(cc.Tag* tag, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzj(tag, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error liw(cc.Tag* tag, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzj(tag, ar_sos, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error liy(cc.Tag* tag, lmx.c_xml_writer* ar_writer)
+    {
+        return 0;
+    }
+
+    /// <summary>
+    /// Same three-way forwarding as lhf, here to tzk.
+    /// </summary>
+    internal static lmx.elmx_error liz(cc.Tag* tag, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzk(tag, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error liz(cc.Tag* tag, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzk(tag, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error liz(cc.Tag* tag, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzk(tag, ar_any_info, ap_debug_error);
+    }
+
+    /// <summary>
+    /// The same pair of words, at offsets 32 and 36, is handed to ljg here and to ljh in ljc.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ljb(cc.cu.__l2.Tag_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return ljg((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+    }
+
+    internal static lmx.elmx_error ljc(cc.cu.__l2.Tag_unmarshal_helper* helper)
+    {
+        return ljh((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ljd(cc.cu.__l2.Tag_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lji(cc.Tag* tag, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
+    {
+        return true;
+    }
+
+    internal static void ljl(cc.Substrate* substrate)
+    {
+    }
+
+    /// <summary>
+    /// Only the ls member at offset 4 is assigned.
+    /// </summary>
+    internal static void ljo(cc.Substrate* substrate, cc.Substrate* ar_rhs)
+    {
+        jdf(((lmx.ls*)((byte*)substrate + 4)), ((lmx.ls*)((byte*)ar_rhs + 4)));
+    }
+
+    /// <summary>
+    /// Same four-way forwarding, to tzl.
+    /// </summary>
+    internal static lmx.elmx_error ljr(cc.Substrate* substrate, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzl(substrate, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error ljr(cc.Substrate* substrate, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzl(substrate, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error ljr(cc.Substrate* substrate, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzl(substrate, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error ljr(cc.Substrate* substrate, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzl(substrate, ar_sos, ap_debug_error);
+    }
+
+    /// <summary>
+    /// Same three-way forwarding, to tzm.
+    /// </summary>
+    internal static lmx.elmx_error ljt(cc.Substrate* substrate, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzm(substrate, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error ljt(cc.Substrate* substrate, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzm(substrate, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error ljt(cc.Substrate* substrate, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzm(substrate, ar_any_info, ap_debug_error);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool ljv(cc.cs.__l2.Substrate_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return false;
+    }
+
+    internal static lmx.elmx_error ljw(cc.cs.__l2.Substrate_unmarshal_helper* helper)
+    {
+        return 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lka(cc.Substrate* substrate, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
+    {
+        return false;
+    }
+
+    internal static lmx.elmx_error lkb(cc.Substrate* substrate, lmx.c_xml_reader* ar_reader)
+    {
+        return 0;
+    }
+
+    internal static void lkf(cc.SerialNumber* serialNumber)
+    {
+    }
+
+    internal static void lki(cc.SerialNumber* serialNumber, cc.SerialNumber* ar_rhs)
+    {
+    }
+
+    /// <summary>
+    /// Same four-way forwarding, to tzn.
+    /// </summary>
+    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzn(serialNumber, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzn(serialNumber, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzn(serialNumber, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzn(serialNumber, ar_sos, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lkm(cc.SerialNumber* serialNumber, lmx.c_xml_writer* ar_writer)
+    {
+        return 0;
+    }
+
+    /// <summary>
+    /// Same three-way forwarding, to tzo.
+    /// </summary>
+    internal static lmx.elmx_error lkn(cc.SerialNumber* serialNumber, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzo(serialNumber, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lkn(cc.SerialNumber* serialNumber, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzo(serialNumber, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lkn(cc.SerialNumber* serialNumber, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzo(serialNumber, ar_any_info, ap_debug_error);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lkp(cc.cm.__l2.SerialNumber_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return false;
+    }
+
+    internal static lmx.elmx_error lkq(cc.cm.__l2.SerialNumber_unmarshal_helper* helper)
+    {
+        return 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lkr(cc.cm.__l2.SerialNumber_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return true;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lku(cc.SerialNumber* serialNumber, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
+    {
+        return false;
+    }
+
+    internal static lmx.elmx_error lkv(cc.SerialNumber* serialNumber, lmx.c_xml_reader* ar_reader)
+    {
+        return 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lkw(cc.SerialNumber* serialNumber, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
+    {
+        return true;
+    }
+
+    /// <summary>
+    /// Checks a value that has already been read. Error code 35 goes to ikr only when wmz rejects
+    /// ar_v; an accepted value returns 0 without calling ikr.
+    /// </summary>
+    internal static lmx.elmx_error lkx(lmx.c_xml_reader* ar_reader, std.ig* ar_v)
+    {
+        bool isValid;
+        lmx.elmx_error error;
+        isValid = wmz(ar_v);
+        if (!(isValid))
+        {
+            // ikr decides whether the failed check stops reading. A nonzero result is passed back,
+            // while zero lets this function report success even though wmz rejected the value.
+            error = ikr(ar_reader, (lmx.elmx_error)35);
+            if ((error != 0))
+            {
+                return error;
+            }
+        }
+        return 0;
+    }
+
+    internal static lmx.elmx_error lky(lmx.c_xml_reader* ar_reader, lmx.c_binary* ar_v)
+    {
+        return 0;
+    }
+
+    internal static void llo(cc.PrivateSpectrum* spectrum)
+    {
+    }
+
+    /// <summary>
+    /// Reinterprets both pointers as ajp and assigns through qfy, then returns target so calls can
+    /// chain. llu takes the same ajp path for aas.
+    /// </summary>
+    internal static lmx.aap* llr(lmx.aap* target, lmx.aap* source)
+    {
+        qfy(((lmx.ajp*)target), ((lmx.ajp*)source));
+        return target;
+    }
+
+    /// <summary>
+    /// Same pattern, with the ajo view and qff.
+    /// </summary>
+    internal static lmx.aaq* lls(lmx.aaq* target, lmx.aaq* source)
+    {
+        qff(((lmx.ajo*)target), ((lmx.ajo*)source));
+        return target;
+    }
+
+    /// <summary>
+    /// Same pattern, with the ajm view and qdx.
+    /// </summary>
+    internal static lmx.aar* llt(lmx.aar* target, lmx.aar* source)
+    {
+        qdx(((lmx.ajm*)target), ((lmx.ajm*)source));
+        return target;
+    }
+
+    internal static lmx.aas* llu(lmx.aas* target, lmx.aas* source)
+    {
+        qfy(((lmx.ajp*)target), ((lmx.ajp*)source));
+        return target;
+    }
+
+    internal static cc.PrivateSpectrum* llx(cc.PrivateSpectrum* source)
+    {
+        cc.PrivateSpectrum* memory;
+        bool constructed;
+        memory = (cc.PrivateSpectrum*)@new(168u);
+        constructed = false;
+        cc.PrivateSpectrum* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = llc(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Same guard for the 168-byte block: a throw from llc frees it before the exception
+            // leaves llx.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 168u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Stores value as a 16-bit field at offset 112 (108 + 4) and marks it present with the byte at
+    /// 114 (108 + 6). Any ushort from 0 to 65535 is accepted and the result is always 0. For
+    /// example, value 400 puts 400 into bytes 112–113 and 1 into byte 114.
+    /// </summary>
+    internal static lmx.elmx_error lly(cc.PrivateSpectrum* spectrum, ushort value)
+    {
+        *((ushort*)((byte*)spectrum + 108 + 4)) = value;
+        *((sbyte*)((byte*)spectrum + 108 + 6)) = 1;
+        return 0;
+    }
+
+    /// <summary>
+    /// All three presence bytes, at 64, 144 and 164, must be nonzero. Any single zero makes the
+    /// spectrum invalid.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool llz(cc.PrivateSpectrum* spectrum)
+    {
+        byte firstSet;
+        byte secondSet;
+        byte thirdSet;
+        firstSet = (*((byte*)spectrum + 64));
+        secondSet = (*((byte*)spectrum + 144));
+        thirdSet = (*((byte*)spectrum + 164));
+        if ((((firstSet != 0) && (secondSet != 0)) && (thirdSet != 0)))
+        {
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Same four-way forwarding, to tzq.
+    /// </summary>
+    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzq(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzq(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzq(spectrum, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzq(spectrum, ar_sos, ap_debug_error);
+    }
+
+    /// <summary>
+    /// Same three-way forwarding, to tzr.
+    /// </summary>
+    internal static lmx.elmx_error lmd(cc.PrivateSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzr(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lmd(cc.PrivateSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzr(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lmd(cc.PrivateSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzr(spectrum, ar_any_info, ap_debug_error);
+    }
+
+    /// <summary>
+    /// The words at offsets 32 and 36 go to lmk here and to lml in lmg.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lmf(cc.cd.__l2.PrivateSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return lmk((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+    }
+
+    internal static lmx.elmx_error lmg(cc.cd.__l2.PrivateSpectrum_unmarshal_helper* helper)
+    {
+        return lml((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+    }
+
+    internal static void lmp(cc.PrivateColorValues* values)
+    {
+    }
+
+    internal static cc.PrivateColorValues* lmu(cc.PrivateColorValues* source)
+    {
+        cc.PrivateColorValues* memory;
+        bool constructed;
+        memory = (cc.PrivateColorValues*)@new(160u);
+        constructed = false;
+        cc.PrivateColorValues* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = lmn(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Same guard for the 160-byte block, freed if lmn throws.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 160u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Same rule as llz, with the presence bytes at 64, 136 and 156.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lmv(cc.PrivateColorValues* values)
+    {
+        byte firstSet;
+        byte secondSet;
+        byte thirdSet;
+        firstSet = (*((byte*)values + 64));
+        secondSet = (*((byte*)values + 136));
+        thirdSet = (*((byte*)values + 156));
+        if ((((firstSet != 0) && (secondSet != 0)) && (thirdSet != 0)))
+        {
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Same four-way forwarding, to tzs.
+    /// </summary>
+    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzs(values, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzs(values, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzs(values, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzs(values, ar_sos, ap_debug_error);
+    }
+
+    /// <summary>
+    /// Same three-way forwarding, to tzt.
+    /// </summary>
+    internal static lmx.elmx_error lna(cc.PrivateColorValues* values, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzt(values, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lna(cc.PrivateColorValues* values, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzt(values, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lna(cc.PrivateColorValues* values, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzt(values, ar_any_info, ap_debug_error);
+    }
+
+    /// <summary>
+    /// The words at offsets 32 and 36 go to lnh here and to lni in lnd.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lnc(cc.cb.__l2.PrivateColorValues_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return lnh((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+    }
+
+    internal static lmx.elmx_error lnd(cc.cb.__l2.PrivateColorValues_unmarshal_helper* helper)
+    {
+        return lni((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+    }
+
+    internal static void lno(cc.ReflectanceSpectrum* spectrum)
+    {
+    }
+
+    internal static cc.ReflectanceSpectrum* lnt(cc.ReflectanceSpectrum* source)
+    {
+        cc.ReflectanceSpectrum* memory;
+        bool constructed;
+        memory = (cc.ReflectanceSpectrum*)@new(136u);
+        constructed = false;
+        cc.ReflectanceSpectrum* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = lnm(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Same guard for the 136-byte block, freed if lnm throws.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 136u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Same layout as lly, but the block starts at offset 76, so the value goes to 80 (76 + 4) and
+    /// the presence byte to 82 (76 + 6). There is no range check and the result is always 0.
+    /// </summary>
+    internal static lmx.elmx_error lnu(cc.ReflectanceSpectrum* spectrum, ushort value)
+    {
+        *((ushort*)((byte*)spectrum + 76 + 4)) = value;
+        *((sbyte*)((byte*)spectrum + 76 + 6)) = 1;
+        return 0;
+    }
+
+    /// <summary>
+    /// Same four-way forwarding, to tzu.
+    /// </summary>
+    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzu(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzu(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzu(spectrum, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzu(spectrum, ar_sos, ap_debug_error);
+    }
+
+    /// <summary>
+    /// Same three-way forwarding, to tzv.
+    /// </summary>
+    internal static lmx.elmx_error lnz(cc.ReflectanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzv(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lnz(cc.ReflectanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzv(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lnz(cc.ReflectanceSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzv(spectrum, ar_any_info, ap_debug_error);
+    }
+
+    /// <summary>
+    /// The words at offsets 32 and 36 go to log here and to loh in loc.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool lob(cc.ck.__l2.ReflectanceSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return log((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+    }
+
+    internal static lmx.elmx_error loc(cc.ck.__l2.ReflectanceSpectrum_unmarshal_helper* helper)
+    {
+        return loh((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+    }
+
+    internal static void lol(cc.TransmittanceSpectrum* spectrum)
+    {
+    }
+
+    internal static cc.TransmittanceSpectrum* loq(cc.TransmittanceSpectrum* source)
+    {
+        cc.TransmittanceSpectrum* memory;
+        bool constructed;
+        memory = (cc.TransmittanceSpectrum*)@new(136u);
+        constructed = false;
+        cc.TransmittanceSpectrum* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = loj(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Same guard for the 136-byte block, freed if loj throws.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 136u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Value at offset 80 and presence byte at 82, as in lnu. Always returns 0.
+    /// </summary>
+    internal static lmx.elmx_error lor(cc.TransmittanceSpectrum* spectrum, ushort value)
+    {
+        *((ushort*)((byte*)spectrum + 76 + 4)) = value;
+        *((sbyte*)((byte*)spectrum + 76 + 6)) = 1;
+        return 0;
+    }
+
+    /// <summary>
+    /// Same four-way forwarding, to tzw.
+    /// </summary>
+    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzw(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzw(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzw(spectrum, ap_string, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzw(spectrum, ar_sos, ap_debug_error);
+    }
+
+    /// <summary>
+    /// Same three-way forwarding, to tzx.
+    /// </summary>
+    internal static lmx.elmx_error low(cc.TransmittanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzx(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error low(cc.TransmittanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzx(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error low(cc.TransmittanceSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzx(spectrum, ar_any_info, ap_debug_error);
+    }
+
+    /// <summary>
+    /// The words at offsets 32 and 36 go to lpd here and to lpe in loz.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool loy(cc.cy.__l2.TransmittanceSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return lpd((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+    }
+
+    internal static lmx.elmx_error loz(cc.cy.__l2.TransmittanceSpectrum_unmarshal_helper* helper)
+    {
+        return lpe((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+    }
+
+    internal static void lpi(cc.EmissiveSpectrum* spectrum)
+    {
+    }
+
+    internal static cc.EmissiveSpectrum* lpn(cc.EmissiveSpectrum* source)
+    {
+        cc.EmissiveSpectrum* memory;
+        bool constructed;
+        memory = (cc.EmissiveSpectrum*)@new(136u);
+        constructed = false;
+        cc.EmissiveSpectrum* copy;
+        try
+        {
+            if ((memory != null))
+            {
+                copy = lpg(memory, source);
+            }
+            else
+            {
+                copy = null;
+            }
+            // Same guard for the 136-byte block, freed if lpg throws.
+            constructed = true;
+        }
+        finally
+        {
+            if (!(constructed))
+            {
+                delete((void*)(memory), 136u);
+            }
+        }
+        return copy;
+    }
+
+    /// <summary>
+    /// Value at offset 80 and presence byte at 82, as in lnu. Always returns 0.
+    /// </summary>
+    internal static lmx.elmx_error lpo(cc.EmissiveSpectrum* spectrum, ushort value)
+    {
+        *((ushort*)((byte*)spectrum + 76 + 4)) = value;
+        *((sbyte*)((byte*)spectrum + 76 + 6)) = 1;
+        return 0;
+    }
+
+    /// <summary>
+    /// Same forwarding pattern, to tzy.
+    /// </summary>
+    internal static lmx.elmx_error lpq(cc.EmissiveSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzy(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lpq(cc.EmissiveSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzy(spectrum, ac_file_name, ap_debug_error);
+    }
+
+    internal static lmx.elmx_error lpq(cc.EmissiveSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return tzy(spectrum, ap_string, ap_debug_error);
+    }
+
+}

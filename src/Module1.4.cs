@@ -1,0 +1,133 @@
+internal partial class Module1
+{
+    /// <summary>
+    /// When wlq rejects the value, code 35 goes through ikr. Only a non-zero result from ikr stops
+    /// the read; otherwise the value is accepted and success is returned.
+    /// </summary>
+    internal static unsafe lmx.elmx_error kqf(lmx.c_xml_reader* ar_reader, std.ig* ar_v)
+    {
+        if (!wlq(ar_v))
+        {
+            var a = ikr(ar_reader, (lmx.elmx_error)35);
+            if (a != 0)
+            {
+                return a;
+            }
+        }
+
+        return (lmx.elmx_error)0;
+    }
+
+    internal static unsafe lmx.elmx_error kqg(lmx.c_xml_reader* ar_reader, lmx.c_datetime* ar_v)
+    {
+        // Returns success without reading or changing ar_v.
+        return (lmx.elmx_error)0;
+    }
+
+    internal static unsafe void kqp(cc.CreationDate* a)
+    {
+    }
+
+    internal static unsafe lmx.aaj* kqs(lmx.aaj* dt0_, lmx.aaj* dt1_)
+    {
+        // Returns dt0_ after qfy so calls can be chained.
+        qfy((lmx.ajp*)dt0_, (lmx.ajp*)dt1_);
+        return dt0_;
+    }
+
+    internal static unsafe cc.CreationDate* kqv(cc.CreationDate* A_0)
+    {
+        // The 44-byte block is freed only when kqk throws. A null allocation returns null.
+        var t = (cc.CreationDate*)@new(44u);
+        var flag = false;
+        cc.CreationDate* result;
+        try
+        {
+            if (t != null)
+            {
+                result = kqk(t, A_0);
+                flag = true;
+            }
+            else
+            {
+                result = null;
+                flag = true;
+            }
+        }
+        finally
+        {
+            if (!flag)
+            {
+                delete((void*)t, 44u);
+            }
+        }
+
+        return result;
+    }
+
+    /// <summary>
+    /// The kqw overloads take a narrow name, a wide name, a string or a stream, and all of them
+    /// forward to txy.
+    /// </summary>
+    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return txy(a, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return txy(a, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return txy(a, ap_string, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return txy(a, ar_sos, ap_debug_error);
+    }
+
+    /// <summary>
+    /// The kqy overloads forward to txz.
+    /// </summary>
+    internal static unsafe lmx.elmx_error kqy(cc.CreationDate* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return txz(a, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error kqy(cc.CreationDate* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return txz(a, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error kqy(cc.CreationDate* a, lmx.c_any_info* ar_any_info,
+        lmx.s_debug_error* ap_debug_error)
+    {
+        return txz(a, ar_any_info, ap_debug_error);
+    }
+
+    internal static unsafe bool kra(cc.ah.__l2.CreationDate_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
+    {
+        // Always false, so this helper never sets ap_error.
+        return false;
+    }
+
+    internal static unsafe lmx.elmx_error krb(cc.ah.__l2.CreationDate_unmarshal_helper* a)
+    {
+        // krb and krg always return success.
+        return (lmx.elmx_error)0;
+    }
+
+    internal static unsafe bool krf(cc.CreationDate* a, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
+    {
+        // Always false, whatever the reader holds.
+        return false;
+    }
+
+    internal static unsafe lmx.elmx_error krg(cc.CreationDate* a, lmx.c_xml_reader* ar_reader)
+    {
+        return (lmx.elmx_error)0;
+    }
+}

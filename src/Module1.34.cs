@@ -2,18 +2,6 @@ using System;
 
 internal unsafe partial class Module1
 {
-    /// <summary>
-    /// The count p2 is in bytes, not elements. Source and destination may overlap, since memmove
-    /// copies as if through a temporary buffer. It returns p0 unchanged, and the backward helpers
-    /// below pass that value straight back to their callers.
-    /// </summary>
-    [System.Runtime.InteropServices.DllImport("msvcrt.dll", EntryPoint = "memmove", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-    internal static extern void* memmove(
-        void* p0,
-        void* p1,
-        uint p2);
 
     /// <summary>
     /// Forward copy of a run of ColorCMYKPlusN record pointers. The tag only selects this overload

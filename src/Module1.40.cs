@@ -5,19 +5,6 @@ using System.Security;
 
 partial class Module1
 {
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern unsafe void delete(void* p0, uint p1);
-
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern unsafe void delete(void* p0);
-
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
-
     internal static unsafe std._Really_trivial_ptr_iterator_tag* wto(std._Really_trivial_ptr_iterator_tag* a, byte** A_0, byte** A_1)
     {
       return a;

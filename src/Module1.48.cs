@@ -6,15 +6,6 @@ using System.Security;
 partial class Module1
 {
     /// <summary>
-    /// SuppressUnmanagedCodeSecurity skips the runtime's permission stack walk on each call. Cdecl
-    /// matches the way the C runtime exports this function.
-    /// </summary>
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [DllImport("msvcrt.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError = true)]
-    internal unsafe static extern void* memmove(void* p0, void* p1, uint p2);
-
-    /// <summary>
     /// Forwards to kif, passing the list pointer itself as the allocator pointer.
     /// </summary>
     internal unsafe static std.oq* zzq(std.ku* self, std.oq* _First, std.oq* _Last, std.oq* _Dest)

@@ -68,7 +68,7 @@ internal partial class Module1
         // If _Bytes is within 35 of uint.MaxValue, the addition wraps. The request is then pinned
         // to uint.MaxValue so the allocation fails instead of returning a tiny block.
         uint requestSize = paddedSize < _Bytes ? uint.MaxValue : paddedSize;
-        uint blockAddress = @new(requestSize);
+        uint blockAddress = (uint)@new(requestSize);
         // A zero address means allocation failed. _invalid_parameter_noinfo_noreturn does not
         // return, so execution never reaches the alignment step with a null base.
         if (blockAddress == 0)

@@ -357,6 +357,7 @@ namespace std
     internal struct lx { }
     internal struct mx { }
     internal struct nx { }
+    internal struct og { }
     internal struct oh { }
     internal struct oi { }
     internal struct oj { }

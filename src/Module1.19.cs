@@ -64,7 +64,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static lmx.adh* ConstructCustomAttributeValueContainer(lmx.adh* container)
 	{
-		*(void**)container = hot;
+		*(int*)container = hot;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -126,7 +126,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.adg* ConstructCustomAttributeStringContainer(lmx.adg* container)
 	{
-		*(void**)container = hou;
+		*(int*)container = hou;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -180,7 +180,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.adf* ConstructOpacityContainer(lmx.adf* container)
 	{
-		*(void**)container = hov;
+		*(int*)container = hov;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -235,7 +235,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.ade* ConstructGlossContainer(lmx.ade* container)
 	{
-		*(void**)container = how;
+		*(int*)container = how;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -733,7 +733,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.acv* ConstructMultiAngleTypeContainer(lmx.acv* container)
 	{
-		*(void**)container = hoz;
+		*(int*)container = hoz;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -811,7 +811,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.act* ConstructBrdfAngleContainer(lmx.act* container)
 	{
-		*(void**)container = hpa;
+		*(int*)container = hpa;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -873,7 +873,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.acr* ConstructColorantContainer(lmx.acr* container)
 	{
-		*(void**)container = hpb;
+		*(int*)container = hpb;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -935,7 +935,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.acq* ConstructTagContainer(lmx.acq* container)
 	{
-		*(void**)container = hpc;
+		*(int*)container = hpc;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;
@@ -973,7 +973,7 @@ internal partial class Module1
 
 	internal unsafe static lmx.acn* ConstructDeviceColorValuesContainer(lmx.acn* container)
 	{
-		*(void**)container = hpd;
+		*(int*)container = hpd;
 		void** vector = (void**)((byte*)container + 4);
 		vector[0] = null;
 		vector[1] = null;

@@ -161,7 +161,7 @@ internal partial class Module1 {
         return a;
     }
     internal static unsafe lmx.abt* ConstructColorDifferenceValuesHolder(lmx.abt* a) {
-        *(void**)a = hpe;
+        *(int*)a = hpe;
         std.aop* b = (std.aop*)((byte*)a + 4);
         *(int*)b = 0;
         *(int*)((byte*)b + 4) = 0;
@@ -210,7 +210,7 @@ internal partial class Module1 {
         return a;
     }
     internal static unsafe lmx.abr* ConstructColorValuesHolder(lmx.abr* a) {
-        *(void**)a = hpf;
+        *(int*)a = hpf;
         std.aoq* b = (std.aoq*)((byte*)a + 4);
         *(int*)b = 0;
         *(int*)((byte*)b + 4) = 0;
@@ -243,7 +243,7 @@ internal partial class Module1 {
         return a;
     }
     internal static unsafe lmx.abo* ConstructPrivateColorValuesHolder(lmx.abo* a) {
-        *(void**)a = hpg;
+        *(int*)a = hpg;
         std.aor* b = (std.aor*)((byte*)a + 4);
         *(int*)b = 0;
         *(int*)((byte*)b + 4) = 0;
@@ -255,7 +255,7 @@ internal partial class Module1 {
         return a;
     }
     internal static unsafe lmx.abn* ConstructPrivateSpectrumHolder(lmx.abn* a) {
-        *(void**)a = hph;
+        *(int*)a = hph;
         std.aos* b = (std.aos*)((byte*)a + 4);
         *(int*)b = 0;
         *(int*)((byte*)b + 4) = 0;

@@ -607,7 +607,7 @@ internal unsafe partial class Module1
     {
         *(int*)((byte*)__this + 4) = *ar_v;
         *((byte*)__this + 8) = 1;
-        return lmx.elmx_error._ELMX_OK;
+        return lmx.elmx_error.ELMX_OK;
     }
 
     internal static std.aji* operator_assign(std.aji* __this, cc.SpectralPoint* _Ptr)
@@ -804,7 +804,7 @@ internal unsafe partial class Module1
         // always _ELMX_OK.
         wmv((lmx.c_binary*)((byte*)__this + 4), ar_v);
         *((byte*)__this + 16) = 1;
-        return lmx.elmx_error._ELMX_OK;
+        return lmx.elmx_error.ELMX_OK;
     }
 
     internal static lmx.c_binary* get_value(lmx.ajm* __this)
@@ -871,7 +871,7 @@ internal unsafe partial class Module1
     {
         *(short*)((byte*)__this + 4) = *ar_v;
         *((byte*)__this + 6) = 1;
-        return lmx.elmx_error._ELMX_OK;
+        return lmx.elmx_error.ELMX_OK;
     }
 
     internal static void swap(lmx.ajn* __this, lmx.ajn* ar_rhs)
@@ -929,7 +929,7 @@ internal unsafe partial class Module1
     {
         *(ushort*)((byte*)__this + 4) = *ar_v;
         *((byte*)__this + 6) = 1;
-        return lmx.elmx_error._ELMX_OK;
+        return lmx.elmx_error.ELMX_OK;
     }
 
     internal static void swap(lmx.ajo* __this, lmx.ajo* ar_rhs)
@@ -949,7 +949,7 @@ internal unsafe partial class Module1
         // byte at offset 28.
         qhp((std.iq*)((byte*)__this + 4), ar_v);
         *((byte*)__this + 28) = 1;
-        return lmx.elmx_error._ELMX_OK;
+        return lmx.elmx_error.ELMX_OK;
     }
 
     internal static std.iq* get_value(lmx.ls* __this)
@@ -979,7 +979,7 @@ internal unsafe partial class Module1
     {
         *(double*)((byte*)__this + 8) = *ar_v;
         *((byte*)__this + 16) = 1;
-        return lmx.elmx_error._ELMX_OK;
+        return lmx.elmx_error.ELMX_OK;
     }
 
     /// <summary>

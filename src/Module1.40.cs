@@ -45,12 +45,12 @@ partial class Module1
 
     internal static unsafe lmx.elmx_error wua(lmx.c_xml_reader* ar_reader, std.ig* ar_v)
     {
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     internal static unsafe lmx.elmx_error wub(lmx.c_xml_reader* ar_reader, std.iq* ar_v)
     {
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     internal static unsafe void wug(cp.Obj* a)
@@ -85,7 +85,7 @@ partial class Module1
 
     internal static unsafe lmx.elmx_error wuo(cp.Obj* a, lmx.c_xml_writer* ar_writer)
     {
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     internal static unsafe lmx.elmx_error wup(cp.Obj* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
@@ -125,7 +125,7 @@ partial class Module1
 
     internal static unsafe lmx.elmx_error wve(lmx.c_xml_reader* ar_reader, short* ar_v)
     {
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     internal static unsafe void wvm(cp.Row* a)
@@ -204,7 +204,7 @@ partial class Module1
     {
       *((short*) ((IntPtr) b + 36 + 4)) = a;
       *(sbyte*) ((IntPtr) b + 36 + 6) = 1;
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -328,7 +328,7 @@ partial class Module1
     {
       *((short*) ((IntPtr) b + 36 + 4)) = a;
       *(sbyte*) ((IntPtr) b + 36 + 6) = 1;
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -455,7 +455,7 @@ partial class Module1
     {
       *((short*) ((IntPtr) b + 36 + 4)) = a;
       *(sbyte*) ((IntPtr) b + 36 + 6) = 1;
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     /// <summary>
@@ -465,7 +465,7 @@ partial class Module1
     {
       *((short*) ((IntPtr) b + 44 + 4)) = a;
       *(sbyte*) ((IntPtr) b + 44 + 6) = 1;
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     /// <summary>
@@ -475,7 +475,7 @@ partial class Module1
     {
       *((short*) ((IntPtr) b + 52 + 4)) = a;
       *(sbyte*) ((IntPtr) b + 52 + 6) = 1;
-      return lmx.elmx_error.elmx_ok;
+      return lmx.elmx_error.ELMX_OK;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

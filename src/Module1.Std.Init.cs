@@ -1,0 +1,9 @@
+/// <summary>
+/// The library-wide value idk and the per-file copies that the static initialisers (wtv, xmq,
+/// knv, ResetHandler) take of it.
+/// </summary>
+internal partial class Module1
+{
+    internal static int idk;
+    internal static int htb, hww, bqv, dtn;
+}

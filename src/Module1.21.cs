@@ -600,7 +600,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copies the int and marks it present. It always returns _ELMX_OK, so callers have no failure
+    /// Copies the int and marks it present. It always returns ELMX_OK, so callers have no failure
     /// path to handle here.
     /// </summary>
     internal static lmx.elmx_error assign(lmx.aax* __this, int* ar_v)
@@ -801,7 +801,7 @@ internal unsafe partial class Module1
     internal static lmx.elmx_error Massign(lmx.ajm* __this, lmx.c_binary* ar_v)
     {
         // wmv writes ar_v into the embedded binary, and then the flag is raised. The result is
-        // always _ELMX_OK.
+        // always ELMX_OK.
         wmv((lmx.c_binary*)((byte*)__this + 4), ar_v);
         *((byte*)__this + 16) = 1;
         return lmx.elmx_error.ELMX_OK;

@@ -3,478 +3,478 @@ using System.Runtime.InteropServices;
 
 namespace lmx
 {
-    internal struct aaf { }
-    internal struct aag { }
-    internal struct aah { }
-    internal struct aai { }
-    internal struct aaj { }
-    internal struct aak { }
-    internal struct aal { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct aam { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct aan { }
-    internal struct aao { }
-    internal struct aap { }
-    internal struct aaq { }
-    internal struct aar { }
-    internal struct aas { }
-    internal struct aat { }
-    internal struct aau { }
-    internal struct aav { }
-    internal struct aaw { }
-    internal struct aax { }
-    internal struct aay { }
-    internal struct aaz { }
-    internal struct aba { }
-    internal struct abb { }
-    internal struct abc { }
-    internal struct abd { }
-    internal struct abf { }
-    internal struct abi { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abk { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abl { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abm { }
-    internal struct abn { }
-    internal struct abo { }
-    internal struct abp { }
-    internal struct abq { }
-    internal struct abr { }
-    internal struct abs { }
-    internal struct abt { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abu { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abv { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abw { }
-    [StructLayout(LayoutKind.Sequential, Size = 20)] internal struct abx { }
-    internal struct aby { }
-    internal struct abz { }
-    internal struct aca { }
-    internal struct acb { }
-    internal struct acc { }
-    internal struct acd { }
-    internal struct ace { }
-    internal struct acf { }
-    internal struct acg { }
-    internal struct ach { }
-    internal struct aci { }
-    internal struct acj { }
-    internal struct ack { }
-    internal struct acl { }
-    internal struct acm { }
-    internal struct acn { }
-    internal struct aco { }
-    internal struct acp { }
-    internal struct acq { }
-    internal struct acr { }
-    internal struct acs { }
-    internal struct act { }
-    internal struct acu { }
-    internal struct acv { }
-    internal struct acw { }
-    internal struct acx { }
-    internal struct acy { }
-    internal struct acz { }
-    internal struct ada { }
-    internal struct adb { }
-    internal struct adc { }
-    internal struct ade { }
-    internal struct adf { }
-    internal struct adg { }
-    internal struct adh { }
-    internal struct adi { }
-    internal struct adj { }
-    internal struct adk { }
-    internal struct adl { }
-    internal struct adm { }
-    internal struct adn { }
-    internal struct ado { }
-    internal struct adp { }
-    internal struct adq { }
-    internal struct adr { }
-    internal struct ads { }
-    internal struct adt { }
-    internal struct adu { }
-    internal struct adv { }
-    internal struct adw { }
-    internal struct ady { }
-    internal struct aea { }
-    internal struct aec { }
-    internal struct aee { }
-    internal struct aeg { }
-    internal struct aei { }
-    internal struct aek { }
-    internal struct aem { }
-    internal struct aeo { }
-    internal struct aeq { }
-    internal struct aes { }
-    internal struct aet { }
-    internal struct aeu { }
-    internal struct aew { }
-    internal struct aex { }
-    internal struct aey { }
-    internal struct aez { }
-    internal struct afa { }
-    internal struct afb { }
-    internal struct afc { }
-    internal struct afd { }
-    internal struct afe { }
-    internal struct aff { }
-    internal struct afg { }
-    internal struct afh { }
-    internal struct afi { }
-    internal struct afj { }
-    internal struct afk { }
-    internal struct afl { }
-    internal struct afm { }
-    internal struct afn { }
-    internal struct afo { }
-    internal struct afp { }
-    internal struct afq { }
-    internal struct afr { }
-    internal struct afs { }
-    internal struct aft { }
-    internal struct afx { }
-    internal struct afz { }
-    internal struct agb { }
-    internal struct agd { }
-    internal struct agi { }
-    internal struct agk { }
-    internal struct agl { }
-    internal struct agp { }
-    internal struct ags { }
-    internal struct agv { }
-    internal struct agx { }
-    internal struct agz { }
-    internal struct ahb { }
-    internal struct ahd { }
-    internal struct ahf { }
-    internal struct ahg { }
-    internal struct ahh { }
-    internal struct ahi { }
-    internal struct ahj { }
-    internal struct ahk { }
-    internal struct ahl { }
-    internal struct ahm { }
-    internal struct ahn { }
-    internal struct aho { }
-    internal struct ahp { }
-    internal struct ahr { }
-    internal struct aht { }
-    internal struct ahv { }
-    internal struct ahx { }
-    internal struct ahz { }
-    internal struct aib { }
-    internal struct aic { }
-    internal struct aid { }
-    internal struct aif { }
-    internal struct aih { }
-    internal struct aij { }
-    internal struct aik { }
-    internal struct ail { }
-    internal struct aim { }
-    internal struct ain { }
-    internal struct aio { }
-    internal struct aip { }
-    internal struct aiq { }
-    internal struct air { }
-    internal struct ais { }
-    internal struct ait { }
-    internal struct aiu { }
-    internal struct aiv { }
-    internal struct aiw { }
-    internal struct aix { }
-    internal struct aiy { }
-    internal struct aiz { }
-    internal struct aja { }
-    internal struct ajb { }
-    internal struct ajd { }
-    internal struct ajf { }
-    internal struct ajg { }
-    internal struct ajh { }
-    internal struct ajj { }
-    internal struct ajk { }
-    internal struct ajl { }
-    internal struct ajm { }
-    internal struct ajn { }
-    internal struct ajo { }
-    internal struct ajp { }
-    internal struct ajr { }
-    internal struct ajs { }
-    internal struct ajt { }
-    internal struct aju { }
-    internal struct ajv { }
-    internal struct ajw { }
-    internal struct ajx { }
-    internal struct ajy { }
-    internal struct ajz { }
-    internal struct aka { }
-    internal struct akb { }
-    internal struct akc { }
-    internal struct akd { }
-    internal struct ake { }
-    internal struct akf { }
-    internal struct akg { }
-    internal struct akh { }
-    internal struct aki { }
-    internal struct akj { }
-    internal struct akk { }
-    internal struct akl { }
-    internal struct akm { }
-    internal struct akn { }
-    internal struct ako { }
-    internal struct akp { }
-    internal struct akq { }
-    internal struct akr { }
-    internal struct aks { }
-    internal struct akt { }
-    internal struct aku { }
-    internal struct akv { }
-    internal struct akw { }
-    internal struct akx { }
-    internal struct aky { }
-    internal struct akz { }
-    internal struct ala { }
-    internal struct alb { }
-    internal struct alc { }
-    internal struct ald { }
-    internal struct ale { }
-    internal struct alf { }
-    internal struct alg { }
-    internal struct alh { }
-    internal struct ali { }
-    internal struct alj { }
-    internal struct alk { }
-    internal struct all { }
-    internal struct alm { }
-    internal struct aln { }
-    internal struct alo { }
-    internal struct alp { }
-    internal struct alq { }
-    internal struct alr { }
-    internal struct als { }
-    internal struct alt { }
-    internal struct alu { }
-    internal struct ame { }
-    internal struct amf { }
-    internal struct amh { }
-    internal struct ami { }
-    internal struct amj { }
-    internal struct amk { }
-    internal struct aml { }
-    internal struct amm { }
-    internal struct amn { }
-    internal struct amo { }
-    internal struct amp { }
-    internal struct amq { }
-    internal struct amr { }
-    internal struct ams { }
-    internal struct amt { }
-    internal struct amu { }
-    internal struct amv { }
-    internal struct amw { }
-    internal struct amx { }
-    internal struct amy { }
-    internal struct amz { }
-    internal struct ana { }
-    internal struct anb { }
-    internal struct ang { }
-    internal struct anh { }
-    internal struct ani { }
-    internal struct anm { }
-    internal struct ann { }
-    internal struct ano { }
-    internal struct anq { }
-    internal struct ans { }
-    internal struct ant { }
-    internal struct anu { }
-    internal struct aoa { }
-    internal struct aob { }
-    internal struct aoc { }
-    internal struct aod { }
-    internal struct aoe { }
-    internal struct aof { }
-    internal struct aog { }
-    internal struct aoh { }
-    internal struct aoi { }
-    internal struct aoj { }
-    internal struct aot { }
-    internal struct aou { }
-    internal struct aov { }
-    internal struct aow { }
-    internal struct aox { }
-    internal struct aoy { }
-    internal struct aoz { }
-    internal struct apa { }
-    internal struct apd { }
-    internal struct ape { }
-    internal struct apf { }
-    internal struct api { }
-    internal struct apj { }
-    internal struct apn { }
-    internal struct apo { }
-    internal struct app { }
-    internal struct apq { }
-    internal struct apr { }
-    internal struct aps { }
-    internal struct apt { }
-    internal struct apu { }
-    internal struct apv { }
-    internal struct apw { }
-    internal struct apx { }
-    internal struct apy { }
-    internal struct apz { }
-    internal struct aqa { }
-    internal struct aqb { }
-    internal struct aqc { }
-    internal struct aqd { }
-    internal struct aqe { }
-    internal struct aqf { }
-    internal struct aqg { }
-    internal struct aqh { }
-    internal struct aqi { }
-    internal struct aqj { }
-    internal struct aqk { }
-    internal struct aql { }
-    internal struct aqm { }
-    internal struct aqn { }
-    internal struct aqo { }
-    internal struct aqp { }
-    internal struct aqq { }
-    internal struct aqr { }
-    internal struct aqs { }
-    internal struct aqt { }
-    internal struct aqu { }
-    internal struct aqv { }
-    internal struct aqw { }
-    internal struct aqx { }
-    internal struct aqy { }
-    internal struct aqz { }
-    internal struct ara { }
-    internal struct arb { }
-    internal struct arf { }
-    internal struct arj { }
-    internal struct arn { }
-    internal struct arr { }
-    internal struct arv { }
-    internal struct arz { }
-    internal struct asd { }
-    internal struct atf { }
-    internal struct ath { }
-    internal struct atj { }
-    internal struct atl { }
-    internal struct atn { }
-    internal struct atp { }
-    internal struct atr { }
-    internal struct att { }
-    internal struct atv { }
-    internal struct atx { }
-    internal struct atz { }
-    internal struct aud { }
-    internal struct auh { }
-    internal struct auj { }
-    internal struct aul { }
-    internal struct aun { }
-    internal struct aut { }
-    internal struct bao { }
-    internal struct bap { }
-    internal struct baq { }
-    internal struct bar { }
-    internal struct bas { }
-    internal struct bcu { }
-    internal struct bcv { }
-    internal struct bcw { }
-    internal struct bcx { }
-    internal struct bcy { }
-    internal struct bcz { }
-    internal struct bdb { }
-    internal struct bdd { }
-    internal struct bdf { }
-    internal struct bdj { }
-    internal struct bdk { }
-    internal struct bdl { }
-    internal struct bdn { }
-    internal struct bdp { }
-    internal struct bhr { }
-    internal struct bhs { }
-    internal struct bht { }
-    internal struct bhu { }
-    internal struct bhv { }
-    internal struct bhw { }
-    internal struct bhx { }
-    internal struct bhy { }
-    internal struct bhz { }
-    internal struct bia { }
-    internal struct bib { }
-    internal struct bic { }
-    internal struct bid { }
-    internal struct bie { }
-    internal struct bip { }
-    internal struct biq { }
-    internal struct bir { }
-    internal struct bis { }
-    internal struct bit { }
-    internal struct biu { }
-    internal struct biv { }
-    internal struct biw { }
-    internal struct bix { }
-    internal struct biy { }
-    internal struct biz { }
-    internal struct bja { }
-    internal struct bjb { }
-    internal struct bjc { }
-    internal struct bjd { }
-    internal struct bje { }
-    internal struct bjf { }
-    internal struct bjg { }
-    internal struct bjh { }
-    internal struct bji { }
-    internal struct c_any_info { }
-    internal struct c_attribute_data { }
-    internal struct c_big_int { }
-    internal struct c_binary { }
-    internal struct c_cracked_name { }
-    internal struct c_date { }
-    internal struct c_datetime { }
-    internal struct c_datetime_base { }
-    internal struct c_decimal { }
-    internal struct c_dtd_active_entity { }
-    internal struct c_dtd_util { }
-    internal struct c_duration { }
-    internal struct c_empty { }
-    internal struct c_entity_name_reader { }
-    internal struct c_entity_name_reader_for_attribute_data { }
-    internal struct c_entity_name_reader_for_c_get { }
-    internal struct c_entity_name_reader_for_c_str { }
-    internal struct c_enumerated_namespaces { }
-    internal struct c_error { }
-    internal struct c_gday { }
-    internal struct c_get_as_utf8 { }
-    internal struct c_get_for_xml { }
-    internal struct c_get_with_entities { }
-    internal struct c_getter_error_binder { }
-    internal struct c_gmonth { }
-    internal struct c_gmonthday { }
-    internal struct c_gyear { }
-    internal struct c_gyearmonth { }
-    internal struct c_internal_dtd { }
-    internal struct c_known_elements_selector { }
-    internal struct c_marshalable { }
-    internal struct c_namespace_context { }
-    internal struct c_read { }
-    internal struct c_read_file { }
-    internal struct c_read_memory { }
-    internal struct c_string_stack { }
-    internal struct c_string_stack_node { }
-    internal struct c_time { }
-    internal struct c_to_long { }
-    internal struct c_to_uns_long { }
-    internal struct c_unget_buffer { }
-    internal struct c_unmarshal_helper { }
-    internal struct c_untyped_validation_spec { }
-    internal struct c_xml { }
-    internal struct c_xml_local { }
-    internal struct c_xml_reader { }
-    internal struct c_xml_reader_local { }
-    internal struct c_xml_writer { }
-    internal struct c_xml_writer_local { }
+    internal partial struct aaf { }
+    internal partial struct aag { }
+    internal partial struct aah { }
+    internal partial struct aai { }
+    internal partial struct aaj { }
+    internal partial struct aak { }
+    internal partial struct aal { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct aam { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct aan { }
+    internal partial struct aao { }
+    internal partial struct aap { }
+    internal partial struct aaq { }
+    internal partial struct aar { }
+    internal partial struct aas { }
+    internal partial struct aat { }
+    internal partial struct aau { }
+    internal partial struct aav { }
+    internal partial struct aaw { }
+    internal partial struct aax { }
+    internal partial struct aay { }
+    internal partial struct aaz { }
+    internal partial struct aba { }
+    internal partial struct abb { }
+    internal partial struct abc { }
+    internal partial struct abd { }
+    internal partial struct abf { }
+    internal partial struct abi { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abk { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abl { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abm { }
+    internal partial struct abn { }
+    internal partial struct abo { }
+    internal partial struct abp { }
+    internal partial struct abq { }
+    internal partial struct abr { }
+    internal partial struct abs { }
+    internal partial struct abt { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abu { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abv { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abw { }
+    [StructLayout(LayoutKind.Sequential, Size = 20)] internal partial struct abx { }
+    internal partial struct aby { }
+    internal partial struct abz { }
+    internal partial struct aca { }
+    internal partial struct acb { }
+    internal partial struct acc { }
+    internal partial struct acd { }
+    internal partial struct ace { }
+    internal partial struct acf { }
+    internal partial struct acg { }
+    internal partial struct ach { }
+    internal partial struct aci { }
+    internal partial struct acj { }
+    internal partial struct ack { }
+    internal partial struct acl { }
+    internal partial struct acm { }
+    internal partial struct acn { }
+    internal partial struct aco { }
+    internal partial struct acp { }
+    internal partial struct acq { }
+    internal partial struct acr { }
+    internal partial struct acs { }
+    internal partial struct act { }
+    internal partial struct acu { }
+    internal partial struct acv { }
+    internal partial struct acw { }
+    internal partial struct acx { }
+    internal partial struct acy { }
+    internal partial struct acz { }
+    internal partial struct ada { }
+    internal partial struct adb { }
+    internal partial struct adc { }
+    internal partial struct ade { }
+    internal partial struct adf { }
+    internal partial struct adg { }
+    internal partial struct adh { }
+    internal partial struct adi { }
+    internal partial struct adj { }
+    internal partial struct adk { }
+    internal partial struct adl { }
+    internal partial struct adm { }
+    internal partial struct adn { }
+    internal partial struct ado { }
+    internal partial struct adp { }
+    internal partial struct adq { }
+    internal partial struct adr { }
+    internal partial struct ads { }
+    internal partial struct adt { }
+    internal partial struct adu { }
+    internal partial struct adv { }
+    internal partial struct adw { }
+    internal partial struct ady { }
+    internal partial struct aea { }
+    internal partial struct aec { }
+    internal partial struct aee { }
+    internal partial struct aeg { }
+    internal partial struct aei { }
+    internal partial struct aek { }
+    internal partial struct aem { }
+    internal partial struct aeo { }
+    internal partial struct aeq { }
+    internal partial struct aes { }
+    internal partial struct aet { }
+    internal partial struct aeu { }
+    internal partial struct aew { }
+    internal partial struct aex { }
+    internal partial struct aey { }
+    internal partial struct aez { }
+    internal partial struct afa { }
+    internal partial struct afb { }
+    internal partial struct afc { }
+    internal partial struct afd { }
+    internal partial struct afe { }
+    internal partial struct aff { }
+    internal partial struct afg { }
+    internal partial struct afh { }
+    internal partial struct afi { }
+    internal partial struct afj { }
+    internal partial struct afk { }
+    internal partial struct afl { }
+    internal partial struct afm { }
+    internal partial struct afn { }
+    internal partial struct afo { }
+    internal partial struct afp { }
+    internal partial struct afq { }
+    internal partial struct afr { }
+    internal partial struct afs { }
+    internal partial struct aft { }
+    internal partial struct afx { }
+    internal partial struct afz { }
+    internal partial struct agb { }
+    internal partial struct agd { }
+    internal partial struct agi { }
+    internal partial struct agk { }
+    internal partial struct agl { }
+    internal partial struct agp { }
+    internal partial struct ags { }
+    internal partial struct agv { }
+    internal partial struct agx { }
+    internal partial struct agz { }
+    internal partial struct ahb { }
+    internal partial struct ahd { }
+    internal partial struct ahf { }
+    internal partial struct ahg { }
+    internal partial struct ahh { }
+    internal partial struct ahi { }
+    internal partial struct ahj { }
+    internal partial struct ahk { }
+    internal partial struct ahl { }
+    internal partial struct ahm { }
+    internal partial struct ahn { }
+    internal partial struct aho { }
+    internal partial struct ahp { }
+    internal partial struct ahr { }
+    internal partial struct aht { }
+    internal partial struct ahv { }
+    internal partial struct ahx { }
+    internal partial struct ahz { }
+    internal partial struct aib { }
+    internal partial struct aic { }
+    internal partial struct aid { }
+    internal partial struct aif { }
+    internal partial struct aih { }
+    internal partial struct aij { }
+    internal partial struct aik { }
+    internal partial struct ail { }
+    internal partial struct aim { }
+    internal partial struct ain { }
+    internal partial struct aio { }
+    internal partial struct aip { }
+    internal partial struct aiq { }
+    internal partial struct air { }
+    internal partial struct ais { }
+    internal partial struct ait { }
+    internal partial struct aiu { }
+    internal partial struct aiv { }
+    internal partial struct aiw { }
+    internal partial struct aix { }
+    internal partial struct aiy { }
+    internal partial struct aiz { }
+    internal partial struct aja { }
+    internal partial struct ajb { }
+    internal partial struct ajd { }
+    internal partial struct ajf { }
+    internal partial struct ajg { }
+    internal partial struct ajh { }
+    internal partial struct ajj { }
+    internal partial struct ajk { }
+    internal partial struct ajl { }
+    internal partial struct ajm { }
+    internal partial struct ajn { }
+    internal partial struct ajo { }
+    internal partial struct ajp { }
+    internal partial struct ajr { }
+    internal partial struct ajs { }
+    internal partial struct ajt { }
+    internal partial struct aju { }
+    internal partial struct ajv { }
+    internal partial struct ajw { }
+    internal partial struct ajx { }
+    internal partial struct ajy { }
+    internal partial struct ajz { }
+    internal partial struct aka { }
+    internal partial struct akb { }
+    internal partial struct akc { }
+    internal partial struct akd { }
+    internal partial struct ake { }
+    internal partial struct akf { }
+    internal partial struct akg { }
+    internal partial struct akh { }
+    internal partial struct aki { }
+    internal partial struct akj { }
+    internal partial struct akk { }
+    internal partial struct akl { }
+    internal partial struct akm { }
+    internal partial struct akn { }
+    internal partial struct ako { }
+    internal partial struct akp { }
+    internal partial struct akq { }
+    internal partial struct akr { }
+    internal partial struct aks { }
+    internal partial struct akt { }
+    internal partial struct aku { }
+    internal partial struct akv { }
+    internal partial struct akw { }
+    internal partial struct akx { }
+    internal partial struct aky { }
+    internal partial struct akz { }
+    internal partial struct ala { }
+    internal partial struct alb { }
+    internal partial struct alc { }
+    internal partial struct ald { }
+    internal partial struct ale { }
+    internal partial struct alf { }
+    internal partial struct alg { }
+    internal partial struct alh { }
+    internal partial struct ali { }
+    internal partial struct alj { }
+    internal partial struct alk { }
+    internal partial struct all { }
+    internal partial struct alm { }
+    internal partial struct aln { }
+    internal partial struct alo { }
+    internal partial struct alp { }
+    internal partial struct alq { }
+    internal partial struct alr { }
+    internal partial struct als { }
+    internal partial struct alt { }
+    internal partial struct alu { }
+    internal partial struct ame { }
+    internal partial struct amf { }
+    internal partial struct amh { }
+    internal partial struct ami { }
+    internal partial struct amj { }
+    internal partial struct amk { }
+    internal partial struct aml { }
+    internal partial struct amm { }
+    internal partial struct amn { }
+    internal partial struct amo { }
+    internal partial struct amp { }
+    internal partial struct amq { }
+    internal partial struct amr { }
+    internal partial struct ams { }
+    internal partial struct amt { }
+    internal partial struct amu { }
+    internal partial struct amv { }
+    internal partial struct amw { }
+    internal partial struct amx { }
+    internal partial struct amy { }
+    internal partial struct amz { }
+    internal partial struct ana { }
+    internal partial struct anb { }
+    internal partial struct ang { }
+    internal partial struct anh { }
+    internal partial struct ani { }
+    internal partial struct anm { }
+    internal partial struct ann { }
+    internal partial struct ano { }
+    internal partial struct anq { }
+    internal partial struct ans { }
+    internal partial struct ant { }
+    internal partial struct anu { }
+    internal partial struct aoa { }
+    internal partial struct aob { }
+    internal partial struct aoc { }
+    internal partial struct aod { }
+    internal partial struct aoe { }
+    internal partial struct aof { }
+    internal partial struct aog { }
+    internal partial struct aoh { }
+    internal partial struct aoi { }
+    internal partial struct aoj { }
+    internal partial struct aot { }
+    internal partial struct aou { }
+    internal partial struct aov { }
+    internal partial struct aow { }
+    internal partial struct aox { }
+    internal partial struct aoy { }
+    internal partial struct aoz { }
+    internal partial struct apa { }
+    internal partial struct apd { }
+    internal partial struct ape { }
+    internal partial struct apf { }
+    internal partial struct api { }
+    internal partial struct apj { }
+    internal partial struct apn { }
+    internal partial struct apo { }
+    internal partial struct app { }
+    internal partial struct apq { }
+    internal partial struct apr { }
+    internal partial struct aps { }
+    internal partial struct apt { }
+    internal partial struct apu { }
+    internal partial struct apv { }
+    internal partial struct apw { }
+    internal partial struct apx { }
+    internal partial struct apy { }
+    internal partial struct apz { }
+    internal partial struct aqa { }
+    internal partial struct aqb { }
+    internal partial struct aqc { }
+    internal partial struct aqd { }
+    internal partial struct aqe { }
+    internal partial struct aqf { }
+    internal partial struct aqg { }
+    internal partial struct aqh { }
+    internal partial struct aqi { }
+    internal partial struct aqj { }
+    internal partial struct aqk { }
+    internal partial struct aql { }
+    internal partial struct aqm { }
+    internal partial struct aqn { }
+    internal partial struct aqo { }
+    internal partial struct aqp { }
+    internal partial struct aqq { }
+    internal partial struct aqr { }
+    internal partial struct aqs { }
+    internal partial struct aqt { }
+    internal partial struct aqu { }
+    internal partial struct aqv { }
+    internal partial struct aqw { }
+    internal partial struct aqx { }
+    internal partial struct aqy { }
+    internal partial struct aqz { }
+    internal partial struct ara { }
+    internal partial struct arb { }
+    internal partial struct arf { }
+    internal partial struct arj { }
+    internal partial struct arn { }
+    internal partial struct arr { }
+    internal partial struct arv { }
+    internal partial struct arz { }
+    internal partial struct asd { }
+    internal partial struct atf { }
+    internal partial struct ath { }
+    internal partial struct atj { }
+    internal partial struct atl { }
+    internal partial struct atn { }
+    internal partial struct atp { }
+    internal partial struct atr { }
+    internal partial struct att { }
+    internal partial struct atv { }
+    internal partial struct atx { }
+    internal partial struct atz { }
+    internal partial struct aud { }
+    internal partial struct auh { }
+    internal partial struct auj { }
+    internal partial struct aul { }
+    internal partial struct aun { }
+    internal partial struct aut { }
+    internal partial struct bao { }
+    internal partial struct bap { }
+    internal partial struct baq { }
+    internal partial struct bar { }
+    internal partial struct bas { }
+    internal partial struct bcu { }
+    internal partial struct bcv { }
+    internal partial struct bcw { }
+    internal partial struct bcx { }
+    internal partial struct bcy { }
+    internal partial struct bcz { }
+    internal partial struct bdb { }
+    internal partial struct bdd { }
+    internal partial struct bdf { }
+    internal partial struct bdj { }
+    internal partial struct bdk { }
+    internal partial struct bdl { }
+    internal partial struct bdn { }
+    internal partial struct bdp { }
+    internal partial struct bhr { }
+    internal partial struct bhs { }
+    internal partial struct bht { }
+    internal partial struct bhu { }
+    internal partial struct bhv { }
+    internal partial struct bhw { }
+    internal partial struct bhx { }
+    internal partial struct bhy { }
+    internal partial struct bhz { }
+    internal partial struct bia { }
+    internal partial struct bib { }
+    internal partial struct bic { }
+    internal partial struct bid { }
+    internal partial struct bie { }
+    internal partial struct bip { }
+    internal partial struct biq { }
+    internal partial struct bir { }
+    internal partial struct bis { }
+    internal partial struct bit { }
+    internal partial struct biu { }
+    internal partial struct biv { }
+    internal partial struct biw { }
+    internal partial struct bix { }
+    internal partial struct biy { }
+    internal partial struct biz { }
+    internal partial struct bja { }
+    internal partial struct bjb { }
+    internal partial struct bjc { }
+    internal partial struct bjd { }
+    internal partial struct bje { }
+    internal partial struct bjf { }
+    internal partial struct bjg { }
+    internal partial struct bjh { }
+    internal partial struct bji { }
+    internal partial struct c_any_info { }
+    internal partial struct c_attribute_data { }
+    internal partial struct c_big_int { }
+    internal partial struct c_binary { }
+    internal partial struct c_cracked_name { }
+    internal partial struct c_date { }
+    internal partial struct c_datetime { }
+    internal partial struct c_datetime_base { }
+    internal partial struct c_decimal { }
+    internal partial struct c_dtd_active_entity { }
+    internal partial struct c_dtd_util { }
+    internal partial struct c_duration { }
+    internal partial struct c_empty { }
+    internal partial struct c_entity_name_reader { }
+    internal partial struct c_entity_name_reader_for_attribute_data { }
+    internal partial struct c_entity_name_reader_for_c_get { }
+    internal partial struct c_entity_name_reader_for_c_str { }
+    internal partial struct c_enumerated_namespaces { }
+    internal partial struct c_error { }
+    internal partial struct c_gday { }
+    internal partial struct c_get_as_utf8 { }
+    internal partial struct c_get_for_xml { }
+    internal partial struct c_get_with_entities { }
+    internal partial struct c_getter_error_binder { }
+    internal partial struct c_gmonth { }
+    internal partial struct c_gmonthday { }
+    internal partial struct c_gyear { }
+    internal partial struct c_gyearmonth { }
+    internal partial struct c_internal_dtd { }
+    internal partial struct c_known_elements_selector { }
+    internal partial struct c_marshalable { }
+    internal partial struct c_namespace_context { }
+    internal partial struct c_read { }
+    internal partial struct c_read_file { }
+    internal partial struct c_read_memory { }
+    internal partial struct c_string_stack { }
+    internal partial struct c_string_stack_node { }
+    internal partial struct c_time { }
+    internal partial struct c_to_long { }
+    internal partial struct c_to_uns_long { }
+    internal partial struct c_unget_buffer { }
+    internal partial struct c_unmarshal_helper { }
+    internal partial struct c_untyped_validation_spec { }
+    internal partial struct c_xml { }
+    internal partial struct c_xml_local { }
+    internal partial struct c_xml_reader { }
+    internal partial struct c_xml_reader_local { }
+    internal partial struct c_xml_writer { }
+    internal partial struct c_xml_writer_local { }
     internal enum elmx_error
     {
         ELMX_OK = 0,
@@ -566,78 +566,78 @@ namespace lmx
         EXE_ELEMENT_END = 6,
         EXE_ELEMENT_START = 7,
     }
-    internal struct it { }
-    internal struct iu { }
-    internal struct iw { }
-    internal struct iy { }
-    internal struct iz { }
-    internal struct ja { }
-    internal struct jb { }
-    internal struct jc { }
-    internal struct jd { }
-    internal struct je { }
-    internal struct jf { }
-    internal struct jg { }
-    internal struct jh { }
-    internal struct ji { }
-    internal struct jj { }
-    internal struct jk { }
-    internal struct jl { }
-    internal struct jm { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct jn { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct jo { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct jp { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct jq { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct jr { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct js { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct jt { }
-    internal struct ju { }
-    internal struct jv { }
-    internal struct jw { }
-    internal struct jx { }
-    internal struct jy { }
-    internal struct jz { }
-    internal struct ka { }
-    internal struct kb { }
-    internal struct kc { }
-    internal struct kd { }
-    internal struct ke { }
-    internal struct kf { }
-    internal struct kg { }
-    internal struct kh { }
-    internal struct ki { }
-    internal struct kj { }
-    internal struct kk { }
-    internal struct kl { }
-    internal struct km { }
-    internal struct kn { }
-    internal struct ko { }
-    internal struct kv { }
-    internal struct ky { }
-    internal struct kz { }
-    internal struct la { }
-    internal struct ld { }
-    internal struct le { }
-    internal struct lp { }
-    internal struct lq { }
-    internal struct lr { }
-    internal struct ls { }
-    internal struct lt { }
-    internal struct np { }
-    internal struct s_debug_error { }
-    internal struct s_event_map { }
-    internal struct s_known_elements { }
-    internal struct s_namesapace_context_item { }
-    internal struct s_ns_map { }
-    internal struct s_schema_location_item { }
-    internal struct s_user_ns_prefix_map { }
-    internal struct vt { }
-    internal struct yh { }
-    internal struct yk { }
-    internal struct ym { }
-    internal struct yn { }
+    internal partial struct it { }
+    internal partial struct iu { }
+    internal partial struct iw { }
+    internal partial struct iy { }
+    internal partial struct iz { }
+    internal partial struct ja { }
+    internal partial struct jb { }
+    internal partial struct jc { }
+    internal partial struct jd { }
+    internal partial struct je { }
+    internal partial struct jf { }
+    internal partial struct jg { }
+    internal partial struct jh { }
+    internal partial struct ji { }
+    internal partial struct jj { }
+    internal partial struct jk { }
+    internal partial struct jl { }
+    internal partial struct jm { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct jn { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct jo { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct jp { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct jq { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct jr { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct js { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal partial struct jt { }
+    internal partial struct ju { }
+    internal partial struct jv { }
+    internal partial struct jw { }
+    internal partial struct jx { }
+    internal partial struct jy { }
+    internal partial struct jz { }
+    internal partial struct ka { }
+    internal partial struct kb { }
+    internal partial struct kc { }
+    internal partial struct kd { }
+    internal partial struct ke { }
+    internal partial struct kf { }
+    internal partial struct kg { }
+    internal partial struct kh { }
+    internal partial struct ki { }
+    internal partial struct kj { }
+    internal partial struct kk { }
+    internal partial struct kl { }
+    internal partial struct km { }
+    internal partial struct kn { }
+    internal partial struct ko { }
+    internal partial struct kv { }
+    internal partial struct ky { }
+    internal partial struct kz { }
+    internal partial struct la { }
+    internal partial struct ld { }
+    internal partial struct le { }
+    internal partial struct lp { }
+    internal partial struct lq { }
+    internal partial struct lr { }
+    internal partial struct ls { }
+    internal partial struct lt { }
+    internal partial struct np { }
+    internal partial struct s_debug_error { }
+    internal partial struct s_event_map { }
+    internal partial struct s_known_elements { }
+    internal partial struct s_namesapace_context_item { }
+    internal partial struct s_ns_map { }
+    internal partial struct s_schema_location_item { }
+    internal partial struct s_user_ns_prefix_map { }
+    internal partial struct vt { }
+    internal partial struct yh { }
+    internal partial struct yk { }
+    internal partial struct ym { }
+    internal partial struct yn { }
 }
 namespace c
 {
-    internal struct ez { }
+    internal partial struct ez { }
 }

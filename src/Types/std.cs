@@ -3,453 +3,453 @@ using System.Runtime.InteropServices;
 
 namespace std
 {
-    internal struct _Container_base0 { }
-    internal struct _Container_base12 { }
-    internal struct _Facet_base { }
-    internal struct _Iterator_base0 { }
-    internal struct _Iterator_base12 { }
-    internal struct _One_then_variadic_args_t { }
-    internal struct _Really_trivial_ptr_iterator_tag { }
-    internal struct _Trivially_copyable_ptr_iterator_tag { }
-    internal struct _Unused_parameter { }
-    internal struct _Zero_then_variadic_args_t { }
-    internal struct aaa { }
-    internal struct aab { }
-    internal struct aac { }
-    internal struct aae { }
-    internal struct adx { }
-    internal struct adz { }
-    internal struct aeb { }
-    internal struct aed { }
-    internal struct aef { }
-    internal struct aeh { }
-    internal struct aej { }
-    internal struct ael { }
-    internal struct aen { }
-    internal struct aep { }
-    internal struct agy { }
-    internal struct aha { }
-    internal struct ahc { }
-    internal struct ahe { }
-    internal struct ahq { }
-    internal struct ahs { }
-    internal struct ahu { }
-    internal struct ahw { }
-    internal struct ahy { }
-    internal struct aia { }
-    internal struct aie { }
-    internal struct aig { }
-    internal struct aii { }
-    internal struct ajc { }
-    internal struct aje { }
-    internal struct aji { }
-    internal struct ajq { }
-    internal struct alv { }
-    internal struct alw { }
-    internal struct alx { }
-    internal struct aly { }
-    internal struct alz { }
-    internal struct ama { }
-    internal struct amb { }
-    internal struct amc { }
-    internal struct amd { }
-    internal struct amg { }
-    internal struct anc { }
-    internal struct ane { }
-    internal struct anf { }
-    internal struct anj { }
-    internal struct ank { }
-    internal struct anr { }
-    internal struct anv { }
-    internal struct anw { }
-    internal struct anx { }
-    internal struct any { }
-    internal struct anz { }
-    internal struct aok { }
-    internal struct aol { }
-    internal struct aom { }
-    internal struct aon { }
-    internal struct aoo { }
-    internal struct aop { }
-    internal struct aoq { }
-    internal struct aor { }
-    internal struct aos { }
-    internal struct apb { }
-    internal struct apc { }
-    internal struct apg { }
-    internal struct aph { }
-    internal struct apk { }
-    internal struct apl { }
-    internal struct apm { }
-    internal struct arc { }
-    internal struct ard { }
-    internal struct are { }
-    internal struct arg { }
-    internal struct arh { }
-    internal struct ari { }
-    internal struct ark { }
-    internal struct arl { }
-    internal struct arm { }
-    internal struct aro { }
-    internal struct arp { }
-    internal struct arq { }
-    internal struct ars { }
-    internal struct art { }
-    internal struct aru { }
-    internal struct arw { }
-    internal struct arx { }
-    internal struct ary { }
-    internal struct asa { }
-    internal struct asb { }
-    internal struct asc { }
-    internal struct ase { }
-    internal struct asf { }
-    internal struct asg { }
-    internal struct asi { }
-    internal struct asj { }
-    internal struct ask { }
-    internal struct asm { }
-    internal struct asn { }
-    internal struct aso { }
-    internal struct ass { }
-    internal struct asu { }
-    internal struct asw { }
-    internal struct asy { }
-    internal struct ata { }
-    internal struct atc { }
-    internal struct ate { }
-    internal struct atg { }
-    internal struct ati { }
-    internal struct atk { }
-    internal struct atm { }
-    internal struct ato { }
-    internal struct atq { }
-    internal struct ats { }
-    internal struct atu { }
-    internal struct atw { }
-    internal struct aty { }
-    internal struct aua { }
-    internal struct aub { }
-    internal struct auc { }
-    internal struct aue { }
-    internal struct auf { }
-    internal struct aug { }
-    internal struct aui { }
-    internal struct auk { }
-    internal struct aum { }
-    internal struct auo { }
-    internal struct auq { }
-    internal struct aur { }
-    internal struct aus { }
-    internal struct auu { }
-    internal struct auv { }
-    internal struct auw { }
-    internal struct aux { }
-    internal struct auy { }
-    internal struct auz { }
-    internal struct ava { }
-    internal struct avb { }
-    internal struct avc { }
-    internal struct avd { }
-    internal struct ave { }
-    internal struct avf { }
-    internal struct avg { }
-    internal struct avh { }
-    internal struct avi { }
-    internal struct avj { }
-    internal struct avk { }
-    internal struct avl { }
-    internal struct avm { }
-    internal struct avn { }
-    internal struct avo { }
-    internal struct avq { }
-    internal struct avr { }
-    internal struct avs { }
-    internal struct avt { }
-    internal struct avu { }
-    internal struct avv { }
-    internal struct avw { }
-    internal struct avx { }
-    internal struct avy { }
-    internal struct avz { }
-    internal struct awa { }
-    internal struct awb { }
-    internal struct awc { }
-    internal struct awd { }
-    internal struct awe { }
-    internal struct awf { }
-    internal struct awg { }
-    internal struct awh { }
-    internal struct awi { }
-    internal struct awj { }
-    internal struct awk { }
-    internal struct awl { }
-    internal struct awm { }
-    internal struct awn { }
-    internal struct awo { }
-    internal struct awp { }
-    internal struct awq { }
-    internal struct awr { }
-    internal struct aws { }
-    internal struct awt { }
-    internal struct awu { }
-    internal struct awv { }
-    internal struct aww { }
-    internal struct awx { }
-    internal struct awy { }
-    internal struct awz { }
-    internal struct axa { }
-    internal struct axb { }
-    internal struct axc { }
-    internal struct axd { }
-    internal struct axe { }
-    internal struct axf { }
-    internal struct axg { }
-    internal struct axh { }
-    internal struct axi { }
-    internal struct axj { }
-    internal struct axk { }
-    internal struct axl { }
-    internal struct axm { }
-    internal struct axn { }
-    internal struct axo { }
-    internal struct axp { }
-    internal struct axq { }
-    internal struct axr { }
-    internal struct axs { }
-    internal struct axt { }
-    internal struct axu { }
-    internal struct axv { }
-    internal struct axw { }
-    internal struct axx { }
-    internal struct axy { }
-    internal struct axz { }
-    internal struct aya { }
-    internal struct ayb { }
-    internal struct ayc { }
-    internal struct ayd { }
-    internal struct aye { }
-    internal struct ayf { }
-    internal struct ayg { }
-    internal struct ayh { }
-    internal struct ayi { }
-    internal struct ayj { }
-    internal struct ayk { }
-    internal struct ayl { }
-    internal struct aym { }
-    internal struct ayn { }
-    internal struct ayo { }
-    internal struct ayp { }
-    internal struct ayq { }
-    internal struct ayr { }
-    internal struct ays { }
-    internal struct ayt { }
-    internal struct ayu { }
-    internal struct ayv { }
-    internal struct ayw { }
-    internal struct ayx { }
-    internal struct ayy { }
-    internal struct ayz { }
-    internal struct aza { }
-    internal struct azb { }
-    internal struct azc { }
-    internal struct azd { }
-    internal struct aze { }
-    internal struct bcr { }
-    internal struct bcs { }
-    internal struct bda { }
-    internal struct bdc { }
-    internal struct bde { }
-    internal struct bdg { }
-    internal struct bdh { }
-    internal struct bdi { }
-    internal struct bdm { }
-    internal struct bdo { }
-    internal struct bdu { }
-    internal struct bdx { }
-    internal struct bea { }
-    internal struct bei { }
-    internal struct bej { }
-    internal struct bek { }
-    internal struct bel { }
-    internal struct bem { }
-    internal struct ben { }
-    internal struct beo { }
-    internal struct bep { }
-    internal struct beq { }
-    internal struct ber { }
-    internal struct bes { }
-    internal struct bet { }
-    internal struct beu { }
-    internal struct bev { }
-    internal struct bew { }
-    internal struct bex { }
-    internal struct bey { }
-    internal struct bez { }
-    internal struct bfa { }
-    internal struct bfb { }
-    internal struct bfc { }
-    internal struct bfd { }
-    internal struct bfe { }
-    internal struct bff { }
-    internal struct bfg { }
-    internal struct bfh { }
-    internal struct bfi { }
-    internal struct bfj { }
-    internal struct bfk { }
-    internal struct bfl { }
-    internal struct bfm { }
-    internal struct bfn { }
-    internal struct bfo { }
-    internal struct bfp { }
-    internal struct bfq { }
-    internal struct bfr { }
-    internal struct bfs { }
-    internal struct bft { }
-    internal struct bfu { }
-    internal struct bfv { }
-    internal struct bfw { }
-    internal struct bfx { }
-    internal struct bfy { }
-    internal struct bfz { }
-    internal struct bga { }
-    internal struct bgb { }
-    internal struct bgc { }
-    internal struct bgd { }
-    internal struct bge { }
-    internal struct bgf { }
-    internal struct bgq { }
-    internal struct bgr { }
-    internal struct bgs { }
-    internal struct bgt { }
-    internal struct bgu { }
-    internal struct bgv { }
-    internal struct bgw { }
-    internal struct bgx { }
-    internal struct bgy { }
-    internal struct bgz { }
-    internal struct bif { }
-    internal struct big { }
-    internal struct bij { }
-    internal struct bil { }
-    internal struct bin { }
-    internal struct bjk { }
-    internal struct bjl { }
-    internal struct bjm { }
-    internal struct exception_ptr { }
-    internal struct forward_iterator_tag { }
-    internal struct fy { }
-    internal struct gk { }
-    internal struct hh { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ig { }
-    internal struct ios_base { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct iq { }
-    internal struct ir { }
-    internal struct kp { }
-    internal struct kq { }
-    internal struct kr { }
-    internal struct ks { }
-    internal struct kt { }
-    internal struct ku { }
-    internal struct kw { }
-    internal struct lc { }
-    internal struct lu { }
-    internal struct lx { }
-    internal struct mx { }
-    internal struct nx { }
-    internal struct og { }
-    internal struct oh { }
-    internal struct oi { }
-    internal struct oj { }
-    internal struct om { }
-    internal struct oo { }
-    internal struct oq { }
-    internal struct ov { }
-    internal struct ox { }
-    internal struct oy { }
-    internal struct pb { }
-    internal struct pe { }
-    internal struct pj { }
-    internal struct pl { }
-    internal struct pn { }
-    internal struct pp { }
-    internal struct pq { }
-    internal struct pr { }
-    internal struct pu { }
-    internal struct qf { }
-    internal struct qg { }
-    internal struct qh { }
-    internal struct qi { }
-    internal struct qj { }
-    internal struct qn { }
-    internal struct qo { }
-    internal struct qp { }
-    internal struct qq { }
-    internal struct qr { }
-    internal struct qx { }
-    internal struct qz { }
-    internal struct random_access_iterator_tag { }
-    internal struct re { }
-    internal struct rf { }
-    internal struct rh { }
-    internal struct rk { }
-    internal struct rl { }
-    internal struct ro { }
-    internal struct rr { }
-    internal struct ru { }
-    internal struct rx { }
-    internal struct ry { }
-    internal struct rz { }
-    internal struct sa { }
-    internal struct sv { }
-    internal struct sz { }
-    internal struct ta { }
-    internal struct tb { }
-    internal struct tc { }
-    internal struct yu { }
-    internal struct yv { }
-    internal struct yw { }
-    internal struct yx { }
-    internal struct yy { }
-    internal struct yz { }
-    internal struct za { }
-    internal struct zb { }
-    internal struct zc { }
-    internal struct zd { }
-    internal struct ze { }
-    internal struct zg { }
-    internal struct zh { }
-    internal struct zi { }
-    internal struct zj { }
-    internal struct zk { }
-    internal struct zl { }
-    internal struct zm { }
-    internal struct zn { }
-    internal struct zo { }
-    internal struct zp { }
-    internal struct zq { }
-    internal struct zr { }
-    internal struct zs { }
-    internal struct zt { }
-    internal struct zu { }
-    internal struct zv { }
-    internal struct zw { }
-    internal struct zx { }
-    internal struct zy { }
-    internal struct zz { }
+    internal partial struct _Container_base0 { }
+    internal partial struct _Container_base12 { }
+    internal partial struct _Facet_base { }
+    internal partial struct _Iterator_base0 { }
+    internal partial struct _Iterator_base12 { }
+    internal partial struct _One_then_variadic_args_t { }
+    internal partial struct _Really_trivial_ptr_iterator_tag { }
+    internal partial struct _Trivially_copyable_ptr_iterator_tag { }
+    internal partial struct _Unused_parameter { }
+    internal partial struct _Zero_then_variadic_args_t { }
+    internal partial struct aaa { }
+    internal partial struct aab { }
+    internal partial struct aac { }
+    internal partial struct aae { }
+    internal partial struct adx { }
+    internal partial struct adz { }
+    internal partial struct aeb { }
+    internal partial struct aed { }
+    internal partial struct aef { }
+    internal partial struct aeh { }
+    internal partial struct aej { }
+    internal partial struct ael { }
+    internal partial struct aen { }
+    internal partial struct aep { }
+    internal partial struct agy { }
+    internal partial struct aha { }
+    internal partial struct ahc { }
+    internal partial struct ahe { }
+    internal partial struct ahq { }
+    internal partial struct ahs { }
+    internal partial struct ahu { }
+    internal partial struct ahw { }
+    internal partial struct ahy { }
+    internal partial struct aia { }
+    internal partial struct aie { }
+    internal partial struct aig { }
+    internal partial struct aii { }
+    internal partial struct ajc { }
+    internal partial struct aje { }
+    internal partial struct aji { }
+    internal partial struct ajq { }
+    internal partial struct alv { }
+    internal partial struct alw { }
+    internal partial struct alx { }
+    internal partial struct aly { }
+    internal partial struct alz { }
+    internal partial struct ama { }
+    internal partial struct amb { }
+    internal partial struct amc { }
+    internal partial struct amd { }
+    internal partial struct amg { }
+    internal partial struct anc { }
+    internal partial struct ane { }
+    internal partial struct anf { }
+    internal partial struct anj { }
+    internal partial struct ank { }
+    internal partial struct anr { }
+    internal partial struct anv { }
+    internal partial struct anw { }
+    internal partial struct anx { }
+    internal partial struct any { }
+    internal partial struct anz { }
+    internal partial struct aok { }
+    internal partial struct aol { }
+    internal partial struct aom { }
+    internal partial struct aon { }
+    internal partial struct aoo { }
+    internal partial struct aop { }
+    internal partial struct aoq { }
+    internal partial struct aor { }
+    internal partial struct aos { }
+    internal partial struct apb { }
+    internal partial struct apc { }
+    internal partial struct apg { }
+    internal partial struct aph { }
+    internal partial struct apk { }
+    internal partial struct apl { }
+    internal partial struct apm { }
+    internal partial struct arc { }
+    internal partial struct ard { }
+    internal partial struct are { }
+    internal partial struct arg { }
+    internal partial struct arh { }
+    internal partial struct ari { }
+    internal partial struct ark { }
+    internal partial struct arl { }
+    internal partial struct arm { }
+    internal partial struct aro { }
+    internal partial struct arp { }
+    internal partial struct arq { }
+    internal partial struct ars { }
+    internal partial struct art { }
+    internal partial struct aru { }
+    internal partial struct arw { }
+    internal partial struct arx { }
+    internal partial struct ary { }
+    internal partial struct asa { }
+    internal partial struct asb { }
+    internal partial struct asc { }
+    internal partial struct ase { }
+    internal partial struct asf { }
+    internal partial struct asg { }
+    internal partial struct asi { }
+    internal partial struct asj { }
+    internal partial struct ask { }
+    internal partial struct asm { }
+    internal partial struct asn { }
+    internal partial struct aso { }
+    internal partial struct ass { }
+    internal partial struct asu { }
+    internal partial struct asw { }
+    internal partial struct asy { }
+    internal partial struct ata { }
+    internal partial struct atc { }
+    internal partial struct ate { }
+    internal partial struct atg { }
+    internal partial struct ati { }
+    internal partial struct atk { }
+    internal partial struct atm { }
+    internal partial struct ato { }
+    internal partial struct atq { }
+    internal partial struct ats { }
+    internal partial struct atu { }
+    internal partial struct atw { }
+    internal partial struct aty { }
+    internal partial struct aua { }
+    internal partial struct aub { }
+    internal partial struct auc { }
+    internal partial struct aue { }
+    internal partial struct auf { }
+    internal partial struct aug { }
+    internal partial struct aui { }
+    internal partial struct auk { }
+    internal partial struct aum { }
+    internal partial struct auo { }
+    internal partial struct auq { }
+    internal partial struct aur { }
+    internal partial struct aus { }
+    internal partial struct auu { }
+    internal partial struct auv { }
+    internal partial struct auw { }
+    internal partial struct aux { }
+    internal partial struct auy { }
+    internal partial struct auz { }
+    internal partial struct ava { }
+    internal partial struct avb { }
+    internal partial struct avc { }
+    internal partial struct avd { }
+    internal partial struct ave { }
+    internal partial struct avf { }
+    internal partial struct avg { }
+    internal partial struct avh { }
+    internal partial struct avi { }
+    internal partial struct avj { }
+    internal partial struct avk { }
+    internal partial struct avl { }
+    internal partial struct avm { }
+    internal partial struct avn { }
+    internal partial struct avo { }
+    internal partial struct avq { }
+    internal partial struct avr { }
+    internal partial struct avs { }
+    internal partial struct avt { }
+    internal partial struct avu { }
+    internal partial struct avv { }
+    internal partial struct avw { }
+    internal partial struct avx { }
+    internal partial struct avy { }
+    internal partial struct avz { }
+    internal partial struct awa { }
+    internal partial struct awb { }
+    internal partial struct awc { }
+    internal partial struct awd { }
+    internal partial struct awe { }
+    internal partial struct awf { }
+    internal partial struct awg { }
+    internal partial struct awh { }
+    internal partial struct awi { }
+    internal partial struct awj { }
+    internal partial struct awk { }
+    internal partial struct awl { }
+    internal partial struct awm { }
+    internal partial struct awn { }
+    internal partial struct awo { }
+    internal partial struct awp { }
+    internal partial struct awq { }
+    internal partial struct awr { }
+    internal partial struct aws { }
+    internal partial struct awt { }
+    internal partial struct awu { }
+    internal partial struct awv { }
+    internal partial struct aww { }
+    internal partial struct awx { }
+    internal partial struct awy { }
+    internal partial struct awz { }
+    internal partial struct axa { }
+    internal partial struct axb { }
+    internal partial struct axc { }
+    internal partial struct axd { }
+    internal partial struct axe { }
+    internal partial struct axf { }
+    internal partial struct axg { }
+    internal partial struct axh { }
+    internal partial struct axi { }
+    internal partial struct axj { }
+    internal partial struct axk { }
+    internal partial struct axl { }
+    internal partial struct axm { }
+    internal partial struct axn { }
+    internal partial struct axo { }
+    internal partial struct axp { }
+    internal partial struct axq { }
+    internal partial struct axr { }
+    internal partial struct axs { }
+    internal partial struct axt { }
+    internal partial struct axu { }
+    internal partial struct axv { }
+    internal partial struct axw { }
+    internal partial struct axx { }
+    internal partial struct axy { }
+    internal partial struct axz { }
+    internal partial struct aya { }
+    internal partial struct ayb { }
+    internal partial struct ayc { }
+    internal partial struct ayd { }
+    internal partial struct aye { }
+    internal partial struct ayf { }
+    internal partial struct ayg { }
+    internal partial struct ayh { }
+    internal partial struct ayi { }
+    internal partial struct ayj { }
+    internal partial struct ayk { }
+    internal partial struct ayl { }
+    internal partial struct aym { }
+    internal partial struct ayn { }
+    internal partial struct ayo { }
+    internal partial struct ayp { }
+    internal partial struct ayq { }
+    internal partial struct ayr { }
+    internal partial struct ays { }
+    internal partial struct ayt { }
+    internal partial struct ayu { }
+    internal partial struct ayv { }
+    internal partial struct ayw { }
+    internal partial struct ayx { }
+    internal partial struct ayy { }
+    internal partial struct ayz { }
+    internal partial struct aza { }
+    internal partial struct azb { }
+    internal partial struct azc { }
+    internal partial struct azd { }
+    internal partial struct aze { }
+    internal partial struct bcr { }
+    internal partial struct bcs { }
+    internal partial struct bda { }
+    internal partial struct bdc { }
+    internal partial struct bde { }
+    internal partial struct bdg { }
+    internal partial struct bdh { }
+    internal partial struct bdi { }
+    internal partial struct bdm { }
+    internal partial struct bdo { }
+    internal partial struct bdu { }
+    internal partial struct bdx { }
+    internal partial struct bea { }
+    internal partial struct bei { }
+    internal partial struct bej { }
+    internal partial struct bek { }
+    internal partial struct bel { }
+    internal partial struct bem { }
+    internal partial struct ben { }
+    internal partial struct beo { }
+    internal partial struct bep { }
+    internal partial struct beq { }
+    internal partial struct ber { }
+    internal partial struct bes { }
+    internal partial struct bet { }
+    internal partial struct beu { }
+    internal partial struct bev { }
+    internal partial struct bew { }
+    internal partial struct bex { }
+    internal partial struct bey { }
+    internal partial struct bez { }
+    internal partial struct bfa { }
+    internal partial struct bfb { }
+    internal partial struct bfc { }
+    internal partial struct bfd { }
+    internal partial struct bfe { }
+    internal partial struct bff { }
+    internal partial struct bfg { }
+    internal partial struct bfh { }
+    internal partial struct bfi { }
+    internal partial struct bfj { }
+    internal partial struct bfk { }
+    internal partial struct bfl { }
+    internal partial struct bfm { }
+    internal partial struct bfn { }
+    internal partial struct bfo { }
+    internal partial struct bfp { }
+    internal partial struct bfq { }
+    internal partial struct bfr { }
+    internal partial struct bfs { }
+    internal partial struct bft { }
+    internal partial struct bfu { }
+    internal partial struct bfv { }
+    internal partial struct bfw { }
+    internal partial struct bfx { }
+    internal partial struct bfy { }
+    internal partial struct bfz { }
+    internal partial struct bga { }
+    internal partial struct bgb { }
+    internal partial struct bgc { }
+    internal partial struct bgd { }
+    internal partial struct bge { }
+    internal partial struct bgf { }
+    internal partial struct bgq { }
+    internal partial struct bgr { }
+    internal partial struct bgs { }
+    internal partial struct bgt { }
+    internal partial struct bgu { }
+    internal partial struct bgv { }
+    internal partial struct bgw { }
+    internal partial struct bgx { }
+    internal partial struct bgy { }
+    internal partial struct bgz { }
+    internal partial struct bif { }
+    internal partial struct big { }
+    internal partial struct bij { }
+    internal partial struct bil { }
+    internal partial struct bin { }
+    internal partial struct bjk { }
+    internal partial struct bjl { }
+    internal partial struct bjm { }
+    internal partial struct exception_ptr { }
+    internal partial struct forward_iterator_tag { }
+    internal partial struct fy { }
+    internal partial struct gk { }
+    internal partial struct hh { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal partial struct ig { }
+    internal partial struct ios_base { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal partial struct iq { }
+    internal partial struct ir { }
+    internal partial struct kp { }
+    internal partial struct kq { }
+    internal partial struct kr { }
+    internal partial struct ks { }
+    internal partial struct kt { }
+    internal partial struct ku { }
+    internal partial struct kw { }
+    internal partial struct lc { }
+    internal partial struct lu { }
+    internal partial struct lx { }
+    internal partial struct mx { }
+    internal partial struct nx { }
+    internal partial struct og { }
+    internal partial struct oh { }
+    internal partial struct oi { }
+    internal partial struct oj { }
+    internal partial struct om { }
+    internal partial struct oo { }
+    internal partial struct oq { }
+    internal partial struct ov { }
+    internal partial struct ox { }
+    internal partial struct oy { }
+    internal partial struct pb { }
+    internal partial struct pe { }
+    internal partial struct pj { }
+    internal partial struct pl { }
+    internal partial struct pn { }
+    internal partial struct pp { }
+    internal partial struct pq { }
+    internal partial struct pr { }
+    internal partial struct pu { }
+    internal partial struct qf { }
+    internal partial struct qg { }
+    internal partial struct qh { }
+    internal partial struct qi { }
+    internal partial struct qj { }
+    internal partial struct qn { }
+    internal partial struct qo { }
+    internal partial struct qp { }
+    internal partial struct qq { }
+    internal partial struct qr { }
+    internal partial struct qx { }
+    internal partial struct qz { }
+    internal partial struct random_access_iterator_tag { }
+    internal partial struct re { }
+    internal partial struct rf { }
+    internal partial struct rh { }
+    internal partial struct rk { }
+    internal partial struct rl { }
+    internal partial struct ro { }
+    internal partial struct rr { }
+    internal partial struct ru { }
+    internal partial struct rx { }
+    internal partial struct ry { }
+    internal partial struct rz { }
+    internal partial struct sa { }
+    internal partial struct sv { }
+    internal partial struct sz { }
+    internal partial struct ta { }
+    internal partial struct tb { }
+    internal partial struct tc { }
+    internal partial struct yu { }
+    internal partial struct yv { }
+    internal partial struct yw { }
+    internal partial struct yx { }
+    internal partial struct yy { }
+    internal partial struct yz { }
+    internal partial struct za { }
+    internal partial struct zb { }
+    internal partial struct zc { }
+    internal partial struct zd { }
+    internal partial struct ze { }
+    internal partial struct zg { }
+    internal partial struct zh { }
+    internal partial struct zi { }
+    internal partial struct zj { }
+    internal partial struct zk { }
+    internal partial struct zl { }
+    internal partial struct zm { }
+    internal partial struct zn { }
+    internal partial struct zo { }
+    internal partial struct zp { }
+    internal partial struct zq { }
+    internal partial struct zr { }
+    internal partial struct zs { }
+    internal partial struct zt { }
+    internal partial struct zu { }
+    internal partial struct zv { }
+    internal partial struct zw { }
+    internal partial struct zx { }
+    internal partial struct zy { }
+    internal partial struct zz { }
 }
 
 namespace std.em.__l2
 {
-    internal struct ge { }
+    internal partial struct ge { }
 }
 
 namespace std.en.__l2
 {
-    internal struct gd { }
+    internal partial struct gd { }
 }
 
 namespace std.eo.__l2
 {
-    internal struct aad { }
+    internal partial struct aad { }
 }

@@ -30,7 +30,7 @@ internal partial class Module1
     {
         // This yields the address the iterator holds, which is the slot's address and not the
         // record. One more dereference gives the record pointer.
-        return *(cc.inner_MultiAngleType***)iterator;
+        return (cc.inner_MultiAngleType**)*(int*)iterator;
     }
 
     /// <summary>
@@ -50,7 +50,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.atm* IteratorConstruct(std.atm* iterator, cc.inner_MultiAngleType** pointer, std._Container_base0* container)
     {
-        *(cc.inner_MultiAngleType***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -232,7 +232,7 @@ internal partial class Module1
 
     internal static unsafe cc.BRDFAngle** IteratorDereference(std.zr* iterator)
     {
-        return *(cc.BRDFAngle***)iterator;
+        return (cc.BRDFAngle**)*(int*)iterator;
     }
 
     internal static unsafe std.ato* IteratorConstruct(
@@ -240,7 +240,7 @@ internal partial class Module1
         cc.BRDFAngle** pointer,
         std._Container_base0* container)
     {
-        *(cc.BRDFAngle***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -366,7 +366,7 @@ internal partial class Module1
 
     internal static unsafe cc.Colorant** IteratorDereference(std.zs* iterator)
     {
-        return *(cc.Colorant***)iterator;
+        return (cc.Colorant**)*(int*)iterator;
     }
 
     internal static unsafe std.atq* IteratorConstruct(
@@ -374,7 +374,7 @@ internal partial class Module1
         cc.Colorant** pointer,
         std._Container_base0* container)
     {
-        *(cc.Colorant***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -500,7 +500,7 @@ internal partial class Module1
 
     internal static unsafe cc.Tag** IteratorDereference(std.zt* iterator)
     {
-        return *(cc.Tag***)iterator;
+        return (cc.Tag**)*(int*)iterator;
     }
 
     internal static unsafe std.ats* IteratorConstruct(
@@ -508,7 +508,7 @@ internal partial class Module1
         cc.Tag** pointer,
         std._Container_base0* container)
     {
-        *(cc.Tag***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -634,7 +634,7 @@ internal partial class Module1
 
     internal static unsafe cc.inner_DeviceColorValues** IteratorDereference(std.zu* iterator)
     {
-        return *(cc.inner_DeviceColorValues***)iterator;
+        return (cc.inner_DeviceColorValues**)*(int*)iterator;
     }
 
     /// <summary>
@@ -652,7 +652,7 @@ internal partial class Module1
         cc.inner_DeviceColorValues** pointer,
         std._Container_base0* container)
     {
-        *(cc.inner_DeviceColorValues***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -783,7 +783,7 @@ internal partial class Module1
 
     internal static unsafe cc.inner_ColorDifferenceValues** IteratorDereference(std.zv* iterator)
     {
-        return *(cc.inner_ColorDifferenceValues***)iterator;
+        return (cc.inner_ColorDifferenceValues**)*(int*)iterator;
     }
 
     internal static unsafe std.atw* IteratorAdvance(std.atw* iterator, int offset)
@@ -797,7 +797,7 @@ internal partial class Module1
         cc.inner_ColorDifferenceValues** pointer,
         std._Container_base0* container)
     {
-        *(cc.inner_ColorDifferenceValues***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -928,7 +928,7 @@ internal partial class Module1
 
     internal static unsafe cc.inner_ColorValues** IteratorDereference(std.zw* iterator)
     {
-        return *(cc.inner_ColorValues***)iterator;
+        return (cc.inner_ColorValues**)*(int*)iterator;
     }
 
     internal static unsafe std.aty* IteratorAdvance(std.aty* iterator, int offset)
@@ -942,7 +942,7 @@ internal partial class Module1
         cc.inner_ColorValues** pointer,
         std._Container_base0* container)
     {
-        *(cc.inner_ColorValues***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -1083,7 +1083,7 @@ internal partial class Module1
         cc.PrivateColorValues** pointer,
         std._Container_base0* container)
     {
-        *(cc.PrivateColorValues***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -1191,7 +1191,7 @@ internal partial class Module1
         cc.PrivateSpectrum** pointer,
         std._Container_base0* container)
     {
-        *(cc.PrivateSpectrum***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 
@@ -1286,7 +1286,7 @@ internal partial class Module1
 
     internal static unsafe cc.ProfileType** IteratorDereference(std.zz* iterator)
     {
-        return *(cc.ProfileType***)iterator;
+        return (cc.ProfileType**)*(int*)iterator;
     }
 
     internal static unsafe std.aui* IteratorConstruct(
@@ -1294,7 +1294,7 @@ internal partial class Module1
         cc.ProfileType** pointer,
         std._Container_base0* container)
     {
-        *(cc.ProfileType***)iterator = pointer;
+        *(int*)iterator = (int)pointer;
         return iterator;
     }
 

@@ -738,7 +738,7 @@ unsafe partial class Module1
     /// </summary>
     internal static lmx.bas* vry(lmx.bas* b, c.ez* a)
     {
-        *(c.ez**)b = a;
+        *(int*)b = (int)a;
         return b;
     }
 

@@ -345,7 +345,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe cc.PrivateColorValues** yjc(cc.PrivateColorValues** _Dest, cc.PrivateColorValues* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -354,7 +354,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorRecipe** yjg(cc.ColorRecipe** _Dest, cc.ColorRecipe* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -363,7 +363,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorPantoneHexachrome** yjk(cc.ColorPantoneHexachrome** _Dest, cc.ColorPantoneHexachrome* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -372,7 +372,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorCMYKPlusN** yjo(cc.ColorCMYKPlusN** _Dest, cc.ColorCMYKPlusN* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -381,7 +381,7 @@ internal partial class Module1
 
     internal static unsafe cc.inner_DeviceColorValues** yjs(cc.inner_DeviceColorValues** _Dest, cc.inner_DeviceColorValues* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -390,7 +390,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorCMYK** yjw(cc.ColorCMYK** _Dest, cc.ColorCMYK* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -399,7 +399,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorHSL** yka(cc.ColorHSL** _Dest, cc.ColorHSL* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -408,7 +408,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorRGB** yke(cc.ColorRGB** _Dest, cc.ColorRGB* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -417,7 +417,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorNotation** yki(cc.ColorNotation** _Dest, cc.ColorNotation* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -426,7 +426,7 @@ internal partial class Module1
 
     internal static unsafe cc.ColorHTML** ykm(cc.ColorHTML** _Dest, cc.ColorHTML* _Src)
     {
-        *((void**)_Dest) = (void*)_Src;
+        *(int*)_Dest = (int)_Src;
         return _Dest;
     }
 
@@ -435,8 +435,8 @@ internal partial class Module1
     /// no built element is still treated as pending. Returns the end of the built elements.
     /// </summary>
     internal static unsafe cc.ColorHTML* ylh(std.bgq* a) {
-        cc.ColorHTML* local0 = (cc.ColorHTML*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorHTML* local0 = (cc.ColorHTML*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
@@ -446,126 +446,126 @@ internal partial class Module1
     /// slot 0 and slot 1 are the ones built so far.
     /// </summary>
     internal static unsafe std.bgq* ylj(std.bgq* a, cc.ColorHTML* _Dest, std.bfj* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorNotation* ylk(std.bgr* a) {
-        cc.ColorNotation* local0 = (cc.ColorNotation*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorNotation* local0 = (cc.ColorNotation*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgr* ylm(std.bgr* a, cc.ColorNotation* _Dest, std.bfh* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorRGB* yln(std.bgs* a) {
-        cc.ColorRGB* local0 = (cc.ColorRGB*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorRGB* local0 = (cc.ColorRGB*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgs* ylp(std.bgs* a, cc.ColorRGB* _Dest, std.bff* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorHSL* ylq(std.bgt* a) {
-        cc.ColorHSL* local0 = (cc.ColorHSL*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorHSL* local0 = (cc.ColorHSL*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgt* yls(std.bgt* a, cc.ColorHSL* _Dest, std.bfd* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorCMYK* ylt(std.bgu* a) {
-        cc.ColorCMYK* local0 = (cc.ColorCMYK*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorCMYK* local0 = (cc.ColorCMYK*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgu* ylv(std.bgu* a, cc.ColorCMYK* _Dest, std.bfb* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.inner_DeviceColorValues* ylw(std.bgv* a) {
-        cc.inner_DeviceColorValues* local0 = (cc.inner_DeviceColorValues*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.inner_DeviceColorValues* local0 = (cc.inner_DeviceColorValues*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgv* yly(std.bgv* a, cc.inner_DeviceColorValues* _Dest, std.bfl* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorCMYKPlusN* ylz(std.bgw* a) {
-        cc.ColorCMYKPlusN* local0 = (cc.ColorCMYKPlusN*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorCMYKPlusN* local0 = (cc.ColorCMYKPlusN*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgw* ymb(std.bgw* a, cc.ColorCMYKPlusN* _Dest, std.bez* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorPantoneHexachrome* ymc(std.bgx* a) {
-        cc.ColorPantoneHexachrome* local0 = (cc.ColorPantoneHexachrome*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorPantoneHexachrome* local0 = (cc.ColorPantoneHexachrome*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgx* yme(std.bgx* a, cc.ColorPantoneHexachrome* _Dest, std.bex* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.ColorRecipe* ymf(std.bgy* a) {
-        cc.ColorRecipe* local0 = (cc.ColorRecipe*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.ColorRecipe* local0 = (cc.ColorRecipe*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgy* ymh(std.bgy* a, cc.ColorRecipe* _Dest, std.bev* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
     internal static unsafe cc.PrivateColorValues* ymi(std.bgz* a) {
-        cc.PrivateColorValues* local0 = (cc.PrivateColorValues*)*((void**)a + 1);
-        *((void**)a) = (void*)local0;
+        cc.PrivateColorValues* local0 = (cc.PrivateColorValues*)*((int*)a + 1);
+        *(int*)a = (int)local0;
         return local0;
     }
 
     internal static unsafe std.bgz* ymk(std.bgz* a, cc.PrivateColorValues* _Dest, std.bet* _Al_) {
-        *((void**)a) = (void*)_Dest;
-        *((void**)a + 1) = (void*)_Dest;
-        *((void**)a + 2) = (void*)_Al_;
+        *(int*)a = (int)_Dest;
+        *((int*)a + 1) = (int)_Dest;
+        *((int*)a + 2) = (int)_Al_;
         return a;
     }
 
@@ -605,23 +605,23 @@ internal partial class Module1
     /// half-built slot is not counted among the built elements.
     /// </summary>
     internal static unsafe void ymv(std.bgz* a, cc.PrivateColorValues* b) {
-        lmn(*((cc.PrivateColorValues**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 160;
+        lmn((cc.PrivateColorValues*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 160;
     }
 
     internal static unsafe void ymw(std.bgy* a, cc.ColorRecipe* b) {
-        nno(*((cc.ColorRecipe**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 276;
+        nno((cc.ColorRecipe*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 276;
     }
 
     internal static unsafe void ymx(std.bgx* a, cc.ColorPantoneHexachrome* b) {
-        nss(*((cc.ColorPantoneHexachrome**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 248;
+        nss((cc.ColorPantoneHexachrome*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 248;
     }
 
     internal static unsafe void ymy(std.bgw* a, cc.ColorCMYKPlusN* b) {
-        oqx(*((cc.ColorCMYKPlusN**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 224;
+        oqx((cc.ColorCMYKPlusN*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 224;
     }
 
     /// <summary>
@@ -629,86 +629,86 @@ internal partial class Module1
     /// at element boundaries.
     /// </summary>
     internal static unsafe void ymz(std.bgv* a, cc.inner_DeviceColorValues* b) {
-        ncn(*((cc.inner_DeviceColorValues**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 12;
+        ncn((cc.inner_DeviceColorValues*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 12;
     }
 
     internal static unsafe void yna(std.bgu* a, cc.ColorCMYK* b) {
-        nqo(*((cc.ColorCMYK**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 200;
+        nqo((cc.ColorCMYK*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 200;
     }
 
     internal static unsafe void ynb(std.bgt* a, cc.ColorHSL* b) {
-        oap(*((cc.ColorHSL**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 144;
+        oap((cc.ColorHSL*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 144;
     }
 
     internal static unsafe void ync(std.bgs* a, cc.ColorRGB* b) {
-        nlo(*((cc.ColorRGB**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 132;
+        nlo((cc.ColorRGB*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 132;
     }
 
     internal static unsafe void ynd(std.bgr* a, cc.ColorNotation* b) {
-        nos(*((cc.ColorNotation**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 100;
+        nos((cc.ColorNotation*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
     internal static unsafe void yne(std.bgq* a, cc.ColorHTML* b) {
-        npp(*((cc.ColorHTML**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 100;
+        npp((cc.ColorHTML*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
     /// <summary>
     /// Same behaviour as ymv, with the same 160-byte stride.
     /// </summary>
     internal static unsafe void ynf(std.bgz* a, cc.PrivateColorValues* b) {
-        lmn(*((cc.PrivateColorValues**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 160;
+        lmn((cc.PrivateColorValues*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 160;
     }
 
     internal static unsafe void yng(std.bgy* a, cc.ColorRecipe* b) {
-        nno(*((cc.ColorRecipe**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 276;
+        nno((cc.ColorRecipe*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 276;
     }
 
     internal static unsafe void ynh(std.bgx* a, cc.ColorPantoneHexachrome* b) {
-        nss(*((cc.ColorPantoneHexachrome**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 248;
+        nss((cc.ColorPantoneHexachrome*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 248;
     }
 
     internal static unsafe void yni(std.bgw* a, cc.ColorCMYKPlusN* b) {
-        oqx(*((cc.ColorCMYKPlusN**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 224;
+        oqx((cc.ColorCMYKPlusN*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 224;
     }
 
     internal static unsafe void ynj(std.bgv* a, cc.inner_DeviceColorValues* b) {
-        ncn(*((cc.inner_DeviceColorValues**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 12;
+        ncn((cc.inner_DeviceColorValues*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 12;
     }
 
     internal static unsafe void ynk(std.bgu* a, cc.ColorCMYK* b) {
-        nqo(*((cc.ColorCMYK**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 200;
+        nqo((cc.ColorCMYK*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 200;
     }
 
     internal static unsafe void ynl(std.bgt* a, cc.ColorHSL* b) {
-        oap(*((cc.ColorHSL**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 144;
+        oap((cc.ColorHSL*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 144;
     }
 
     internal static unsafe void ynm(std.bgs* a, cc.ColorRGB* b) {
-        nlo(*((cc.ColorRGB**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 132;
+        nlo((cc.ColorRGB*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 132;
     }
 
     internal static unsafe void ynn(std.bgr* a, cc.ColorNotation* b) {
-        nos(*((cc.ColorNotation**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 100;
+        nos((cc.ColorNotation*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
     internal static unsafe void yno(std.bgq* a, cc.ColorHTML* b) {
-        npp(*((cc.ColorHTML**)a + 1), b);
-        *((byte**)a + 1) = *((byte**)a + 1) + 100;
+        npp((cc.ColorHTML*)*((int*)a + 1), b);
+        *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
     internal static unsafe cc.PrivateColorValues* ynp(cc.PrivateColorValues* _Arg)

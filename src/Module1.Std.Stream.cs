@@ -1,16 +1,20 @@
 /// <summary>
 /// The output stream (std.ir, a std::ostream) that the writer and the value converters write to.
-/// Its layout is this library's own: the text written so far in a std::string at 0, and at 24 the
-/// FILE that a file stream passes that text on to (0 for a string stream).
+/// Its layout is this library's own: the text written so far in a std::string at 0, at 24 the
+/// FILE that a file stream passes that text on to (0 for a string stream), and at 28 the format
+/// flags of its ios_base (MSVC's fmtflags values; the stream's address is its ios_base address).
 /// </summary>
 internal partial class Module1
 {
-    internal const uint StreamSize = 28;
+    internal const uint StreamSize = 32;
+    internal const int StreamFlagsOffset = 28;
 
     internal static unsafe std.ir* StreamConstruct(std.ir* self, _iobuf* file)
     {
         StringConstruct(self, 1);
         *(int*)((byte*)self + 24) = (int)file;
+        // skipws | dec, the flags a new MSVC stream starts with.
+        *(int*)((byte*)self + StreamFlagsOffset) = 0x201;
         return self;
     }
 

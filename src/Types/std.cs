@@ -341,9 +341,9 @@ namespace std
     internal partial struct fy { }
     internal partial struct gk { }
     internal partial struct hh { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal partial struct ig { }
+    [StructLayout(LayoutKind.Explicit, Size = 24)] internal partial struct ig { }
     internal partial struct ios_base { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal partial struct iq { }
+    [StructLayout(LayoutKind.Explicit, Size = 24)] internal partial struct iq { }
     internal partial struct ir { }
     internal partial struct kp { }
     internal partial struct kq { }

@@ -10,7 +10,7 @@ internal partial class Module1 {
         // The word at offset 20 decides where the characters live. At 16 or more, the first field
         // points to a separate buffer. Below 16, the characters sit inline from offset 0.
         if (*(uint*)((byte*)ar_string + 20) >= 16u) {
-            return *(sbyte**)ar_string;
+            return (sbyte*)*(int*)ar_string;
         }
         return (sbyte*)ar_string;
     }

@@ -72,7 +72,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         // Only the start of the text is passed on; no length goes with it.
         return Module1.wlv(self, text);
@@ -128,7 +128,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         return Module1.wlz(self, text);
     }
@@ -177,7 +177,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         return Module1.wmd(self, text);
     }
@@ -226,7 +226,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         return Module1.wmh(self, text);
     }
@@ -275,7 +275,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         return Module1.wml(self, text);
     }
@@ -324,7 +324,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         return Module1.wmp(self, text);
     }
@@ -373,7 +373,7 @@ internal partial class Module1 {
             isHeap = 1;
         }
         if ((byte) isHeap != 0) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         return Module1.wmt(self, text);
     }
@@ -458,7 +458,7 @@ internal partial class Module1 {
         // This makes the same inline-or-pointer choice as the text constructors, testing the word
         // at offset 20 against 16.
         if ((uint) (*(int*) ((nint) ar_v + (nint) 20)) >= 16u) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         for (uint index = 0u; index < (uint) (*(int*) ((nint) ar_v + (nint) 16)); ++index) {
             int c = text[index];
@@ -485,7 +485,7 @@ internal partial class Module1 {
         }
         sbyte* text = (sbyte*) ar_v;
         if ((uint) (*(int*) ((nint) ar_v + (nint) 20)) >= 16u) {
-            text = *(sbyte**) ar_v;
+            text = (sbyte*)*(int*) ar_v;
         }
         uint index = 0u;
         // This counts only the non-whitespace body characters. It feeds the multiple-of-4 test

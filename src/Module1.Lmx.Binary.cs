@@ -47,8 +47,8 @@ internal partial class Module1
     /// <summary>Writes ar_v as base64 text.</summary>
     internal static unsafe std.ir* wnw(std.ir* ar_os, lmx.c_binary* ar_v)
     {
-        byte* data = *(byte**)ar_v;
-        uint length = (uint)(*(byte**)((byte*)ar_v + 4) - data);
+        byte* data = (byte*)*(int*)ar_v;
+        uint length = (uint)(*(int*)((byte*)ar_v + 4) - *(int*)ar_v);
         byte* quad = stackalloc byte[4];
         for (uint i = 0; i < length; i += 3)
         {
@@ -62,6 +62,24 @@ internal partial class Module1
             StreamWrite(ar_os, quad, 4);
         }
         return ar_os;
+    }
+
+    /// <summary>The c_binary copy constructor.</summary>
+    internal static unsafe lmx.c_binary* klh(lmx.c_binary* self, lmx.c_binary* ar_v)
+    {
+        return ConstructBinary(self, ar_v);
+    }
+
+    /// <summary>c_binary assignment.</summary>
+    internal static unsafe void wmv(lmx.c_binary* self, lmx.c_binary* ar_v)
+    {
+        AssignBinary(self, ar_v);
+    }
+
+    /// <summary>c_binary::empty: no bytes (the vector's first and last words are equal).</summary>
+    internal static unsafe bool wnk(lmx.c_binary* ar_v)
+    {
+        return *(int*)ar_v == *(int*)((byte*)ar_v + 4);
     }
 
     /// <summary>Writes the binary value whose address a wrapper such as lmx.vt holds.</summary>

@@ -13,7 +13,7 @@ internal partial class Module1
 
     internal static unsafe byte* StringChars(void* s, uint width)
     {
-        return *(uint*)((byte*)s + 20) > StringInlineCapacity(width) ? *(byte**)s : (byte*)s;
+        return *(uint*)((byte*)s + 20) > StringInlineCapacity(width) ? (byte*)*(int*)s : (byte*)s;
     }
 
     internal static unsafe uint StringSize(void* s)
@@ -42,7 +42,7 @@ internal partial class Module1
         uint capacity = *(uint*)((byte*)s + 20);
         if (capacity > StringInlineCapacity(width))
         {
-            jxx(*(void**)s, (capacity + 1) * width);
+            jxx((void*)*(int*)s, (capacity + 1) * width);
         }
         StringConstruct(s, width);
     }
@@ -82,7 +82,7 @@ internal partial class Module1
         {
             jxx(old, (capacity + 1) * width);
         }
-        *(byte**)s = block;
+        *(int*)s = (int)block;
         *(uint*)((byte*)s + 20) = wanted;
         return block;
     }
@@ -105,9 +105,9 @@ internal partial class Module1
             memmove(block, ap_chars, a_count * width);
             if (capacity > StringInlineCapacity(width))
             {
-                jxx(*(void**)s, (capacity + 1) * width);
+                jxx((void*)*(int*)s, (capacity + 1) * width);
             }
-            *(byte**)s = block;
+            *(int*)s = (int)block;
             *(uint*)((byte*)s + 20) = wanted;
         }
         StringSetSize(s, a_count, width);

@@ -45,7 +45,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void jji(std.lu* a)
     {
-        for (byte* item = *(byte**)a; item != *(byte**)((byte*)a + 4); item += 48)
+        for (byte* item = (byte*)*(int*)a; item != (byte*)*(int*)((byte*)a + 4); item += 48)
         {
             StringDestroy(item, 1);
             StringDestroy(item + 24, 1);

@@ -1,0 +1,109 @@
+using System;
+using Xunit;
+
+// The MSVC standard-library members (vectors, strings) as the library's own code uses them.
+public unsafe class StdTests
+{
+    static std.ig* NarrowString(string text)
+    {
+        std.ig* s = (std.ig*)Module1.@new(24);
+        Module1.StringConstruct(s, 1);
+        Module1.StringAssign(s, (byte*)LowHeap.CopyString(text), (uint)text.Length, 1);
+        return s;
+    }
+
+    [Fact]
+    public void PointerListGrowsInsertsAndChecksPositions()
+    {
+        // The list of inner_ColorDifferenceValues pointers (Module1.25): push_back through sku,
+        // insert through skt, checked access through skl.
+        std.aop* list = Module1.skx((std.aop*)Module1.@new(12));
+        int* value = (int*)Module1.@new(4);
+        for (int i = 1; i <= 5; i++)
+        {
+            *value = 0x100 * i;
+            Module1.sku(list, (cc.inner_ColorDifferenceValues**)value);
+        }
+        // Capacities grow 1, 2, 3, 4, 6: the fifth push_back moved the slots to a new block.
+        Assert.Equal(5u, Module1.skn(list));
+        Assert.Equal(24, ((int*)list)[2] - ((int*)list)[0]);
+
+        // Insert before the first slot; the returned position addresses the new slot.
+        std.atw* begin = Module1.skp(list, (std.atw*)Module1.@new(4));
+        std.atw* inserted = (std.atw*)Module1.@new(4);
+        *value = 0x50;
+        Module1.skt(list, inserted, *(std.zv*)begin, (cc.inner_ColorDifferenceValues**)value);
+        Assert.Equal(6u, Module1.skn(list));
+        Assert.Equal(*(int*)list, *(int*)inserted);
+        int[] expected = { 0x50, 0x100, 0x200, 0x300, 0x400, 0x500 };
+        for (uint i = 0; i < 6; i++)
+        {
+            Assert.Equal(expected[i], *(int*)Module1.skl(list, i));
+        }
+
+        // Position 6 is past the end: std::out_of_range "invalid vector subscript".
+        var error = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.skl(list, 6));
+        Assert.Equal("invalid vector subscript", error.Message);
+        Module1.skj(list);
+        Assert.Equal(0, *(int*)list);
+    }
+
+    [Fact]
+    public void CustomAttributeListKeepsFourByteSlots()
+    {
+        // Module1.24's list of CustomAttributeValue pointers: push_back (sdi), checked access
+        // (sdc), back (sdb), size (sdd), swap (sdg) and destruction (sda).
+        std.anw* list = Module1.sdl((std.anw*)Module1.@new(12));
+        std.anw* other = Module1.sdl((std.anw*)Module1.@new(12));
+        int* value = (int*)Module1.@new(4);
+        for (int i = 1; i <= 3; i++)
+        {
+            *value = 0x10 * i;
+            Module1.sdi(list, (cc.CustomAttributeValue**)value);
+        }
+        Assert.Equal(3u, Module1.sdd(list));
+        Assert.Equal(0x20, *(int*)Module1.sdc(list, 1));
+        Assert.Equal(0x30, *(int*)Module1.sdb(list));
+        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.sdc(list, 3));
+
+        Module1.sdg(list, other);
+        Assert.Equal(0u, Module1.sdd(list));
+        Assert.Equal(3u, Module1.sdd(other));
+        Module1.sda(other);
+        Assert.Equal(0, ((int*)other)[0] | ((int*)other)[1] | ((int*)other)[2]);
+    }
+
+    [Fact]
+    public void CompareSubstringComparesAPartOfTheString()
+    {
+        std.ig* name = NarrowString("ns:item");
+        Assert.Equal(0, Module1.CompareSubstring(name, LowHeap.CopyString("item"), 3, 4));
+        Assert.True(Module1.CompareSubstring(name, LowHeap.CopyString("itex"), 3, 4) < 0);
+        Assert.True(Module1.CompareSubstring(name, LowHeap.CopyString("ns"), 0, 3) > 0);
+    }
+
+    [Fact]
+    public void ConvertStringDecodesUtf8IntoAWideString()
+    {
+        // "Aé€😀" in UTF-8; the emoji becomes a surrogate pair, so the wide string grows past
+        // its 7 inline units only at the end.
+        byte[] utf8 = System.Text.Encoding.UTF8.GetBytes("A\u00e9\u20ac\U0001F600xyz");
+        std.ig* source = (std.ig*)Module1.@new(24);
+        Module1.StringConstruct(source, 1);
+        fixed (byte* bytes = utf8)
+        {
+            Module1.StringAssign(source, bytes, (uint)utf8.Length, 1);
+        }
+        std.iq* wide = (std.iq*)Module1.@new(24);
+        Module1.StringConstruct(wide, 2);
+        Module1.ConvertString(wide, source);
+        Assert.Equal("A\u00e9\u20ac\U0001F600xyz", new string((char*)Module1.StringChars(wide, 2), 0, (int)wide->length));
+    }
+
+    [Fact]
+    public void CountFractionDigitsCountsDigitsAfterThePoint()
+    {
+        Assert.Equal(3, Module1.CountFractionDigits(NarrowString("12.345")));
+        Assert.Equal(0, Module1.CountFractionDigits(NarrowString("12345")));
+    }
+}

@@ -286,8 +286,6 @@ internal partial class Module1
         {
             var cracked_name = (lmx.c_cracked_name*)((long)self + 412);
             yyf(cracked_name, (lmx.c_xml_local*)*(int*)((long)self + 276), ap_name);
-            // An unflagged element name defaults to namespace id 1, matching yyg.
-            if (*(byte*)((long)cracked_name + 24) == 0) { *(int*)((long)cracked_name + 28) = 1; }
             if (ac_event_map != null) { yyu(self, ac_event_map, lmx.elxp_attr_elem.EXAE_ELEMENT); }
             return true;
         }
@@ -296,13 +294,13 @@ internal partial class Module1
     internal static unsafe void ikw(lmx.c_xml_reader* self, lmx.s_event_map* ac_event_map, lmx.elmx_error* ap_error, std.ig* ap_name)
     {
         // The known-elements pointer at +508 is cleared for the inner read and restored right
-        // after it. The inner ikw therefore runs with no known elements installed. The attribute
-        // event fires only after the pointer is back.
+        // after it. The inner ikw therefore runs with no known elements installed. The element is
+        // tokenised only after the pointer is back.
         var known_elements = (lmx.s_known_elements*)*(int*)((long)self + 508);
         *(int*)((long)self + 508) = 0;
         ikw(self, ap_error, ap_name);
         *(int*)((long)self + 508) = (int)known_elements;
-        if (*(int*)((long)self + 492) == (int)lmx.elxp_xml_event.EXE_ELEMENT_START && ac_event_map != null) { yyu(self, ac_event_map, lmx.elxp_attr_elem.EXAE_ATTRIBUTE); }
+        if (*(int*)((long)self + 492) == (int)lmx.elxp_xml_event.EXE_ELEMENT_START && ac_event_map != null) { yyu(self, ac_event_map, lmx.elxp_attr_elem.EXAE_ELEMENT); }
     }
     internal static unsafe void yyw(lmx.c_xml_reader* self, lmx.s_event_map* ac_event_map, lmx.elmx_error* ap_error, std.ig* ap_name)
     {
@@ -310,7 +308,7 @@ internal partial class Module1
         *(int*)((long)self + 508) = 0;
         ikw(self, ap_error, ap_name);
         *(int*)((long)self + 508) = (int)known_elements;
-        if (*(int*)((long)self + 492) == (int)lmx.elxp_xml_event.EXE_ELEMENT_START && ac_event_map != null) { yyu(self, ac_event_map, lmx.elxp_attr_elem.EXAE_ATTRIBUTE); }
+        if (*(int*)((long)self + 492) == (int)lmx.elxp_xml_event.EXE_ELEMENT_START && ac_event_map != null) { yyu(self, ac_event_map, lmx.elxp_attr_elem.EXAE_ELEMENT); }
     }
     internal static unsafe bool yyy(lmx.c_xml_reader* self, std.ig* ap_value, lmx.elmx_whitespace a_ws_mode)
     {

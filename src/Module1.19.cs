@@ -44,7 +44,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.agy* InitCustomAttributeValueIterator(std.agy* iterator, cc.CustomAttributeValue* _Ptr)
 	{
-		*(cc.CustomAttributeValue**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -65,10 +65,10 @@ internal partial class Module1
 	internal unsafe static lmx.adh* ConstructCustomAttributeValueContainer(lmx.adh* container)
 	{
 		*(int*)container = hot;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
@@ -79,8 +79,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static uint CountCustomAttributeValues(lmx.adb* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		// The pointer difference is signed and is narrowed to uint here. This relies on last never
 		// lying before first.
 		return (uint)(last - first);
@@ -114,7 +114,7 @@ internal partial class Module1
 
 	internal unsafe static std.aha* InitCustomAttributeStringIterator(std.aha* iterator, cc.CustomAttributeString* _Ptr)
 	{
-		*(cc.CustomAttributeString**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -127,17 +127,17 @@ internal partial class Module1
 	internal unsafe static lmx.adg* ConstructCustomAttributeStringContainer(lmx.adg* container)
 	{
 		*(int*)container = hou;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
 	internal unsafe static uint CountCustomAttributeStrings(lmx.ada* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -168,7 +168,7 @@ internal partial class Module1
 
 	internal unsafe static std.ahc* InitOpacityIterator(std.ahc* iterator, cc.Opacity* _Ptr)
 	{
-		*(cc.Opacity**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -181,17 +181,17 @@ internal partial class Module1
 	internal unsafe static lmx.adf* ConstructOpacityContainer(lmx.adf* container)
 	{
 		*(int*)container = hov;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
 	internal unsafe static uint CountOpacities(lmx.acz* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -223,7 +223,7 @@ internal partial class Module1
 
 	internal unsafe static std.ahe* InitGlossIterator(std.ahe* iterator, cc.Gloss* _Ptr)
 	{
-		*(cc.Gloss**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -236,17 +236,17 @@ internal partial class Module1
 	internal unsafe static lmx.ade* ConstructGlossContainer(lmx.ade* container)
 	{
 		*(int*)container = how;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
 	internal unsafe static uint CountGlosses(lmx.acy* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -281,13 +281,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsThicknessPresent(lmx.ahg* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.Thickness* GetOrCreateThickness(lmx.ahg* optional)
 	{
-		cc.Thickness** slot = (cc.Thickness**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.Thickness* item = (cc.Thickness*)@new(64u);
 			cc.Thickness* constructed = null;
@@ -303,11 +303,11 @@ internal partial class Module1
 				delete(item, 64u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
 		// This may still be null, for the allocation case described above. Callers cannot assume
 		// success from this return value alone.
-		return *slot;
+		return (cc.Thickness*)*slot;
 	}
 
 	/// <summary>
@@ -316,7 +316,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static cc.Thickness* GetThickness(lmx.ahg* optional)
 	{
-		return *(cc.Thickness**)((byte*)optional + 8);
+		return (cc.Thickness*)*(int*)((byte*)optional + 8);
 	}
 
 	/// <summary>
@@ -325,9 +325,9 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void SwapThickness(lmx.ahg* optional, lmx.ahg* ar_rhs)
 	{
-		cc.Thickness** slot = (cc.Thickness**)((byte*)optional + 8);
-		cc.Thickness** otherSlot = (cc.Thickness**)((byte*)ar_rhs + 8);
-		cc.Thickness* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -335,7 +335,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsLengthPresent(lmx.ahh* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	/// <summary>
@@ -344,8 +344,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static cc.Length* GetOrCreateLength(lmx.ahh* optional)
 	{
-		cc.Length** slot = (cc.Length**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.Length* item = (cc.Length*)@new(64u);
 			cc.Length* constructed = null;
@@ -361,21 +361,21 @@ internal partial class Module1
 				delete(item, 64u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.Length*)*slot;
 	}
 
 	internal unsafe static cc.Length* GetLength(lmx.ahh* optional)
 	{
-		return *(cc.Length**)((byte*)optional + 8);
+		return (cc.Length*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapLength(lmx.ahh* optional, lmx.ahh* ar_rhs)
 	{
-		cc.Length** slot = (cc.Length**)((byte*)optional + 8);
-		cc.Length** otherSlot = (cc.Length**)((byte*)ar_rhs + 8);
-		cc.Length* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -383,13 +383,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsWidthPresent(lmx.ahi* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.Width* GetOrCreateWidth(lmx.ahi* optional)
 	{
-		cc.Width** slot = (cc.Width**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.Width* item = (cc.Width*)@new(64u);
 			cc.Width* constructed = null;
@@ -405,21 +405,21 @@ internal partial class Module1
 				delete(item, 64u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.Width*)*slot;
 	}
 
 	internal unsafe static cc.Width* GetWidth(lmx.ahi* optional)
 	{
-		return *(cc.Width**)((byte*)optional + 8);
+		return (cc.Width*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapWidth(lmx.ahi* optional, lmx.ahi* ar_rhs)
 	{
-		cc.Width** slot = (cc.Width**)((byte*)optional + 8);
-		cc.Width** otherSlot = (cc.Width**)((byte*)ar_rhs + 8);
-		cc.Width* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -427,13 +427,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsHeightPresent(lmx.ahj* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.Height* GetOrCreateHeight(lmx.ahj* optional)
 	{
-		cc.Height** slot = (cc.Height**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.Height* item = (cc.Height*)@new(64u);
 			cc.Height* constructed = null;
@@ -449,21 +449,21 @@ internal partial class Module1
 				delete(item, 64u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.Height*)*slot;
 	}
 
 	internal unsafe static cc.Height* GetHeight(lmx.ahj* optional)
 	{
-		return *(cc.Height**)((byte*)optional + 8);
+		return (cc.Height*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapHeight(lmx.ahj* optional, lmx.ahj* ar_rhs)
 	{
-		cc.Height** slot = (cc.Height**)((byte*)optional + 8);
-		cc.Height** otherSlot = (cc.Height**)((byte*)ar_rhs + 8);
-		cc.Height* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -471,13 +471,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsQuantityPresent(lmx.ahk* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.Quantity* GetOrCreateQuantity(lmx.ahk* optional)
 	{
-		cc.Quantity** slot = (cc.Quantity**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.Quantity* item = (cc.Quantity*)@new(64u);
 			cc.Quantity* constructed = null;
@@ -493,21 +493,21 @@ internal partial class Module1
 				delete(item, 64u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.Quantity*)*slot;
 	}
 
 	internal unsafe static cc.Quantity* GetQuantity(lmx.ahk* optional)
 	{
-		return *(cc.Quantity**)((byte*)optional + 8);
+		return (cc.Quantity*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapQuantity(lmx.ahk* optional, lmx.ahk* ar_rhs)
 	{
-		cc.Quantity** slot = (cc.Quantity**)((byte*)optional + 8);
-		cc.Quantity** otherSlot = (cc.Quantity**)((byte*)ar_rhs + 8);
-		cc.Quantity* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -515,13 +515,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsSubstrateTypePresent(lmx.ahl* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.SubstrateType* GetOrCreateSubstrateType(lmx.ahl* optional)
 	{
-		cc.SubstrateType** slot = (cc.SubstrateType**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.SubstrateType* item = (cc.SubstrateType*)@new(68u);
 			cc.SubstrateType* constructed = null;
@@ -537,21 +537,21 @@ internal partial class Module1
 				delete(item, 68u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.SubstrateType*)*slot;
 	}
 
 	internal unsafe static cc.SubstrateType* GetSubstrateType(lmx.ahl* optional)
 	{
-		return *(cc.SubstrateType**)((byte*)optional + 8);
+		return (cc.SubstrateType*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapSubstrateType(lmx.ahl* optional, lmx.ahl* ar_rhs)
 	{
-		cc.SubstrateType** slot = (cc.SubstrateType**)((byte*)optional + 8);
-		cc.SubstrateType** otherSlot = (cc.SubstrateType**)((byte*)ar_rhs + 8);
-		cc.SubstrateType* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -559,13 +559,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsFinishTypePresent(lmx.ahm* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.FinishType* GetOrCreateFinishType(lmx.ahm* optional)
 	{
-		cc.FinishType** slot = (cc.FinishType**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.FinishType* item = (cc.FinishType*)@new(68u);
 			cc.FinishType* constructed = null;
@@ -581,21 +581,21 @@ internal partial class Module1
 				delete(item, 68u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.FinishType*)*slot;
 	}
 
 	internal unsafe static cc.FinishType* GetFinishType(lmx.ahm* optional)
 	{
-		return *(cc.FinishType**)((byte*)optional + 8);
+		return (cc.FinishType*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapFinishType(lmx.ahm* optional, lmx.ahm* ar_rhs)
 	{
-		cc.FinishType** slot = (cc.FinishType**)((byte*)optional + 8);
-		cc.FinishType** otherSlot = (cc.FinishType**)((byte*)ar_rhs + 8);
-		cc.FinishType* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -603,13 +603,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsTargetTypePresent(lmx.ahn* optional)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static cc.TargetType* GetOrCreateTargetType(lmx.ahn* optional)
 	{
-		cc.TargetType** slot = (cc.TargetType**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.TargetType* item = (cc.TargetType*)@new(68u);
 			cc.TargetType* constructed = null;
@@ -625,21 +625,21 @@ internal partial class Module1
 				delete(item, 68u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.TargetType*)*slot;
 	}
 
 	internal unsafe static cc.TargetType* GetTargetType(lmx.ahn* optional)
 	{
-		return *(cc.TargetType**)((byte*)optional + 8);
+		return (cc.TargetType*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapTargetType(lmx.ahn* optional, lmx.ahn* ar_rhs)
 	{
-		cc.TargetType** slot = (cc.TargetType**)((byte*)optional + 8);
-		cc.TargetType** otherSlot = (cc.TargetType**)((byte*)ar_rhs + 8);
-		cc.TargetType* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -650,8 +650,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static cc.Observer* GetOrCreateObserver(lmx.aho* optional)
 	{
-		cc.Observer** slot = (cc.Observer**)((byte*)optional + 8);
-		if (*slot == null)
+		int* slot = (int*)((byte*)optional + 8);
+		if (*slot == 0)
 		{
 			cc.Observer* item = (cc.Observer*)@new(84u);
 			cc.Observer* constructed = null;
@@ -667,21 +667,21 @@ internal partial class Module1
 				delete(item, 84u);
 				throw;
 			}
-			*slot = constructed;
+			*slot = (int)constructed;
 		}
-		return *slot;
+		return (cc.Observer*)*slot;
 	}
 
 	internal unsafe static cc.Observer* GetObserver(lmx.aho* optional)
 	{
-		return *(cc.Observer**)((byte*)optional + 8);
+		return (cc.Observer*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapObserver(lmx.aho* optional, lmx.aho* ar_rhs)
 	{
-		cc.Observer** slot = (cc.Observer**)((byte*)optional + 8);
-		cc.Observer** otherSlot = (cc.Observer**)((byte*)ar_rhs + 8);
-		cc.Observer* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -692,7 +692,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsOptionalOccursOk(lmx.acx* optional, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool option)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	/// <summary>
@@ -701,14 +701,14 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static cc.anon_Illuminant* GetIlluminant(lmx.ahp* optional)
 	{
-		return *(cc.anon_Illuminant**)((byte*)optional + 8);
+		return (cc.anon_Illuminant*)*(int*)((byte*)optional + 8);
 	}
 
 	internal unsafe static void SwapIlluminant(lmx.ahp* optional, lmx.ahp* ar_rhs)
 	{
-		cc.anon_Illuminant** slot = (cc.anon_Illuminant**)((byte*)optional + 8);
-		cc.anon_Illuminant** otherSlot = (cc.anon_Illuminant**)((byte*)ar_rhs + 8);
-		cc.anon_Illuminant* value = *slot;
+		int* slot = (int*)((byte*)optional + 8);
+		int* otherSlot = (int*)((byte*)ar_rhs + 8);
+		int value = *slot;
 		*slot = *otherSlot;
 		*otherSlot = value;
 	}
@@ -716,12 +716,12 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsOptionalOccursOk(lmx.acw* optional, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool option)
 	{
-		return *(void**)((byte*)optional + 8) != null;
+		return *(int*)((byte*)optional + 8) != 0;
 	}
 
 	internal unsafe static std.ahq* InitMultiAngleTypeIterator(std.ahq* iterator, cc.inner_MultiAngleType* _Ptr)
 	{
-		*(cc.inner_MultiAngleType**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -734,10 +734,10 @@ internal partial class Module1
 	internal unsafe static lmx.acv* ConstructMultiAngleTypeContainer(lmx.acv* container)
 	{
 		*(int*)container = hoz;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
@@ -749,15 +749,15 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsMultiAngleTypeOccursOk(lmx.acu* container, uint a_min_occurs)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first) >= a_min_occurs;
 	}
 
 	internal unsafe static uint CountMultiAngleTypes(lmx.acu* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -799,7 +799,7 @@ internal partial class Module1
 
 	internal unsafe static std.ahs* InitBrdfAngleIterator(std.ahs* iterator, cc.BRDFAngle* _Ptr)
 	{
-		*(cc.BRDFAngle**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -812,25 +812,25 @@ internal partial class Module1
 	internal unsafe static lmx.act* ConstructBrdfAngleContainer(lmx.act* container)
 	{
 		*(int*)container = hpa;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsBrdfAngleOccursOk(lmx.acs* container, uint a_min_occurs)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first) >= a_min_occurs;
 	}
 
 	internal unsafe static uint CountBrdfAngles(lmx.acs* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -861,7 +861,7 @@ internal partial class Module1
 
 	internal unsafe static std.ahu* InitColorantIterator(std.ahu* iterator, cc.Colorant* _Ptr)
 	{
-		*(cc.Colorant**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -874,25 +874,25 @@ internal partial class Module1
 	internal unsafe static lmx.acr* ConstructColorantContainer(lmx.acr* container)
 	{
 		*(int*)container = hpb;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsColorantOccursOk(lmx.acp* container, uint a_min_occurs)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first) >= a_min_occurs;
 	}
 
 	internal unsafe static uint CountColorants(lmx.acp* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -923,7 +923,7 @@ internal partial class Module1
 
 	internal unsafe static std.ahw* InitTagIterator(std.ahw* iterator, cc.Tag* _Ptr)
 	{
-		*(cc.Tag**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -936,10 +936,10 @@ internal partial class Module1
 	internal unsafe static lmx.acq* ConstructTagContainer(lmx.acq* container)
 	{
 		*(int*)container = hpc;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
@@ -949,8 +949,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static uint CountTags(lmx.aco* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -961,7 +961,7 @@ internal partial class Module1
 
 	internal unsafe static std.ahy* InitDeviceColorValuesIterator(std.ahy* iterator, cc.inner_DeviceColorValues* _Ptr)
 	{
-		*(cc.inner_DeviceColorValues**)iterator = _Ptr;
+		*(int*)iterator = (int)_Ptr;
 		return iterator;
 	}
 
@@ -974,17 +974,17 @@ internal partial class Module1
 	internal unsafe static lmx.acn* ConstructDeviceColorValuesContainer(lmx.acn* container)
 	{
 		*(int*)container = hpd;
-		void** vector = (void**)((byte*)container + 4);
-		vector[0] = null;
-		vector[1] = null;
-		vector[2] = null;
+		int* vector = (int*)((byte*)container + 4);
+		vector[0] = 0;
+		vector[1] = 0;
+		vector[2] = 0;
 		return container;
 	}
 
 	internal unsafe static uint CountDeviceColorValues(lmx.acm* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -1020,13 +1020,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsColorRecipeListEmpty(lmx.acc* container)
 	{
-		return *(void**)((byte*)container + 8) == *(void**)((byte*)container + 12);
+		return *(int*)((byte*)container + 8) == *(int*)((byte*)container + 12);
 	}
 
 	internal unsafe static uint CountColorRecipes(lmx.acc* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 
@@ -1084,13 +1084,13 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal unsafe static bool IsColorPantoneHexachromeListEmpty(lmx.acb* container)
 	{
-		return *(void**)((byte*)container + 8) == *(void**)((byte*)container + 12);
+		return *(int*)((byte*)container + 8) == *(int*)((byte*)container + 12);
 	}
 
 	internal unsafe static uint CountColorPantoneHexachromes(lmx.acb* container)
 	{
-		void** first = *(void***)((byte*)container + 8);
-		void** last = *(void***)((byte*)container + 12);
+		int* first = (int*)*(int*)((byte*)container + 8);
+		int* last = (int*)*(int*)((byte*)container + 12);
 		return (uint)(last - first);
 	}
 

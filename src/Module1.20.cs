@@ -152,7 +152,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.aia* InitColorDifferenceValuesPointer(std.aia* a, cc.inner_ColorDifferenceValues* _Ptr) {
-        *(cc.inner_ColorDifferenceValues**)a = _Ptr;
+        *(int*)a = (int)_Ptr;
         return a;
     }
     internal static unsafe lmx.abt* ColorDifferenceValuesHolderAssign(lmx.abt* a, lmx.abt* ar_rhs) {
@@ -201,7 +201,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.aie* InitColorValuesPointer(std.aie* a, cc.inner_ColorValues* _Ptr) {
-        *(cc.inner_ColorValues**)a = _Ptr;
+        *(int*)a = (int)_Ptr;
         return a;
     }
     internal static unsafe lmx.abr* ColorValuesHolderAssign(lmx.abr* a, lmx.abr* ar_rhs) {
@@ -239,7 +239,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.aig* InitPrivateColorValuesPointer(std.aig* a, cc.PrivateColorValues* _Ptr) {
-        *(cc.PrivateColorValues**)a = _Ptr;
+        *(int*)a = (int)_Ptr;
         return a;
     }
     internal static unsafe lmx.abo* ConstructPrivateColorValuesHolder(lmx.abo* a) {
@@ -251,7 +251,7 @@ internal partial class Module1 {
         return a;
     }
     internal static unsafe std.aii* InitPrivateSpectrumPointer(std.aii* a, cc.PrivateSpectrum* _Ptr) {
-        *(cc.PrivateSpectrum**)a = _Ptr;
+        *(int*)a = (int)_Ptr;
         return a;
     }
     internal static unsafe lmx.abn* ConstructPrivateSpectrumHolder(lmx.abn* a) {

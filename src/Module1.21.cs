@@ -8,8 +8,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.CustomSpectrum* Mvalue(lmx.aiu* __this)
     {
-        cc.CustomSpectrum** slot = (cc.CustomSpectrum**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             // The 128-byte size must match the size passed to delete below, because the block is
             // freed by size.
@@ -40,17 +40,17 @@ internal unsafe partial class Module1
                     delete(memory, 128u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
         // This can still be null after an allocation failure.
-        return *slot;
+        return (cc.CustomSpectrum*)*slot;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool has_value(lmx.aiv* __this)
     {
         // This only tests the pointer at offset 8; unlike Mvalue it never creates the entry.
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -59,8 +59,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.EmissiveSpectrum* Mvalue(lmx.aiv* __this)
     {
-        cc.EmissiveSpectrum** slot = (cc.EmissiveSpectrum**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             cc.EmissiveSpectrum* memory = (cc.EmissiveSpectrum*)@new(136u);
             bool __return_ok = false;
@@ -84,15 +84,15 @@ internal unsafe partial class Module1
                     delete(memory, 136u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
-        return *slot;
+        return (cc.EmissiveSpectrum*)*slot;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool has_value(lmx.aiw* __this)
     {
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -100,8 +100,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.TransmittanceSpectrum* Mvalue(lmx.aiw* __this)
     {
-        cc.TransmittanceSpectrum** slot = (cc.TransmittanceSpectrum**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             cc.TransmittanceSpectrum* memory = (cc.TransmittanceSpectrum*)@new(136u);
             bool __return_ok = false;
@@ -125,15 +125,15 @@ internal unsafe partial class Module1
                     delete(memory, 136u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
-        return *slot;
+        return (cc.TransmittanceSpectrum*)*slot;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool has_value(lmx.aix* __this)
     {
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -141,8 +141,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.ReflectanceSpectrum* Mvalue(lmx.aix* __this)
     {
-        cc.ReflectanceSpectrum** slot = (cc.ReflectanceSpectrum**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             cc.ReflectanceSpectrum* memory = (cc.ReflectanceSpectrum*)@new(136u);
             bool __return_ok = false;
@@ -166,15 +166,15 @@ internal unsafe partial class Module1
                     delete(memory, 136u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
-        return *slot;
+        return (cc.ReflectanceSpectrum*)*slot;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool has_value(lmx.aiy* __this)
     {
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -182,8 +182,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.Density* Mvalue(lmx.aiy* __this)
     {
-        cc.Density** slot = (cc.Density**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             cc.Density* memory = (cc.Density*)@new(40u);
             bool __return_ok = false;
@@ -207,9 +207,9 @@ internal unsafe partial class Module1
                     delete(memory, 40u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
-        return *slot;
+        return (cc.Density*)*slot;
     }
 
     /// <summary>
@@ -217,7 +217,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.Density* value(lmx.aiy* __this)
     {
-        return *(cc.Density**)((byte*)__this + 8);
+        return (cc.Density*)*(int*)((byte*)__this + 8);
     }
 
     /// <summary>
@@ -226,9 +226,9 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void swap(lmx.aiy* __this, lmx.aiy* ar_rhs)
     {
-        cc.Density* tmp = *(cc.Density**)((byte*)__this + 8);
-        *(cc.Density**)((byte*)__this + 8) = *(cc.Density**)((byte*)ar_rhs + 8);
-        *(cc.Density**)((byte*)ar_rhs + 8) = tmp;
+        int tmp = *(int*)((byte*)__this + 8);
+        *(int*)((byte*)__this + 8) = *(int*)((byte*)ar_rhs + 8);
+        *(int*)((byte*)ar_rhs + 8) = tmp;
     }
 
     /// <summary>
@@ -287,7 +287,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool has_value(lmx.aja* __this)
     {
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -295,8 +295,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.DeviceIllumination* Mvalue(lmx.aja* __this)
     {
-        cc.DeviceIllumination** slot = (cc.DeviceIllumination**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             cc.DeviceIllumination* memory = (cc.DeviceIllumination*)@new(68u);
             bool __return_ok = false;
@@ -320,27 +320,27 @@ internal unsafe partial class Module1
                     delete(memory, 68u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
-        return *slot;
+        return (cc.DeviceIllumination*)*slot;
     }
 
     internal static cc.DeviceIllumination* value(lmx.aja* __this)
     {
-        return *(cc.DeviceIllumination**)((byte*)__this + 8);
+        return (cc.DeviceIllumination*)*(int*)((byte*)__this + 8);
     }
 
     internal static void swap(lmx.aja* __this, lmx.aja* ar_rhs)
     {
-        cc.DeviceIllumination* tmp = *(cc.DeviceIllumination**)((byte*)__this + 8);
-        *(cc.DeviceIllumination**)((byte*)__this + 8) = *(cc.DeviceIllumination**)((byte*)ar_rhs + 8);
-        *(cc.DeviceIllumination**)((byte*)ar_rhs + 8) = tmp;
+        int tmp = *(int*)((byte*)__this + 8);
+        *(int*)((byte*)__this + 8) = *(int*)((byte*)ar_rhs + 8);
+        *(int*)((byte*)ar_rhs + 8) = tmp;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool has_value(lmx.ajb* __this)
     {
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -348,8 +348,8 @@ internal unsafe partial class Module1
     /// </summary>
     internal static cc.DeviceFilterType* Mvalue(lmx.ajb* __this)
     {
-        cc.DeviceFilterType** slot = (cc.DeviceFilterType**)((byte*)__this + 8);
-        if (*slot == null)
+        int* slot = (int*)((byte*)__this + 8);
+        if (*slot == 0)
         {
             cc.DeviceFilterType* memory = (cc.DeviceFilterType*)@new(96u);
             bool __return_ok = false;
@@ -373,21 +373,21 @@ internal unsafe partial class Module1
                     delete(memory, 96u);
                 }
             }
-            *slot = created;
+            *slot = (int)created;
         }
-        return *slot;
+        return (cc.DeviceFilterType*)*slot;
     }
 
     internal static cc.DeviceFilterType* value(lmx.ajb* __this)
     {
-        return *(cc.DeviceFilterType**)((byte*)__this + 8);
+        return (cc.DeviceFilterType*)*(int*)((byte*)__this + 8);
     }
 
     internal static void swap(lmx.ajb* __this, lmx.ajb* ar_rhs)
     {
-        cc.DeviceFilterType* tmp = *(cc.DeviceFilterType**)((byte*)__this + 8);
-        *(cc.DeviceFilterType**)((byte*)__this + 8) = *(cc.DeviceFilterType**)((byte*)ar_rhs + 8);
-        *(cc.DeviceFilterType**)((byte*)ar_rhs + 8) = tmp;
+        int tmp = *(int*)((byte*)__this + 8);
+        *(int*)((byte*)__this + 8) = *(int*)((byte*)ar_rhs + 8);
+        *(int*)((byte*)ar_rhs + 8) = tmp;
     }
 
     /// <summary>
@@ -404,7 +404,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std.ajc* operator_assign(std.ajc* __this, cc.ProfileType* _Ptr)
     {
-        *(cc.ProfileType**)__this = _Ptr;
+        *(int*)__this = (int)_Ptr;
         return __this;
     }
 
@@ -474,7 +474,7 @@ internal unsafe partial class Module1
 
     internal static std.aje* operator_assign(std.aje* __this, cc.Parameters* _Ptr)
     {
-        *(cc.Parameters**)__this = _Ptr;
+        *(int*)__this = (int)_Ptr;
         return __this;
     }
 
@@ -528,39 +528,39 @@ internal unsafe partial class Module1
 
     internal static cc.ProfileChoice* value(lmx.ajg* __this)
     {
-        return *(cc.ProfileChoice**)((byte*)__this + 8);
+        return (cc.ProfileChoice*)*(int*)((byte*)__this + 8);
     }
 
     internal static void swap(lmx.ajg* __this, lmx.ajg* ar_rhs)
     {
-        cc.ProfileChoice* tmp = *(cc.ProfileChoice**)((byte*)__this + 8);
-        *(cc.ProfileChoice**)((byte*)__this + 8) = *(cc.ProfileChoice**)((byte*)ar_rhs + 8);
-        *(cc.ProfileChoice**)((byte*)ar_rhs + 8) = tmp;
+        int tmp = *(int*)((byte*)__this + 8);
+        *(int*)((byte*)__this + 8) = *(int*)((byte*)ar_rhs + 8);
+        *(int*)((byte*)ar_rhs + 8) = tmp;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool is_set(lmx.abb* __this, [MarshalAs(UnmanagedType.U1)] bool flag)
     {
         // The result depends only on the pointer at offset 8 being non-null.
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     internal static cc.ValueChoice* value(lmx.ajh* __this)
     {
-        return *(cc.ValueChoice**)((byte*)__this + 8);
+        return (cc.ValueChoice*)*(int*)((byte*)__this + 8);
     }
 
     internal static void swap(lmx.ajh* __this, lmx.ajh* ar_rhs)
     {
-        cc.ValueChoice* tmp = *(cc.ValueChoice**)((byte*)__this + 8);
-        *(cc.ValueChoice**)((byte*)__this + 8) = *(cc.ValueChoice**)((byte*)ar_rhs + 8);
-        *(cc.ValueChoice**)((byte*)ar_rhs + 8) = tmp;
+        int tmp = *(int*)((byte*)__this + 8);
+        *(int*)((byte*)__this + 8) = *(int*)((byte*)ar_rhs + 8);
+        *(int*)((byte*)ar_rhs + 8) = tmp;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool is_set(lmx.aay* __this, [MarshalAs(UnmanagedType.U1)] bool flag)
     {
-        return *(void**)((byte*)__this + 8) != null;
+        return *(int*)((byte*)__this + 8) != 0;
     }
 
     /// <summary>
@@ -612,7 +612,7 @@ internal unsafe partial class Module1
 
     internal static std.aji* operator_assign(std.aji* __this, cc.SpectralPoint* _Ptr)
     {
-        *(cc.SpectralPoint**)__this = _Ptr;
+        *(int*)__this = (int)_Ptr;
         return __this;
     }
 
@@ -685,7 +685,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static double* get(lmx.ajl* __this, uint i, uint j)
     {
-        return *(double**)((byte*)__this + 4) + j;
+        return (double*)*(int*)((byte*)__this + 4) + j;
     }
 
     internal static uint Msize(lmx.ajl* __this, uint dimension)
@@ -709,7 +709,7 @@ internal unsafe partial class Module1
     {
         // Points one double before the end pointer, so at least one element must exist. With begin
         // equal to end, the result lies before the buffer.
-        return *(double**)((byte*)__this + 8) - 1;
+        return (double*)*(int*)((byte*)__this + 8) - 1;
     }
 
     internal static void Mclear(lmx.ajl* __this)
@@ -1034,7 +1034,7 @@ internal unsafe partial class Module1
 
     internal static std.ajq* operator_assign(std.ajq* __this, cc.inner_CustomResources* _Ptr)
     {
-        *(cc.inner_CustomResources**)__this = _Ptr;
+        *(int*)__this = (int)_Ptr;
         return __this;
     }
 

@@ -133,7 +133,8 @@ partial class Module1
     }
 
     /// <summary>
-    /// Swaps the list part at offset 4 and returns the left operand, so calls can be chained.
+    /// Copy-assigns the list part at offset 4 (xav) and returns the left operand, so calls can be
+    /// chained.
     /// </summary>
     internal static unsafe lmx.bcu* wvp(lmx.bcu* a, lmx.bcu* A_0)
     {

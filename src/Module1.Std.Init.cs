@@ -9,11 +9,13 @@ internal partial class Module1
 
     /// <summary>
     /// Runs the static initialisers of the files in the build, as the native library's start-up
-    /// ran each file's dynamic initialiser. Add each one as its file comes into the build:
-    /// wtv (Module1.40.cs), xmq (Module1.41.cs), ResetHandler (Module1.cs).
+    /// ran each file's dynamic initialiser.
     /// </summary>
     static Module1()
     {
         knv();
+        wtv();
+        xmq();
+        ResetHandler();
     }
 }

@@ -305,6 +305,32 @@ internal partial class Module1
 
     internal static unsafe void InitializeError(lmx.c_error* self, lmx.elmx_error_type errorType, lmx.elmx_error error, sbyte* file, int line, sbyte* message)
     {
+        // c_error::error: counts the error by its type (a fatal one counts as an error too, at +8
+        // and +12; warnings at +16, notes at +20) and keeps it as the last error. Without a line
+        // the registered getter gives its current one.
+        switch (errorType)
+        {
+            case lmx.elmx_error_type.EET_FATAL:
+                (*self).status = (*self).status + 1;
+                *(int*)((nint)self + 12) += 1;
+                break;
+            case lmx.elmx_error_type.EET_ERROR:
+                *(int*)((nint)self + 12) += 1;
+                break;
+            case lmx.elmx_error_type.EET_WARNING:
+                *(int*)((nint)self + 16) += 1;
+                break;
+            case lmx.elmx_error_type.EET_NOTE:
+                *(int*)((nint)self + 20) += 1;
+                break;
+        }
+        if (line == -1 && (*self).current_handler != null)
+        {
+            line = yqe((*self).current_handler);
+        }
+        (*self).type = (int)errorType;
+        (*self).code = (int)error;
+        (*self).line = line;
     }
 
     internal static unsafe bool IsOpen(lmx.c_read* self)
@@ -630,6 +656,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(qc.c_Obj* self)
     {
+        CcDestroy(QcObjClass, self);
     }
 
     internal static unsafe lmx.ja* Assign(lmx.ja* self, lmx.ja* rhs)
@@ -643,22 +670,22 @@ internal partial class Module1
         jdf((lmx.ls*)((nint)self + 4), (lmx.ls*)((nint)ar_rhs + 4));
     }
 
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
         return jvj(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
         return jvj(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
         return jvj(self, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
         return jvj(self, ar_sos, ap_debug_error);
     }
@@ -668,17 +695,17 @@ internal partial class Module1
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
         return jvk(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
         return jvk(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
         return jvk(self, ar_any_info, ap_debug_error);
     }
@@ -853,6 +880,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(qc.c_CustomRangeToleranceType* self)
     {
+        CcDestroy(QcCustomRangeToleranceTypeClass, self);
     }
 
     internal static unsafe void Swap(qc.c_CustomRangeToleranceType* self, qc.c_CustomRangeToleranceType* ar_rhs)
@@ -922,6 +950,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(qc.c_SampleSet* self)
     {
+        CcDestroy(QcSampleSetClass, self);
     }
 
     internal static unsafe lmx.jd* Assign(lmx.jd* self, lmx.jd* rhs)
@@ -940,37 +969,37 @@ internal partial class Module1
         jps((std.pl*)((nint)self + 12), (std.pl*)((nint)ar_rhs + 12));
     }
 
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvn(self, ac_file_name, ap_debug_error);
-    }
-
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvn(self, ac_file_name, ap_debug_error);
-    }
-
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvn(self, ap_string, ap_debug_error);
-    }
-
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvn(self, ar_sos, ap_debug_error);
-    }
-
     internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvo(self, ac_file_name, ap_debug_error);
+        return jvn(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
+        return jvn(self, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return jvn(self, ap_string, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return jvn(self, ar_sos, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
         return jvo(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return jvo(self, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
         return jvo(self, ar_any_info, ap_debug_error);
     }
@@ -1002,6 +1031,7 @@ internal partial class Module1
 
     internal static unsafe void Destroy(qc.c_CustomTolerances* self)
     {
+        CcDestroy(QcCustomTolerancesClass, self);
     }
 
     internal static unsafe lmx.jf* Assign(lmx.jf* self, lmx.jf* rhs)
@@ -1015,37 +1045,37 @@ internal partial class Module1
         jpa((std.pj*)((nint)self + 12), (std.pj*)((nint)ar_rhs + 12));
     }
 
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvp(self, ac_file_name, ap_debug_error);
-    }
-
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvp(self, ac_file_name, ap_debug_error);
-    }
-
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvp(self, ap_string, ap_debug_error);
-    }
-
-    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
-    {
-        return jvp(self, ar_sos, ap_debug_error);
-    }
-
     internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvq(self, ac_file_name, ap_debug_error);
+        return jvp(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
+        return jvp(self, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    {
+        return jvp(self, ap_string, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    {
+        return jvp(self, ar_sos, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
         return jvq(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    {
+        return jvq(self, ac_file_name, ap_debug_error);
+    }
+
+    internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
         return jvq(self, ar_any_info, ap_debug_error);
     }

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
-namespace CxFInterface
-{
     internal partial class Module1
     {
         /// <summary>
@@ -12,12 +10,12 @@ namespace CxFInterface
         /// </summary>
         internal static unsafe lmx.elmx_error ObjectSetChildren(cc.Object* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ObjectSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return udy(self, ac_file_name, ap_debug_error);
         }
 
         internal static unsafe lmx.elmx_error ObjectSetChildren(cc.Object* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return ObjectSetChildrenCore(self, ar_any_info, ap_debug_error);
+            return udy(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -67,7 +65,7 @@ namespace CxFInterface
             // flag at 88.
             lmx.ls* theirs = (lmx.ls*)((byte*)ar_rhs + 4);
             lmx.ls* mine = (lmx.ls*)((byte*)self + 4);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             // The flag is swapped together with the text so a field never ends up marked set with
             // the other object's empty text. Mine is read before it is overwritten, and the flag
             // written back to theirs is always 0 or 1.
@@ -89,34 +87,34 @@ namespace CxFInterface
             // at 188 starts right after the last one (156 + 32).
             theirs = (lmx.ls*)((byte*)ar_rhs + 60);
             mine = (lmx.ls*)((byte*)self + 60);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             theirs = (lmx.ls*)((byte*)ar_rhs + 92);
             mine = (lmx.ls*)((byte*)self + 92);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             theirs = (lmx.ls*)((byte*)ar_rhs + 124);
             mine = (lmx.ls*)((byte*)self + 124);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             theirs = (lmx.ls*)((byte*)ar_rhs + 156);
             mine = (lmx.ls*)((byte*)self + 156);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             // The list is exchanged as a whole by its helper, not element by element.
-            ExchangeReferenceList((lmx.aiz*)((byte*)self + 188), (lmx.aiz*)((byte*)ar_rhs + 188));
+            swap((lmx.aiz*)((byte*)self + 188), (lmx.aiz*)((byte*)ar_rhs + 188));
 
             int device = *(int*)((byte*)self + 204);
             *(int*)((byte*)self + 204) = *(int*)((byte*)ar_rhs + 204);
@@ -159,7 +157,7 @@ namespace CxFInterface
             lmx.ls* field = (lmx.ls*)((byte*)self + 4);
             // The text is assigned before the flag at +28 is written, so a throwing assignment
             // does not newly mark the field as set.
-            AssignString((std.iq*)((byte*)field + 4), value);
+            qhp((std.iq*)((byte*)field + 4), value);
             *(sbyte*)((byte*)field + 28) = 1;
             return lmx.elmx_error.ELMX_OK;
         }
@@ -167,7 +165,7 @@ namespace CxFInterface
         internal static unsafe lmx.elmx_error MeasurementSpecSetMeasurementType(cc.MeasurementSpec* self, std.iq* value)
         {
             lmx.ls* field = (lmx.ls*)((byte*)self + 60);
-            AssignString((std.iq*)((byte*)field + 4), value);
+            qhp((std.iq*)((byte*)field + 4), value);
             *(sbyte*)((byte*)field + 28) = 1;
             return lmx.elmx_error.ELMX_OK;
         }
@@ -275,7 +273,7 @@ namespace CxFInterface
         {
             lmx.ls* theirs = (lmx.ls*)((byte*)ar_rhs + 4);
             lmx.ls* mine = (lmx.ls*)((byte*)self + 4);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             bool isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
@@ -393,7 +391,7 @@ namespace CxFInterface
         {
             lmx.ls* theirs = (lmx.ls*)((byte*)ar_rhs + 8);
             lmx.ls* mine = (lmx.ls*)((byte*)self + 8);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             bool isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
@@ -402,27 +400,27 @@ namespace CxFInterface
             // 68 and 100.
             theirs = (lmx.ls*)((byte*)ar_rhs + 40);
             mine = (lmx.ls*)((byte*)self + 40);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             theirs = (lmx.ls*)((byte*)ar_rhs + 72);
             mine = (lmx.ls*)((byte*)self + 72);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             // The four optional doubles sit 24 bytes apart from 104 to 176. Within each one the
             // value is at +8 and the flag at +16.
-            ExchangeOptionalDouble((lmx.lq*)((byte*)self + 104), (lmx.lq*)((byte*)ar_rhs + 104));
-            ExchangeOptionalDouble((lmx.lq*)((byte*)self + 128), (lmx.lq*)((byte*)ar_rhs + 128));
-            ExchangeOptionalDouble((lmx.lq*)((byte*)self + 152), (lmx.lq*)((byte*)ar_rhs + 152));
-            ExchangeOptionalDouble((lmx.lq*)((byte*)self + 176), (lmx.lq*)((byte*)ar_rhs + 176));
+            jcr((lmx.lq*)((byte*)self + 104), (lmx.lq*)((byte*)ar_rhs + 104));
+            jcr((lmx.lq*)((byte*)self + 128), (lmx.lq*)((byte*)ar_rhs + 128));
+            jcr((lmx.lq*)((byte*)self + 152), (lmx.lq*)((byte*)ar_rhs + 152));
+            jcr((lmx.lq*)((byte*)self + 176), (lmx.lq*)((byte*)ar_rhs + 176));
             // The vector at 208 is exchanged as a whole, which is why the allocation below needs
             // 224 bytes.
-            ExchangePointerVector((std.ank*)((byte*)self + 208), (std.ank*)((byte*)ar_rhs + 208));
+            sas((std.ank*)((byte*)self + 208), (std.ank*)((byte*)ar_rhs + 208));
         }
 
         internal static unsafe cc.ColorCMYKPlusN* ColorCMYKPlusNDuplicate(cc.ColorCMYKPlusN* self)
@@ -555,7 +553,7 @@ namespace CxFInterface
         {
             lmx.ls* theirs = (lmx.ls*)((byte*)ar_rhs + 4);
             lmx.ls* mine = (lmx.ls*)((byte*)self + 4);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             bool isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
@@ -564,15 +562,15 @@ namespace CxFInterface
             // 28).
             theirs = (lmx.ls*)((byte*)ar_rhs + 36);
             mine = (lmx.ls*)((byte*)self + 36);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             // The optional string at 68 has its flag at 96 (68 + 28), which ColorCustomIsInited
             // also reads.
-            ExchangeOptionalString((lmx.ls*)((byte*)self + 68), (lmx.ls*)((byte*)ar_rhs + 68));
-            ExchangePointerVector((std.ank*)((byte*)self + 108), (std.ank*)((byte*)ar_rhs + 108));
+            jdf((lmx.ls*)((byte*)self + 68), (lmx.ls*)((byte*)ar_rhs + 68));
+            sas((std.ank*)((byte*)self + 108), (std.ank*)((byte*)ar_rhs + 108));
         }
 
         internal static unsafe cc.ColorCustom* ColorCustomDuplicate(cc.ColorCustom* self)
@@ -688,20 +686,20 @@ namespace CxFInterface
         {
             lmx.ls* theirs = (lmx.ls*)((byte*)ar_rhs + 4);
             lmx.ls* mine = (lmx.ls*)((byte*)self + 4);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             bool isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
             theirs = (lmx.ls*)((byte*)ar_rhs + 36);
             mine = (lmx.ls*)((byte*)self + 36);
-            ExchangeString((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
+            kcz((std.iq*)((byte*)mine + 4), (std.iq*)((byte*)theirs + 4));
             isSet = *(byte*)((byte*)mine + 28) != 0;
             *(byte*)((byte*)mine + 28) = *(byte*)((byte*)theirs + 28);
             *(bool*)((byte*)theirs + 28) = isSet;
 
-            ExchangeOptionalString((lmx.ls*)((byte*)self + 68), (lmx.ls*)((byte*)ar_rhs + 68));
-            ExchangeDeltaPointerVector((std.anj*)((byte*)self + 108), (std.anj*)((byte*)ar_rhs + 108));
+            jdf((lmx.ls*)((byte*)self + 68), (lmx.ls*)((byte*)ar_rhs + 68));
+            rzz((std.anj*)((byte*)self + 108), (std.anj*)((byte*)ar_rhs + 108));
         }
 
         internal static unsafe cc.DeltaCustom* DeltaCustomDuplicate(cc.DeltaCustom* self)
@@ -790,4 +788,3 @@ namespace CxFInterface
 
         }
     }
-}

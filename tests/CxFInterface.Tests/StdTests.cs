@@ -106,4 +106,34 @@ public unsafe class StdTests
         Assert.Equal(3, Module1.CountFractionDigits(NarrowString("12.345")));
         Assert.Equal(0, Module1.CountFractionDigits(NarrowString("12345")));
     }
+
+    static string Text(std.ig* s)
+    {
+        return new string((sbyte*)Module1.StringChars(s, 1), 0, (int)s->length);
+    }
+
+    [Fact]
+    public void LocalNameDropsThePrefix()
+    {
+        std.ig* local = NarrowString("");
+        Assert.Equal("item", Text(Module1.ywx(NarrowString("ns:item"), local)));
+        Assert.Equal("item", Text(Module1.ywx(NarrowString("item"), local)));
+    }
+
+    [Fact]
+    public void NamespaceRegisteredTwiceKeepsItsFirstId()
+    {
+        // c_xml: the enumerated namespaces at +192 (next id at 0, the URI map's vector at +4..+16).
+        byte* xml = (byte*)Module1.@new(300);
+        for (int i = 0; i < 300; i++) { xml[i] = 0; }
+        sbyte* uri = LowHeap.CopyString("http://colorexchangeformat.com/CxF3-core");
+        Module1.yws((lmx.c_xml*)xml, uri, 7);
+        Module1.yws((lmx.c_xml*)xml, LowHeap.CopyString("http://colorexchangeformat.com/CxF3-core"), 9);
+        Assert.True(Module1.zcs((lmx.iy*)(xml + 196), uri));
+        // One item, whose id is the first one registered; the next id is one past the highest.
+        int* first = (int*)*(int*)(xml + 200);
+        Assert.Equal(8, *(int*)(xml + 204) - (int)first);
+        Assert.Equal(7, first[1]);
+        Assert.Equal(10, *(int*)(xml + 192));
+    }
 }

@@ -730,9 +730,15 @@ internal partial class Module1
             {
                 error = RecordError(r, lmx.elmx_error.ELMX_ELEMENT_NOT_FOUND, cls.Name);
             }
-            else if ((error = CcUnmarshalElement(cls, obj, r)) == lmx.elmx_error.ELMX_OK)
+            else
             {
-                ReaderFinish(r, &error);
+                // The document replaces what the object held.
+                CcDestroy(cls, obj);
+                CcConstruct(cls, obj);
+                if ((error = CcUnmarshalElement(cls, obj, r)) == lmx.elmx_error.ELMX_OK)
+                {
+                    ReaderFinish(r, &error);
+                }
             }
         }
         if (error != lmx.elmx_error.ELMX_OK)

@@ -1,0 +1,191 @@
+using System.IO;
+using System.Text;
+using Xunit;
+
+// The core classes (cc): a CxF3 document read (oyu), written (oys), cloned (oyr, ObjectClone),
+// swapped and edited through the first commit's members, and the checks that reject an incomplete
+// object.
+public unsafe class CxfTests
+{
+    static readonly string Sample = Path.Combine(System.AppContext.BaseDirectory, "sample.cxf");
+
+    static lmx.s_debug_error* NewDebugError()
+    {
+        var debug = (lmx.s_debug_error*)Module1.@new(40);
+        Module1.DebugErrorConstruct(debug);
+        return debug;
+    }
+
+    static cc.CxF* Read(string path, lmx.elmx_error expected = lmx.elmx_error.ELMX_OK, lmx.s_debug_error* debug = null)
+    {
+        cc.CxF* document = Module1.oyk((cc.CxF*)Module1.@new(40));
+        Assert.Equal(expected, Module1.oyu(document, LowHeap.CopyString(path), debug));
+        return document;
+    }
+
+    static cc.CxF* ReadText(string xml, lmx.elmx_error expected, lmx.s_debug_error* debug)
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, xml);
+        cc.CxF* document = Read(path, expected, debug);
+        File.Delete(path);
+        return document;
+    }
+
+    static string Write(cc.CxF* document)
+    {
+        var s = (std.ig*)Module1.@new(24);
+        Module1.StringConstruct(s, 1);
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.oys(document, s, null));
+        return Module1.Utf8Of(s);
+    }
+
+    static cc.Object* ObjectAt(cc.CxF* document, uint index)
+    {
+        return Module1.abim(Module1.abin(Module1.abio(document)), index);
+    }
+
+    // The ColorValues item of an object: the list's vector at +12 holds pointers to the choices.
+    static cc.inner_ColorValues* ColorValue(cc.Object* obj, int index)
+    {
+        return (cc.inner_ColorValues*)((int*)*(int*)((byte*)Module1.abil(obj) + 12))[index];
+    }
+
+    [Fact]
+    public void ReadsObjectsAndTheirValues()
+    {
+        cc.CxF* document = Read(Sample);
+        Assert.Equal(2u, Module1.xoa(document));
+        Assert.Equal(2u, Module1.xmt(document, 0));
+        Assert.Equal(2u, Module1.xmt(document, 1));
+        Assert.Equal("o2", new string((char*)Module1.StringChars(Module1.xmd(ObjectAt(document, 1)), 2)));
+
+        cc.inner_ColorValues* spectrum = ColorValue(ObjectAt(document, 0), 0);
+        Assert.Equal(0, (int)Module1.xkt(spectrum)); // the first alternative, ReflectanceSpectrum
+        cc.ReflectanceSpectrum* reflectance = Module1.xku(spectrum);
+        Assert.Equal(6u, Module1.xkj(reflectance));
+        Assert.Equal(0.61, ((double*)*(int*)((byte*)reflectance + 120))[5]);
+
+        // The CIELab choice holds its object in a holder, at +8.
+        int holder = *(int*)((byte*)ColorValue(ObjectAt(document, 1), 1) + 8);
+        var lab = (cc.ColorCIELab*)*(int*)(holder + 8);
+        Assert.Equal(38.0, Module1.xli(lab));
+        Assert.Equal(-4.5, Module1.xlj(lab));
+        Assert.Equal(-31.75, Module1.xlk(lab));
+    }
+
+    [Fact]
+    public void MalformedFilesGiveAnErrorAndItsLine()
+    {
+        string good = File.ReadAllText(Sample);
+        lmx.s_debug_error* debug = NewDebugError();
+        ReadText(good.Replace("<cc:L>38</cc:L>", "<cc:L>thirty</cc:L>"), lmx.elmx_error.ELMX_VALUE_BAD_FORMAT, debug);
+        Assert.Equal(26, *(int*)((byte*)debug + 36));
+
+        debug = NewDebugError();
+        string unclosed = good.Replace("\t\t\t\t</cc:ColorValues>\n\t\t\t</cc:Object>\n\t\t\t<cc:Object ObjectType=\"Sample\"",
+            "\t\t\t</cc:Object>\n\t\t\t<cc:Object ObjectType=\"Sample\"");
+        ReadText(unclosed, lmx.elmx_error.ELMX_BAD_END_TAG, debug);
+        Assert.Equal(19, *(int*)((byte*)debug + 36));
+    }
+
+    [Fact]
+    public void WrittenDocumentReadsBackEqual()
+    {
+        cc.CxF* document = Read(Sample);
+        string text = Write(document);
+        Assert.Equal(File.ReadAllText(Sample), text);
+
+        string path = Path.GetTempFileName();
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.oys(document, LowHeap.CopyString(path), null));
+        Assert.Equal(text, Write(Read(path)));
+        Assert.Equal(text, Write(ReadText(text, lmx.elmx_error.ELMX_OK, null)));
+        File.Delete(path);
+    }
+
+    [Fact]
+    public void ClonesAreIndependentAndSwapsExchange()
+    {
+        cc.CxF* document = Read(Sample);
+        string text = Write(document);
+        cc.CxF* clone = Module1.oyr(document);
+        Assert.Equal(text, Write(clone));
+
+        // An object's clone keeps its spectrum when its source's value becomes a colour-space list.
+        cc.Object* obj = ObjectAt(document, 0);
+        cc.Object* objectClone = Module1.ObjectClone(obj);
+        Module1.mzb(ColorValue(obj, 0));
+        Assert.Equal(16, (int)Module1.xkt(ColorValue(obj, 0)));
+        Assert.Equal(0, (int)Module1.xkt(ColorValue(objectClone, 0)));
+        Assert.Equal(6u, Module1.xkj(Module1.xku(ColorValue(objectClone, 0))));
+        Assert.Equal(text, Write(clone));
+
+        cc.CxF* empty = Module1.oyk((cc.CxF*)Module1.@new(40));
+        Module1.oyp(empty, clone);
+        Assert.Equal(text, Write(empty));
+
+        // Moving a MeasurementSpec holder leaves its source empty.
+        var specification = (byte*)Module1.@new(72);
+        Module1.ColorSpecificationCopyConstruct((cc.ColorSpecification*)specification);
+        byte* source = (byte*)*(int*)(*(int*)((byte*)Module1.xmm(Module1.abio(empty)) + 12)) + 48;
+        int held = *(int*)(source + 8);
+        Module1.MeasurementSpecPointerMoveAssign((lmx.adl*)(specification + 48), (lmx.adl*)source);
+        Assert.Equal(held, *(int*)(specification + 56));
+        Assert.Equal(0, *(int*)(source + 8));
+    }
+
+    [Fact]
+    public void CollectionItemsAndCmykSetters()
+    {
+        cc.inner_ColorValues* values = ColorValue(ObjectAt(Read(Sample), 0), 0);
+        Assert.Equal(0u, Module1.mza(values));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.myu(values));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.myu(values));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.myu(values));
+        Assert.Equal(3u, Module1.mza(values));
+        cc.CustomColorSpace* last = Module1.myt(values, 2);
+        Module1.myx(values, 0);
+        Assert.Equal(2u, Module1.mza(values));
+        Assert.True(last == Module1.myt(values, 1));
+        Module1.myy(values);
+        Assert.Equal(0u, Module1.mza(values));
+
+        // The setters fill a new colour, which stays incomplete without its ColorSpecification.
+        var cmyk = Module1.ColorCMYKPlusNCopyConstruct((cc.ColorCMYKPlusN*)Module1.@new(224));
+        Module1.ColorCMYKPlusNSetCyan(cmyk, 10);
+        Module1.ColorCMYKPlusNSetMagenta(cmyk, 20);
+        Module1.ColorCMYKPlusNSetYellow(cmyk, 30);
+        Module1.ColorCMYKPlusNSetBlack(cmyk, 40);
+        Assert.False(Module1.ColorCMYKPlusNIsInited(cmyk));
+
+        // A colour read from a file, then changed by the setters, is written with the new values.
+        string path = Path.GetTempFileName();
+        File.WriteAllText(path, "<cc:ColorCMYKPlusN xmlns:cc=\"http://colorexchangeformat.com/CxF3-core\" ColorSpecification=\"cs1\">" +
+            "<cc:Cyan>1</cc:Cyan><cc:Magenta>2</cc:Magenta><cc:Yellow>3</cc:Yellow><cc:Black>4</cc:Black></cc:ColorCMYKPlusN>");
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.ColorCMYKPlusNSetChildren(cmyk, LowHeap.CopyString(path), null));
+        File.Delete(path);
+        Assert.True(Module1.ColorCMYKPlusNIsInited(cmyk));
+        Module1.ColorCMYKPlusNSetBlack(cmyk, 40.5);
+        var s = (std.ig*)Module1.@new(24);
+        Module1.StringConstruct(s, 1);
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.ColorCMYKPlusNSetAttributes(cmyk, s, null));
+        Assert.Contains("<cc:Cyan>1</cc:Cyan>", Module1.Utf8Of(s));
+        Assert.Contains("<cc:Black>40.5</cc:Black>", Module1.Utf8Of(s));
+    }
+
+    [Fact]
+    public void ChecksRejectAnObjectThatLacksARequiredPart()
+    {
+        cc.Object* read = ObjectAt(Read(Sample), 0);
+        Assert.True(Module1.ObjectIsOccursOk(read));
+        cc.Object* bare = Module1.ony((cc.Object*)Module1.@new(272));
+        Assert.False(Module1.ObjectIsOccursOk(bare));
+
+        var s = (std.ig*)Module1.@new(24);
+        Module1.StringConstruct(s, 1);
+        Assert.NotEqual(lmx.elmx_error.ELMX_OK, Module1.ObjectMarshal(bare, s, null));
+
+        string missing = File.ReadAllText(Sample).Replace("<cc:A>62.25</cc:A>", "");
+        ReadText(missing, lmx.elmx_error.ELMX_MANDATORY_ELEMENT_MISSING, NewDebugError());
+    }
+}

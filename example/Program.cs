@@ -23,7 +23,9 @@ unsafe
             // An Object's Name is the wide string at +40 (xmd gives its Id, at +72).
             std.iq* name = (std.iq*)((byte*)Module1.abim(objects, i) + 40);
             string text = Encoding.Unicode.GetString(Module1.StringChars(name, 2), (int)Module1.StringSize(name) * 2);
-            Console.WriteLine($"{text}: {Module1.xmt(document, i)} colour values");
+            // xme reads the object's ColorValues without creating one (xmt would add an empty one).
+            cc.ColorValues* values = Module1.xme(Module1.abim(objects, i));
+            Console.WriteLine($"{text}: {(values == null ? 0 : Module1.naa(values))} colour values");
         }
         error = Module1.oys(document, LowHeap.CopyString(args[1]), debug);
     }

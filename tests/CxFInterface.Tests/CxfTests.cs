@@ -55,9 +55,10 @@ public unsafe class CxfTests
     public void ReadsObjectsAndTheirValues()
     {
         cc.CxF* document = Read(Sample);
-        Assert.Equal(2u, Module1.xoa(document));
+        Assert.Equal(3u, Module1.xoa(document));
         Assert.Equal(2u, Module1.xmt(document, 0));
         Assert.Equal(2u, Module1.xmt(document, 1));
+        Assert.True(Module1.xme(ObjectAt(document, 2)) == null); // the bare object has no ColorValues
         Assert.Equal("o2", new string((char*)Module1.StringChars(Module1.xmd(ObjectAt(document, 1)), 2)));
 
         cc.inner_ColorValues* spectrum = ColorValue(ObjectAt(document, 0), 0);

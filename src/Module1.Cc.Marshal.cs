@@ -295,17 +295,33 @@ internal partial class Module1
             WriterEndElement(w, wrapper);
             return lmx.elmx_error.ELMX_OK;
         }
+        bool nil = cls.NilFlag != 0 && *((byte*)obj + cls.NilFlag) != 0;
         foreach (CcMember m in cls.Members)
         {
             uint count = MemberCount(m, (byte*)obj + m.Offset);
-            if (count < m.MinOccurs || count > m.MaxOccurs)
+            if ((count < m.MinOccurs && !(nil && m.IsValue)) || count > m.MaxOccurs)
             {
                 return WriterError(w, lmx.elmx_error.ELMX_OCCURRENCE_ERROR, m.Name ?? cls.Name);
             }
         }
+        if (a_name == null)
+        {
+            // A class without an element of its own (an inner group) writes just its content.
+            return CcMarshalContent(cls, obj, w);
+        }
         string qname = QualifiedName(cls, a_name);
         WriterStartElement(w, qname, cls.Namespace);
         std.ig* text = (std.ig*)((byte*)w + 76);
+        if (nil)
+        {
+            // A nil element (xsi:nil="true") declares the xsi namespace it uses.
+            StringSetSize(text, 0, 1);
+            StringAppend(text, "http://www.w3.org/2001/XMLSchema-instance");
+            WriterAttribute(w, "xmlns:xsi", StringChars(text, 1), StringSize(text));
+            StringSetSize(text, 0, 1);
+            StringAppend(text, "true");
+            WriterAttribute(w, "xsi:nil", StringChars(text, 1), StringSize(text));
+        }
         foreach (CcMember m in cls.Members)
         {
             byte* f = (byte*)obj + m.Offset;

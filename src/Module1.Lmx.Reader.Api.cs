@@ -115,6 +115,8 @@ internal partial class Module1
     internal static unsafe lmx.c_xml_reader* ReaderOpenAnyInfo(lmx.c_any_info* ar_any_info)
     {
         lmx.c_xml_reader* r = ReaderOpenString(GetAnyInfoText(ar_any_info));
+        // The classes' namespaces take their own ids before the context's URIs are given ids.
+        RegisterClassNamespaces(r);
         var context = GetNamespaceContext(ar_any_info);
         var bottom = (lmx.c_xml_local*)((byte*)r + 280);
         uint count = NamespaceContextSize(context);

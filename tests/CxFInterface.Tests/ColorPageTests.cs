@@ -8,7 +8,7 @@ using Xunit;
 // appends a row).
 public unsafe class ColorPageTests
 {
-    const string Document =
+    internal const string Document =
         "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
         "<cp:ColorPage xmlns:cp=\"http://colorexchangeformat.com/CxF3-cp\"" +
         " Name=\"Fan deck\" Pages=\"2\" Columns=\"2\">\n" +
@@ -82,6 +82,16 @@ public unsafe class ColorPageTests
             Assert.Equal(i == 0 ? "o2" : "o4", new string(Module1.xqr(id), 0, (int)Module1.StringSize(id)));
         }
         Assert.Contains("<cp:Obj ObjectId=\"o3\"/>", written);
+    }
+
+    [Fact]
+    public void AColorPageInCustomResourcesReadsFromItsAnyInfoAsFromAFile()
+    {
+        cc.CxF* document = CxfTests.ReadText(CxfTests.Extended, lmx.elmx_error.ELMX_OK, null);
+        cp.ColorPage* colorPage = Module1.wxj((cp.ColorPage*)Module1.@new(80));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.wyc(colorPage, CxfTests.CustomResource(document, 1), null));
+        Assert.Equal(2u, Module1.wyr((lmx.bcy*)((byte*)colorPage + 60)));
+        Assert.Equal(Write(Read(Document)), Write(colorPage));
     }
 
     [Fact]

@@ -23,7 +23,29 @@ public unsafe class CxfTests
         return document;
     }
 
-    static cc.CxF* ReadText(string xml, lmx.elmx_error expected, lmx.s_debug_error* debug)
+    // A MultiAngle geometry, a nil Colorant Density, and the qc and cp test documents as the
+    // extension elements of a CustomResources.
+    internal static readonly string Extended =
+        "<cc:CxF xmlns:cc=\"http://colorexchangeformat.com/CxF3-core\"><cc:Resources><cc:ObjectCollection>" +
+        "<cc:Object ObjectType=\"Target\" Name=\"Ink\" Id=\"o1\"><cc:CreationDate>2026-12-13T10:00:00Z</cc:CreationDate>" +
+        "<cc:DeviceColorValues><cc:ColorRecipe Units=\"g\" Name=\"r1\"><cc:CreationDate>2026-12-13T10:00:00Z</cc:CreationDate>" +
+        "<cc:Colorant Name=\"Cyan\"><cc:Density xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:nil=\"true\"/>" +
+        "<cc:Value>12.5</cc:Value></cc:Colorant></cc:ColorRecipe></cc:DeviceColorValues></cc:Object></cc:ObjectCollection>" +
+        "<cc:ColorSpecificationCollection><cc:ColorSpecification Id=\"cs1\"><cc:MeasurementSpec>" +
+        "<cc:MeasurementType>Spectrum_Reflectance</cc:MeasurementType><cc:GeometryChoice><cc:MultiAngle>" +
+        "<cc:BRDFAngle Notation=\"as45\"><cc:IlluminationAngle>45</cc:IlluminationAngle><cc:Aspecular>15</cc:Aspecular></cc:BRDFAngle>" +
+        "</cc:MultiAngle></cc:GeometryChoice></cc:MeasurementSpec></cc:ColorSpecification></cc:ColorSpecificationCollection></cc:Resources>" +
+        "<cc:CustomResources>" + QcTests.Document.Substring(QcTests.Document.IndexOf('\n') + 1) +
+        ColorPageTests.Document.Substring(ColorPageTests.Document.IndexOf('\n') + 1) + "</cc:CustomResources></cc:CxF>";
+
+    /// <summary>The any-info of a CustomResources item (list vector at +24, c_any_info at +8 of each item).</summary>
+    internal static lmx.c_any_info* CustomResource(cc.CxF* document, int index)
+    {
+        byte* resources = (byte*)*(int*)((byte*)document + 28 + 8);
+        return (lmx.c_any_info*)(((int*)*(int*)(resources + 24))[index] + 8);
+    }
+
+    internal static cc.CxF* ReadText(string xml, lmx.elmx_error expected, lmx.s_debug_error* debug)
     {
         string path = Path.GetTempFileName();
         File.WriteAllText(path, xml);
@@ -102,6 +124,15 @@ public unsafe class CxfTests
         Assert.Equal(text, Write(Read(path)));
         Assert.Equal(text, Write(ReadText(text, lmx.elmx_error.ELMX_OK, null)));
         File.Delete(path);
+    }
+
+    [Fact]
+    public void InnerGroupsNilElementsAndCustomResourcesAreWrittenAsRead()
+    {
+        string text = Write(ReadText(Extended, lmx.elmx_error.ELMX_OK, null));
+        Assert.DoesNotContain("<cc:>", text);
+        Assert.Contains("<cc:Density xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:nil=\"true\"/>", text);
+        Assert.Equal(text, Write(ReadText(text, lmx.elmx_error.ELMX_OK, null)));
     }
 
     [Fact]

@@ -8,7 +8,7 @@ using Xunit;
 // QCSetListCount, IsQCSetOccurrenceValid).
 public unsafe class QcTests
 {
-    const string Document =
+    internal const string Document =
         "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
         "<qc:QualityControl xmlns:qc=\"http://colorexchangeformat.com/CxF3-qc\" Name=\"Press check\">\n" +
         " <qc:QCSet Name=\"Red\" StandardRef=\"std1\">\n" +
@@ -97,6 +97,16 @@ public unsafe class QcTests
         Assert.Contains("<qc:Max>1.5</qc:Max>", written);
         Assert.Contains("<qc:dE2000 LRatio=\"1\">2</qc:dE2000>", written);
         Assert.Contains("<qc:Obj ObjectId=\"s2\"/>", written);
+    }
+
+    [Fact]
+    public void AQualityControlInCustomResourcesReadsFromItsAnyInfoAsFromAFile()
+    {
+        cc.CxF* document = CxfTests.ReadText(CxfTests.Extended, lmx.elmx_error.ELMX_OK, null);
+        var control = (qc.c_QualityControl*)Module1.CcNew(Module1.QcQualityControlClass);
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.UnmarshalQualityControl(control, CxfTests.CustomResource(document, 0), null));
+        Assert.Equal(1u, Module1.QCSetListCount((lmx.jl*)((byte*)control + 36)));
+        Assert.Equal(Write(Read(Document)), Write(control));
     }
 
     [Fact]

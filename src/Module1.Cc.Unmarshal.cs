@@ -238,7 +238,9 @@ internal partial class Module1
             if (cls.IsChoice)
             {
                 int index = core ? AlternativeIndex(cls, local) : -1;
-                if (index < 0 || *(int*)((byte*)obj + 4) != cls.Alternatives.Length)
+                int selected = *(int*)((byte*)obj + 4);
+                bool repeat = index >= 0 && selected == index && cls.Alternatives[index].Kind == CcKind.List;
+                if (index < 0 || (selected != cls.Alternatives.Length && !repeat))
                 {
                     if (!UnexpectedElement(r, local, ap_error))
                     {
@@ -246,7 +248,7 @@ internal partial class Module1
                     }
                     continue;
                 }
-                *ap_error = ReadMemberElement(cls.Alternatives[index], (byte*)ChoiceSelect(cls, obj, index), r, local);
+                *ap_error = ReadMemberElement(cls.Alternatives[index], repeat ? (byte*)*(int*)((byte*)obj + 8) : (byte*)ChoiceSelect(cls, obj, index), r, local);
                 if (*ap_error != lmx.elmx_error.ELMX_OK)
                 {
                     return false;
@@ -410,9 +412,15 @@ internal partial class Module1
                 }
                 if (m.Name == null)
                 {
-                    // A repeated group: each item is an inner object that takes the elements.
-                    void* item = CcNew(child);
-                    VectorPushPointer(f + 8, item);
+                    // A repeated group: each item is an inner object that takes the elements; an
+                    // element joins the last item while that item still has room for it in order.
+                    int first = *(int*)(f + 8), last = *(int*)(f + 12);
+                    void* item = last != first ? (void*)*(int*)(last - 4) : null;
+                    if (item == null || !GroupItemTakes(child, item, local, ReaderElementNamespaceId(r) == child.NamespaceId))
+                    {
+                        item = CcNew(child);
+                        VectorPushPointer(f + 8, item);
+                    }
                     return ReadGroupItem(child, item, r, local);
                 }
                 void* obj = CcNew(child);
@@ -471,6 +479,35 @@ internal partial class Module1
         void* item = CcNew(choice);
         VectorPushPointer(f + 8, item);
         return ReadMemberElement(alt, (byte*)ChoiceSelect(choice, item, index), r, local);
+    }
+
+    /// <summary>Whether the group item can take the element: its member has room and no later member was read.</summary>
+    static unsafe bool GroupItemTakes(CcClass group, void* item, string local, bool core)
+    {
+        bool seen = false;
+        foreach (CcMember inner in group.Members)
+        {
+            if (inner.IsAttribute)
+            {
+                continue;
+            }
+            if (seen)
+            {
+                if (MemberCount(inner, (byte*)item + inner.Offset) != 0)
+                {
+                    return false;
+                }
+            }
+            else if (MemberTakes(inner, local, core))
+            {
+                if (MemberCount(inner, (byte*)item + inner.Offset) >= inner.MaxOccurs)
+                {
+                    return false;
+                }
+                seen = true;
+            }
+        }
+        return seen;
     }
 
     /// <summary>An element of a repeated group goes to the group item's member that takes it.</summary>

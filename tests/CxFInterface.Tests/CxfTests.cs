@@ -34,9 +34,13 @@ public unsafe class CxfTests
         "<cc:ColorSpecificationCollection><cc:ColorSpecification Id=\"cs1\"><cc:MeasurementSpec>" +
         "<cc:MeasurementType>Spectrum_Reflectance</cc:MeasurementType><cc:GeometryChoice><cc:MultiAngle>" +
         "<cc:BRDFAngle Notation=\"as45\"><cc:IlluminationAngle>45</cc:IlluminationAngle><cc:Aspecular>15</cc:Aspecular></cc:BRDFAngle>" +
+        "<cc:BRDFAngle Notation=\"as75\"><cc:IlluminationAngle>45</cc:IlluminationAngle><cc:Aspecular>75</cc:Aspecular></cc:BRDFAngle>" +
         "</cc:MultiAngle></cc:GeometryChoice></cc:MeasurementSpec></cc:ColorSpecification></cc:ColorSpecificationCollection></cc:Resources>" +
         "<cc:CustomResources>" + QcTests.Document.Substring(QcTests.Document.IndexOf('\n') + 1) +
         ColorPageTests.Document.Substring(ColorPageTests.Document.IndexOf('\n') + 1) + "</cc:CustomResources></cc:CxF>";
+
+    /// <summary>The number of objects in a list member (its vector of pointers at +8).</summary>
+    static int ListCount(byte* member) => (*(int*)(member + 12) - *(int*)(member + 8)) / 4;
 
     /// <summary>The any-info of a CustomResources item (list vector at +24, c_any_info at +8 of each item).</summary>
     internal static lmx.c_any_info* CustomResource(cc.CxF* document, int index)
@@ -129,7 +133,16 @@ public unsafe class CxfTests
     [Fact]
     public void InnerGroupsNilElementsAndCustomResourcesAreWrittenAsRead()
     {
-        string text = Write(ReadText(Extended, lmx.elmx_error.ELMX_OK, null));
+        cc.CxF* document = ReadText(Extended, lmx.elmx_error.ELMX_OK, null);
+        // The MultiAngle of the first ColorSpecification (Resources, its ColorSpecificationCollection's
+        // first item, MeasurementSpec at +56, GeometryChoice at +44, the chosen holder's object):
+        // both BRDFAngles are one repetition of its group, a list at +4 of each.
+        byte* specification = (byte*)*(int*)*(int*)((byte*)Module1.xmm(Module1.xmo(document)) + 12);
+        byte* geometry = (byte*)*(int*)((byte*)*(int*)(specification + 56) + 44);
+        byte* multiAngle = (byte*)*(int*)(*(int*)(geometry + 8) + 8);
+        Assert.Equal(1, ListCount(multiAngle + 4));
+        Assert.Equal(2, ListCount((byte*)*(int*)*(int*)(multiAngle + 12) + 4));
+        string text = Write(document);
         Assert.DoesNotContain("<cc:>", text);
         Assert.Contains("<cc:Density xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:nil=\"true\"/>", text);
         Assert.Equal(text, Write(ReadText(text, lmx.elmx_error.ELMX_OK, null)));

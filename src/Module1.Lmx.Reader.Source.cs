@@ -290,6 +290,13 @@ internal partial class Module1
             // "<" followed by a zero byte is UTF-16 little-endian without a byte order mark.
             int b2 = SourceRead(source);
             if (b2 == 0x00) { (*s).bom_type = 4; return b; }
+            if (b2 >= 0x80)
+            {
+                // The byte after "<" leads a UTF-8 sequence: check it whole and hand it out after "<".
+                if (GetterUtf8Sequence(s, source, b2, -2, -2) == -1) { return -1; }
+                (*s).first_line_or_new_line_start = (*s).loc_utf8.data;
+                return b;
+            }
             if (b2 != -1)
             {
                 (*s).loc_utf8.data[0] = (sbyte)b2;

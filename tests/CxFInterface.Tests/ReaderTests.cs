@@ -121,4 +121,14 @@ public unsafe class ReaderTests
         Assert.Equal(Module1.CxF3CoreNamespaceId, Module1.ReaderElementNamespaceId(r));
         Module1.ReaderClose(r);
     }
+
+    [Fact]
+    public void ANameStartingWithANonAsciiLetterIsReadWithoutADeclaration()
+    {
+        lmx.c_xml_reader* r = Open("<Échantillon xmlns=\"http://colorexchangeformat.com/CxF3-core\"/>");
+        lmx.elmx_error error;
+        Assert.True(Module1.ReaderReadRootElement(r, &error));
+        Assert.Equal("Échantillon", Text(Module1.ReaderElementLocalName(r)));
+        Module1.ReaderClose(r);
+    }
 }

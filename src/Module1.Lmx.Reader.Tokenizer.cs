@@ -588,7 +588,7 @@ internal partial class Module1
                 XmlError(x, lmx.elmx_error.ELMX_UNEXPECTED_EOM);
                 return false;
             }
-            if (c == 0x3E && brackets >= 2) { return true; }
+            if (c == 0x3E && brackets >= 2) { for (; brackets > 2; brackets--) { CdataPut(g, ap_value, 0x5D, a_ws); } return true; }
             if (c == 0x5D) { brackets++; continue; }
             for (; brackets > 0; brackets--) { CdataPut(g, ap_value, 0x5D, a_ws); }
             CdataPut(g, ap_value, c, a_ws);

@@ -33,6 +33,7 @@ public unsafe class ReaderTests
             "  <cc:FileInformation x:Note=\"a &amp; b\" Version='3'>\n" +
             "    <cc:Creator>Tom &amp; Jerry &#x41;&#66;</cc:Creator>\n" +
             "    <cc:Description><![CDATA[<raw> & text]]></cc:Description>\n" +
+            "    <cc:Comment><![CDATA[see [1]]]></cc:Comment>\n" +
             "  </cc:FileInformation>\n" +
             "  <cc:Empty/>\n" +
             "</cc:CxF>\n");
@@ -66,6 +67,10 @@ public unsafe class ReaderTests
         Assert.Equal("Description", Text(Module1.ReaderElementLocalName(r)));
         Assert.True(Module1.ReaderReadText(r, value, lmx.elmx_whitespace.EXWS_PRESERVE, &error));
         Assert.Equal("<raw> & text", Text(value));
+
+        Assert.True(Module1.ReaderNextChild(r, &error));
+        Assert.True(Module1.ReaderReadText(r, value, lmx.elmx_whitespace.EXWS_PRESERVE, &error));
+        Assert.Equal("see [1]", Text(value));   // a bracket before the "]]>" is text
 
         Assert.False(Module1.ReaderNextChild(r, &error));   // </cc:FileInformation>
         Assert.Equal(lmx.elmx_error.ELMX_OK, error);

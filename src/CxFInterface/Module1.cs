@@ -5,37 +5,37 @@ using System.Security;
     internal partial class Module1
     {
         /// <summary>
-        /// Both ObjectSetChildren overloads forward unchanged to the core routine for their source
+        /// Both ObjectUnmarshal overloads forward unchanged to the core routine for their source
         /// type and return its error code as is.
         /// </summary>
-        internal static unsafe lmx.elmx_error ObjectSetChildren(cc.Object* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ObjectUnmarshal(cc.Object* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
             return udy(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ObjectSetChildren(cc.Object* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ObjectUnmarshal(cc.Object* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
             return udy(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ObjectValidateOnlyChildren(cc.bu.__l2.Object_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool ObjectUnmarshalAttribute(cc.bu.__l2.Object_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
             // Passes the two 32-bit values at offsets 32 and 36 of the helper by value. Every
             // helper-based method in this file reads this same pair, so a change to the helper
             // layout must move all of these reads together.
-            return ObjectValidateOnlyChildrenCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return ObjectUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
-        internal static unsafe lmx.elmx_error ObjectBuildFromChildren(cc.bu.__l2.Object_unmarshal_helper* helper)
+        internal static unsafe lmx.elmx_error ObjectUnmarshalAttributesCheck(cc.bu.__l2.Object_unmarshal_helper* helper)
         {
-            return ObjectBuildFromChildrenCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+            return ObjectUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ObjectSetAttributesHelper(cc.bu.__l2.Object_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool ObjectUnmarshalBody(cc.bu.__l2.Object_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
-            return ObjectSetAttributesHelperCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return ObjectUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
         internal static unsafe void MeasurementSpecDefaultDeleteDestructor(cc.MeasurementSpec* self)
@@ -152,7 +152,7 @@ using System.Security;
         /// <summary>
         /// Stores the text, then raises the presence flag. The return value is always ELMX_OK.
         /// </summary>
-        internal static unsafe lmx.elmx_error MeasurementSpecSetName(cc.MeasurementSpec* self, std.iq* value)
+        internal static unsafe lmx.elmx_error MeasurementSpecSetMeasurementType(cc.MeasurementSpec* self, std.iq* value)
         {
             lmx.ls* field = (lmx.ls*)((byte*)self + 4);
             // The text is assigned before the flag at +28 is written, so a throwing assignment
@@ -162,7 +162,7 @@ using System.Security;
             return lmx.elmx_error.ELMX_OK;
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecSetMeasurementType(cc.MeasurementSpec* self, std.iq* value)
+        internal static unsafe lmx.elmx_error MeasurementSpecSetLuminanceUnitsType(cc.MeasurementSpec* self, std.iq* value)
         {
             lmx.ls* field = (lmx.ls*)((byte*)self + 60);
             qhp((std.iq*)((byte*)field + 4), value);
@@ -174,70 +174,70 @@ using System.Security;
         internal static unsafe bool MeasurementSpecIsInited(cc.MeasurementSpec* self)
         {
             // Offset 32 is the presence flag of the string field at 4 (4 + 28).
-            bool nameSet = *(byte*)((byte*)self + 32) != 0;
+            bool measurementTypeSet = *(byte*)((byte*)self + 32) != 0;
             // A geometry value of 0 counts as absent, so both checks must pass before the object
             // counts as initialised.
             bool hasGeometry = *(int*)((byte*)self + 44) != 0;
-            return nameSet && hasGeometry;
+            return measurementTypeSet && hasGeometry;
         }
 
         /// <summary>
-        /// The SetAttributes overloads differ only in their source parameter, and each forwards
-        /// unchanged to the core routine for that source type.
+        /// The Marshal overloads differ only in their destination parameter, and each forwards
+        /// unchanged to the core routine for that destination.
         /// </summary>
-        internal static unsafe lmx.elmx_error MeasurementSpecSetAttributes(cc.MeasurementSpec* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecMarshal(cc.MeasurementSpec* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return MeasurementSpecMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecSetAttributes(cc.MeasurementSpec* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecMarshal(cc.MeasurementSpec* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return MeasurementSpecMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecSetAttributes(cc.MeasurementSpec* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecMarshal(cc.MeasurementSpec* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetAttributesCore(self, ap_string, ap_debug_error);
+            return MeasurementSpecMarshalCore(self, ap_string, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecSetAttributes(cc.MeasurementSpec* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecMarshal(cc.MeasurementSpec* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetAttributesCore(self, ar_sos, ap_debug_error);
+            return MeasurementSpecMarshalCore(self, ar_sos, ap_debug_error);
         }
 
         /// <summary>
-        /// The SetChildren overloads forward to their core routine in the same way.
+        /// The Unmarshal overloads forward to their core routine in the same way.
         /// </summary>
-        internal static unsafe lmx.elmx_error MeasurementSpecSetChildren(cc.MeasurementSpec* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecUnmarshal(cc.MeasurementSpec* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return MeasurementSpecUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecSetChildren(cc.MeasurementSpec* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecUnmarshal(cc.MeasurementSpec* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return MeasurementSpecUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecSetChildren(cc.MeasurementSpec* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error MeasurementSpecUnmarshal(cc.MeasurementSpec* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return MeasurementSpecSetChildrenCore(self, ar_any_info, ap_debug_error);
+            return MeasurementSpecUnmarshalCore(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool MeasurementSpecValidateOnlyAttributes(cc.bq.__l2.MeasurementSpec_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool MeasurementSpecUnmarshalAttribute(cc.bq.__l2.MeasurementSpec_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
             return false;
         }
 
-        internal static unsafe lmx.elmx_error MeasurementSpecBuildFromAttributes(cc.bq.__l2.MeasurementSpec_unmarshal_helper* helper)
+        internal static unsafe lmx.elmx_error MeasurementSpecUnmarshalAttributesCheck(cc.bq.__l2.MeasurementSpec_unmarshal_helper* helper)
         {
             return lmx.elmx_error.ELMX_OK;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool MeasurementSpecIsAllElementsSet(cc.bq.__l2.MeasurementSpec_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool MeasurementSpecUnmarshalBody(cc.bq.__l2.MeasurementSpec_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
-            return MeasurementSpecIsAllElementsSetCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return MeasurementSpecUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -318,55 +318,55 @@ using System.Security;
         {
             // Offset 32 is the flag of the string at 4. The value at 56 must be non-zero as well,
             // while the values at 44 and 68 are not checked.
-            bool nameSet = *(byte*)((byte*)self + 32) != 0;
+            bool idSet = *(byte*)((byte*)self + 32) != 0;
             bool hasMeasurementSpec = *(int*)((byte*)self + 56) != 0;
-            return nameSet && hasMeasurementSpec;
+            return idSet && hasMeasurementSpec;
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetAttributes(cc.ColorSpecification* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationMarshal(cc.ColorSpecification* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return ColorSpecificationMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetAttributes(cc.ColorSpecification* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationMarshal(cc.ColorSpecification* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return ColorSpecificationMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetAttributes(cc.ColorSpecification* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationMarshal(cc.ColorSpecification* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetAttributesCore(self, ap_string, ap_debug_error);
+            return ColorSpecificationMarshalCore(self, ap_string, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetAttributes(cc.ColorSpecification* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationMarshal(cc.ColorSpecification* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetAttributesCore(self, ar_sos, ap_debug_error);
+            return ColorSpecificationMarshalCore(self, ar_sos, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetChildren(cc.ColorSpecification* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationUnmarshal(cc.ColorSpecification* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return ColorSpecificationUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetChildren(cc.ColorSpecification* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationUnmarshal(cc.ColorSpecification* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return ColorSpecificationUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationSetChildren(cc.ColorSpecification* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorSpecificationUnmarshal(cc.ColorSpecification* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorSpecificationSetChildrenCore(self, ar_any_info, ap_debug_error);
+            return ColorSpecificationUnmarshalCore(self, ar_any_info, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorSpecificationBuildFromAttributes(cc.ad.__l2.ColorSpecification_unmarshal_helper* helper)
+        internal static unsafe lmx.elmx_error ColorSpecificationUnmarshalAttributesCheck(cc.ad.__l2.ColorSpecification_unmarshal_helper* helper)
         {
-            return ColorSpecificationBuildFromAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+            return ColorSpecificationUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ColorSpecificationIsAllElementsSet(cc.ad.__l2.ColorSpecification_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool ColorSpecificationUnmarshalBody(cc.ad.__l2.ColorSpecification_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
-            return ColorSpecificationIsAllElementsSetCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return ColorSpecificationUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
         internal static unsafe void ColorCMYKPlusNDefaultDeleteDestructor(cc.ColorCMYKPlusN* self)
@@ -487,57 +487,57 @@ using System.Security;
             return *(raw + 100) != 0 && *(raw + 120) != 0 && *(raw + 144) != 0 && *(raw + 168) != 0 && *(raw + 192) != 0;
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetAttributes(cc.ColorCMYKPlusN* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNMarshal(cc.ColorCMYKPlusN* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return ColorCMYKPlusNMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetAttributes(cc.ColorCMYKPlusN* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNMarshal(cc.ColorCMYKPlusN* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return ColorCMYKPlusNMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetAttributes(cc.ColorCMYKPlusN* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNMarshal(cc.ColorCMYKPlusN* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetAttributesCore(self, ap_string, ap_debug_error);
+            return ColorCMYKPlusNMarshalCore(self, ap_string, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetAttributes(cc.ColorCMYKPlusN* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNMarshal(cc.ColorCMYKPlusN* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetAttributesCore(self, ar_sos, ap_debug_error);
+            return ColorCMYKPlusNMarshalCore(self, ar_sos, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetChildren(cc.ColorCMYKPlusN* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNUnmarshal(cc.ColorCMYKPlusN* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return ColorCMYKPlusNUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetChildren(cc.ColorCMYKPlusN* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNUnmarshal(cc.ColorCMYKPlusN* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return ColorCMYKPlusNUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNSetChildren(cc.ColorCMYKPlusN* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNUnmarshal(cc.ColorCMYKPlusN* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCMYKPlusNSetChildrenCore(self, ar_any_info, ap_debug_error);
+            return ColorCMYKPlusNUnmarshalCore(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ColorCMYKPlusNValidateOnlyAttributes(cc.n.__l2.ColorCMYKPlusN_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool ColorCMYKPlusNUnmarshalAttribute(cc.n.__l2.ColorCMYKPlusN_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
             // Passes the same two helper values at 32 and 36 as the other helper-based methods.
-            return ColorCMYKPlusNValidateOnlyAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return ColorCMYKPlusNUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCMYKPlusNBuildFromAttributes(cc.n.__l2.ColorCMYKPlusN_unmarshal_helper* helper)
+        internal static unsafe lmx.elmx_error ColorCMYKPlusNUnmarshalAttributesCheck(cc.n.__l2.ColorCMYKPlusN_unmarshal_helper* helper)
         {
-            return ColorCMYKPlusNBuildFromAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+            return ColorCMYKPlusNUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ColorCMYKPlusNIsAllElementsSet(cc.n.__l2.ColorCMYKPlusN_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool ColorCMYKPlusNUnmarshalBody(cc.n.__l2.ColorCMYKPlusN_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
-            return ColorCMYKPlusNIsAllElementsSetCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return ColorCMYKPlusNUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
         internal static unsafe void ColorCustomDefaultDeleteDestructor(cc.ColorCustom* self)
@@ -614,56 +614,56 @@ using System.Security;
             return count >= 1u;
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetAttributes(cc.ColorCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomMarshal(cc.ColorCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return ColorCustomMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetAttributes(cc.ColorCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomMarshal(cc.ColorCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return ColorCustomMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetAttributes(cc.ColorCustom* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomMarshal(cc.ColorCustom* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetAttributesCore(self, ap_string, ap_debug_error);
+            return ColorCustomMarshalCore(self, ap_string, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetAttributes(cc.ColorCustom* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomMarshal(cc.ColorCustom* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetAttributesCore(self, ar_sos, ap_debug_error);
+            return ColorCustomMarshalCore(self, ar_sos, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetChildren(cc.ColorCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomUnmarshal(cc.ColorCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return ColorCustomUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetChildren(cc.ColorCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomUnmarshal(cc.ColorCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return ColorCustomUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error ColorCustomSetChildren(cc.ColorCustom* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error ColorCustomUnmarshal(cc.ColorCustom* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return ColorCustomSetChildrenCore(self, ar_any_info, ap_debug_error);
-        }
-
-        [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ColorCustomValidateOnlyAttributes(cc.o.__l2.ColorCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
-        {
-            return ColorCustomValidateOnlyAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
-        }
-
-        internal static unsafe lmx.elmx_error ColorCustomBuildFromAttributes(cc.o.__l2.ColorCustom_unmarshal_helper* helper)
-        {
-            return ColorCustomBuildFromAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+            return ColorCustomUnmarshalCore(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool ColorCustomIsAllElementsSet(cc.o.__l2.ColorCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool ColorCustomUnmarshalAttribute(cc.o.__l2.ColorCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
-            return ColorCustomIsAllElementsSetCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return ColorCustomUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+        }
+
+        internal static unsafe lmx.elmx_error ColorCustomUnmarshalAttributesCheck(cc.o.__l2.ColorCustom_unmarshal_helper* helper)
+        {
+            return ColorCustomUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal static unsafe bool ColorCustomUnmarshalBody(cc.o.__l2.ColorCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        {
+            return ColorCustomUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
         internal static unsafe void DeltaCustomDefaultDeleteDestructor(cc.DeltaCustom* self)
@@ -731,56 +731,56 @@ using System.Security;
             return *(byte*)((byte*)self + 64) != 0 && *(byte*)((byte*)self + 96) != 0;
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetAttributes(cc.DeltaCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomMarshal(cc.DeltaCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return DeltaCustomMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetAttributes(cc.DeltaCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomMarshal(cc.DeltaCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetAttributesCore(self, ac_file_name, ap_debug_error);
+            return DeltaCustomMarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetAttributes(cc.DeltaCustom* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomMarshal(cc.DeltaCustom* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetAttributesCore(self, ap_string, ap_debug_error);
+            return DeltaCustomMarshalCore(self, ap_string, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetAttributes(cc.DeltaCustom* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomMarshal(cc.DeltaCustom* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetAttributesCore(self, ar_sos, ap_debug_error);
+            return DeltaCustomMarshalCore(self, ar_sos, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetChildren(cc.DeltaCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomUnmarshal(cc.DeltaCustom* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return DeltaCustomUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetChildren(cc.DeltaCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomUnmarshal(cc.DeltaCustom* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetChildrenCore(self, ac_file_name, ap_debug_error);
+            return DeltaCustomUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
-        internal static unsafe lmx.elmx_error DeltaCustomSetChildren(cc.DeltaCustom* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+        internal static unsafe lmx.elmx_error DeltaCustomUnmarshal(cc.DeltaCustom* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return DeltaCustomSetChildrenCore(self, ar_any_info, ap_debug_error);
-        }
-
-        [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool DeltaCustomValidateOnlyAttributes(cc.ay.__l2.DeltaCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
-        {
-            return DeltaCustomValidateOnlyAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
-        }
-
-        internal static unsafe lmx.elmx_error DeltaCustomBuildFromAttributes(cc.ay.__l2.DeltaCustom_unmarshal_helper* helper)
-        {
-            return DeltaCustomBuildFromAttributesCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+            return DeltaCustomUnmarshalCore(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static unsafe bool DeltaCustomIsAllElementsSet(cc.ay.__l2.DeltaCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        internal static unsafe bool DeltaCustomUnmarshalAttribute(cc.ay.__l2.DeltaCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
         {
-            return DeltaCustomIsAllElementsSetCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+            return DeltaCustomUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+        }
+
+        internal static unsafe lmx.elmx_error DeltaCustomUnmarshalAttributesCheck(cc.ay.__l2.DeltaCustom_unmarshal_helper* helper)
+        {
+            return DeltaCustomUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal static unsafe bool DeltaCustomUnmarshalBody(cc.ay.__l2.DeltaCustom_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+        {
+            return DeltaCustomUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
         }
 
         internal static unsafe void DeltaCIELabDefaultDeleteDestructor(cc.DeltaCIELab* self)

@@ -171,7 +171,7 @@ public unsafe class CxfTests
 
         // Moving a MeasurementSpec holder leaves its source empty.
         var specification = (byte*)Module1.@new(72);
-        Module1.ColorSpecificationCopyConstruct((cc.ColorSpecification*)specification);
+        Module1.ColorSpecificationConstruct((cc.ColorSpecification*)specification);
         byte* source = (byte*)*(int*)(*(int*)((byte*)Module1.xmm(Module1.abio(empty)) + 12)) + 48;
         int held = *(int*)(source + 8);
         Module1.MeasurementSpecPointerMoveAssign((lmx.adl*)(specification + 48), (lmx.adl*)source);
@@ -196,7 +196,7 @@ public unsafe class CxfTests
         Assert.Equal(0u, Module1.mza(values));
 
         // The setters fill a new colour, which stays incomplete without its ColorSpecification.
-        var cmyk = Module1.ColorCMYKPlusNCopyConstruct((cc.ColorCMYKPlusN*)Module1.@new(224));
+        var cmyk = Module1.ColorCMYKPlusNConstruct((cc.ColorCMYKPlusN*)Module1.@new(224));
         Module1.ColorCMYKPlusNSetCyan(cmyk, 10);
         Module1.ColorCMYKPlusNSetMagenta(cmyk, 20);
         Module1.ColorCMYKPlusNSetYellow(cmyk, 30);
@@ -207,13 +207,13 @@ public unsafe class CxfTests
         string path = Path.GetTempFileName();
         File.WriteAllText(path, "<cc:ColorCMYKPlusN xmlns:cc=\"http://colorexchangeformat.com/CxF3-core\" ColorSpecification=\"cs1\">" +
             "<cc:Cyan>1</cc:Cyan><cc:Magenta>2</cc:Magenta><cc:Yellow>3</cc:Yellow><cc:Black>4</cc:Black></cc:ColorCMYKPlusN>");
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.ColorCMYKPlusNSetChildren(cmyk, LowHeap.CopyString(path), null));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.ColorCMYKPlusNUnmarshal(cmyk, LowHeap.CopyString(path), null));
         File.Delete(path);
         Assert.True(Module1.ColorCMYKPlusNIsInited(cmyk));
         Module1.ColorCMYKPlusNSetBlack(cmyk, 40.5);
         var s = (std.ig*)Module1.@new(24);
         Module1.StringConstruct(s, 1);
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.ColorCMYKPlusNSetAttributes(cmyk, s, null));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.ColorCMYKPlusNMarshal(cmyk, s, null));
         Assert.Contains("<cc:Cyan>1</cc:Cyan>", Module1.Utf8Of(s));
         Assert.Contains("<cc:Black>40.5</cc:Black>", Module1.Utf8Of(s));
     }

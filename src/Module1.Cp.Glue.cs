@@ -2,9 +2,10 @@
 /// The ColorPage extension's per-class members that the files call, each handing on to the
 /// class engine with its cp descriptor (Module1.Cp.Classes.cs): constructors and copy
 /// constructors, marshalling to a file, wide file, string or stream, unmarshalling from a file,
-/// wide file or any-info, and the unmarshal helper roles that the helper wrappers in Module1.40
-/// call (an attribute, the attributes check, the body). An Obj has no constructor, attribute
-/// member or body here: the first commit has none, and its element has no content.
+/// wide file or any-info, and the unmarshal helper roles that the helper wrappers in
+/// Module1.Cp.Members.cs call (an attribute, the attributes check, the body). An Obj has no
+/// constructor, attribute member or body here: the first commit has none, and its element has no
+/// content.
 /// </summary>
 internal partial class Module1
 {
@@ -58,7 +59,7 @@ internal partial class Module1
     internal static unsafe lmx.elmx_error xgg(cp.ColorPage* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromAnyInfo(CpColorPageClass, self, ar_any_info, ap_debug_error);
 
     /// <summary>
-    /// Registers the first commit's unmarshal-helper wrappers of the cp classes (Module1.40):
+    /// Registers the first commit's unmarshal-helper wrappers of the cp classes (Module1.Cp.Members.cs):
     /// the attribute member, the attributes check and the complex body. Obj's helper has no
     /// attribute member wrapper, so the engine's is used for it.
     /// </summary>

@@ -254,8 +254,8 @@ internal partial class Module1
     internal static unsafe lmx.aav* lsl(lmx.aav* a) { return (lmx.aav*)HolderConstruct(a); }
 
     // The 20-byte wrappers of the list alternatives: the type word, then an empty container of
-    // the element type (its own type word, as the container constructors of Module1.20/.22 write
-    // it, and no storage) at +4.
+    // the element type (its own type word, as the container constructors of
+    // Module1.Lmx.Containers.ColorLists.*.cs write it, and no storage) at +4.
     static unsafe void WrapperConstruct(void* a, int a_containerMarker)
     {
         *(int*)a = ComplexMultiMarker;

@@ -12,8 +12,9 @@
 /// most 3 tolerance sets; a range: both bounds; a custom range: the label and both bounds).
 /// Attributes versus content come from the unmarshal-helper wrappers: a class whose helper has an
 /// attributes check that does work has required attributes; a body wrapper means child elements.
-/// Program.cs's pointer moves name the held classes (holders of c_SingleDEToleranceType and
-/// c_RangeToleranceType; vectors of c_QCSet, c_ToleranceSet, c_CustomRangeToleranceType, c_Obj).
+/// The pointer moves of Module1.Std.QcVectorRanges.cs name the held classes (holders of
+/// c_SingleDEToleranceType and c_RangeToleranceType; vectors of c_QCSet, c_ToleranceSet,
+/// c_CustomRangeToleranceType, c_Obj).
 ///
 /// Document shape:
 ///   qc               a choice of one of the seven element classes below

@@ -2,9 +2,9 @@
 /// The quality-control extension's per-class members that the files call, each handing on to
 /// the class engine with its qc descriptor (Module1.Qc.Classes.cs): constructors and copy
 /// constructors, marshalling to a file, wide file, string or stream, unmarshalling from a file,
-/// wide file or any-info, the unmarshal helper roles that the helper wrappers in Module1.2.cs and
-/// Module1.cs call (an attribute, the attributes check, the body), and the qc choice's release and
-/// in-place write.
+/// wide file or any-info, the unmarshal helper roles that the helper wrappers in
+/// Module1.Qc.Members.cs and Module1.cs call (an attribute, the attributes check, the body), and
+/// the qc choice's release and in-place write.
 /// </summary>
 internal partial class Module1
 {
@@ -109,8 +109,8 @@ internal partial class Module1
     internal static unsafe lmx.elmx_error ixq(qc.c_qc* self, lmx.c_xml_writer* ar_writer) => CcMarshal(QcQcClass, self, ar_writer, null);
 
     /// <summary>
-    /// Registers the first commit's unmarshal-helper wrappers of the qc classes (Module1.2.cs and
-    /// Module1.cs): the attribute member, the attributes check and the complex body, where the
+    /// Registers the first commit's unmarshal-helper wrappers of the qc classes
+    /// (Module1.Qc.Members.cs and Module1.cs): the attribute member, the attributes check and the complex body, where the
     /// class's helper has them; the engine's member stands in for a role that has no wrapper.
     /// </summary>
     internal static unsafe void SetQcHelpers()

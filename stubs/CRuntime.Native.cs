@@ -1,5 +1,5 @@
-// Stand-in for msvcrt.dll: the library's one DllImport (memmove, Module1.31.cs) names the Windows C
-// runtime. This resolver hands that name, and "libc", to the platform's C library.
+// Stand-in for msvcrt.dll: the library's one DllImport (memmove, in
+// Module1.Std.PointerVectors.Reallocation.ColorsToSpotColor.cs) names the Windows C runtime. This resolver hands that name, and "libc", to the platform's C library.
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;

@@ -17,7 +17,7 @@ namespace lmx
 {
     /// <summary>
     /// A 4-byte pointer to a c_dtd_active_entity whose + and - count BYTES, as the entity-stack
-    /// code in Module1.45 does ("last - 24" is the top entity, "last - 16" its unget buffer).
+    /// code in Module1.Lmx.Reader.GetterLayers.cs does ("last - 24" is the top entity, "last - 16" its unget buffer).
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal unsafe struct p_dtd_active_entity

@@ -1,6 +1,5 @@
 // The XML runtime's schema value types (x86 sizes). Their members are read by offset in
-// Module1.37-39 and Module1.Lmx.Values.*: c_big_int is one std::string (the digits, '-' first
-// when negative); c_decimal a sign byte at 0, the integer part (a c_big_int) at 4 and the
+// Module1.Lmx.Values.*: c_big_int is one std::string (the digits, '-' first when negative); c_decimal a sign byte at 0, the integer part (a c_big_int) at 4 and the
 // fraction digits (a std::string) at 28; c_duration a sign byte at 0, then years, months, days,
 // hours and minutes as ints at 4..20 and the seconds as a float at 24; the date-time family a
 // c_datetime_base: year (signed) at 0, month 4, day 8, hours 12, minutes 16, seconds (float) 20,

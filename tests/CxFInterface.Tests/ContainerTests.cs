@@ -1,7 +1,7 @@
 using Xunit;
 
 // The XML runtime's owning containers as the generated classes use them: the ColorHSL list of
-// inner_DeviceColorValues (a 20-byte wrapper, lmx.abx) through its members of Module1.20.
+// inner_DeviceColorValues (a 20-byte wrapper, lmx.abx) through its members in Module1.Lmx.Containers.ColorLists.SizeEraseInsert.cs.
 public unsafe class ContainerTests
 {
     static lmx.abx* NewHslList()

@@ -116,7 +116,7 @@ public unsafe class ReaderTests
     [Fact]
     public void UnprefixedElementIsInTheDefaultNamespace()
     {
-        // CxFInterface.cs.cs yyv: an element without a prefix takes the default namespace.
+        // Module1.Lmx.Reader.XmlMembers.cs yyv: an element without a prefix takes the default namespace.
         lmx.c_xml_reader* r = Open("<CxF xmlns=\"http://colorexchangeformat.com/CxF3-core\"><Object/></CxF>");
         lmx.elmx_error error;
         Assert.True(Module1.ReaderReadRootElement(r, &error));

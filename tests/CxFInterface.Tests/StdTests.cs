@@ -15,7 +15,7 @@ public unsafe class StdTests
     [Fact]
     public void PointerListGrowsInsertsAndChecksPositions()
     {
-        // The list of inner_ColorDifferenceValues pointers (Module1.25): push_back through sku,
+        // The list of inner_ColorDifferenceValues pointers (Module1.Std.PointerVectors.InnerValuesProfiles.cs): push_back through sku,
         // insert through skt, checked access through skl.
         std.aop* list = Module1.skx((std.aop*)Module1.@new(12));
         int* value = (int*)Module1.@new(4);
@@ -51,7 +51,7 @@ public unsafe class StdTests
     [Fact]
     public void CustomAttributeListKeepsFourByteSlots()
     {
-        // Module1.24's list of CustomAttributeValue pointers: push_back (sdi), checked access
+        // Module1.Std.PointerVectors.ObjectParts.cs's list of CustomAttributeValue pointers: push_back (sdi), checked access
         // (sdc), back (sdb), size (sdd), swap (sdg) and destruction (sda).
         std.anw* list = Module1.sdl((std.anw*)Module1.@new(12));
         std.anw* other = Module1.sdl((std.anw*)Module1.@new(12));

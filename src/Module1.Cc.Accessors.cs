@@ -376,69 +376,69 @@ internal partial class Module1
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe std.iq* xmd(cc.Object* self)
+    internal static unsafe std.iq* ObjectId(cc.Object* self)
     {
         return (std.iq*)((nint)self + 72);
     }
 
     /// <summary>
-    /// Reads the raw pointer 8 bytes into the holder at offset 204 directly. abil reaches the same
-    /// holder through pil instead.
+    /// Reads the raw pointer 8 bytes into the holder at offset 204 directly. ObjectColorValues
+    /// reaches the same holder through pil instead.
     /// </summary>
-    internal static unsafe cc.ColorValues* xme(cc.Object* self)
+    internal static unsafe cc.ColorValues* ObjectColorValuesOrNull(cc.Object* self)
     {
         return (cc.ColorValues*)(*(int*)((nint)self + 212));
     }
 
     /// <summary>
-    /// Goes through pil on the holder at offset 204, unlike xme, which reads the stored word at 212
-    /// without it.
+    /// Goes through pil on the holder at offset 204, unlike ObjectColorValuesOrNull, which reads
+    /// the stored word at 212 without it.
     /// </summary>
-    internal static unsafe cc.ColorValues* abil(cc.Object* self)
+    internal static unsafe cc.ColorValues* ObjectColorValues(cc.Object* self)
     {
         return pil((lmx.agv*)((nint)self + 204));
     }
 
-    internal static unsafe cc.DeviceColorValues* xmf(cc.Object* self)
+    internal static unsafe cc.DeviceColorValues* ObjectDeviceColorValuesOrNull(cc.Object* self)
     {
         return (cc.DeviceColorValues*)(*(int*)((nint)self + 236));
     }
 
-    internal static unsafe std.iq* xmg(cc.ColorSpecification* self)
+    internal static unsafe std.iq* ColorSpecificationId(cc.ColorSpecification* self)
     {
         return (std.iq*)((nint)self + 8);
     }
 
-    internal static unsafe cc.Object* abim(cc.ObjectCollection* self, uint a_index)
+    internal static unsafe cc.Object* ObjectCollectionItem(cc.ObjectCollection* self, uint a_index)
     {
         return aauq((lmx.adt*)((nint)self + 4), a_index);
     }
 
-    internal static unsafe uint xmi(cc.ObjectCollection* self)
+    internal static unsafe uint ObjectCollectionCount(cc.ObjectCollection* self)
     {
         return (uint)(*(int*)((nint)self + 12 + 4) - *(int*)((nint)self + 12) >> 2);
     }
 
-    internal static unsafe uint xmk(cc.ColorSpecificationCollection* self)
+    internal static unsafe uint ColorSpecificationCollectionCount(cc.ColorSpecificationCollection* self)
     {
         return (uint)(*(int*)((nint)self + 12 + 4) - *(int*)((nint)self + 12) >> 2);
     }
 
     /// <summary>
-    /// Raw read of the word 8 bytes into the holder at offset 4; abin goes through pcx on that
-    /// holder.
+    /// Raw read of the word 8 bytes into the holder at offset 4; ResourcesObjectCollection goes
+    /// through pcx on that holder.
     /// </summary>
     internal static unsafe cc.ObjectCollection* xml(cc.Resources* self)
     {
         return (cc.ObjectCollection*)(*(int*)((nint)self + 12));
     }
 
-    internal static unsafe cc.ObjectCollection* abin(cc.Resources* self)
+    internal static unsafe cc.ObjectCollection* ResourcesObjectCollection(cc.Resources* self)
     {
         return pcx((lmx.afx*)((nint)self + 4));
     }
 
-    internal static unsafe cc.ColorSpecificationCollection* xmm(cc.Resources* self)
+    internal static unsafe cc.ColorSpecificationCollection* ResourcesColorSpecificationCollectionOrNull(cc.Resources* self)
     {
         return (cc.ColorSpecificationCollection*)(*(int*)((nint)self + 24));
     }
@@ -449,20 +449,20 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Raw read of the word 8 bytes into the holder at offset 16; abio goes through pbz on that
-    /// holder.
+    /// Raw read of the word 8 bytes into the holder at offset 16; CxFResources goes through pbz on
+    /// that holder.
     /// </summary>
-    internal static unsafe cc.Resources* xmo(cc.CxF* self)
+    internal static unsafe cc.Resources* CxFResourcesOrNull(cc.CxF* self)
     {
         return (cc.Resources*)(*(int*)((nint)self + 24));
     }
 
-    internal static unsafe cc.Resources* abio(cc.CxF* self)
+    internal static unsafe cc.Resources* CxFResources(cc.CxF* self)
     {
         return pbz((lmx.aft*)((nint)self + 16));
     }
 
-    internal static unsafe cc.CustomResources* xmp(cc.CxF* self)
+    internal static unsafe cc.CustomResources* CxFCustomResources(cc.CxF* self)
     {
         return pbt((lmx.afs*)((nint)self + 28));
     }
@@ -474,19 +474,19 @@ internal partial class Module1
 
     /// <summary>
     /// Walks document → Resources (pbz at 16) → ObjectCollection (pcx at +4) → object ObjectIndex
-    /// (aauq at +4) → ColorValues (pil at +204), then hands the result to naa. Each link uses the
-    /// accessor path rather than the raw word.
+    /// (aauq at +4) → ColorValues (pil at +204), then hands the result to ColorValuesCount. Each
+    /// link uses the accessor path rather than the raw word.
     /// </summary>
-    internal static unsafe uint xmt(cc.CxF* self, uint ObjectIndex)
+    internal static unsafe uint CxFColorValueCount(cc.CxF* self, uint ObjectIndex)
     {
-        return naa(pil((lmx.agv*)((nint)aauq((lmx.adt*)((nint)pcx((lmx.afx*)((nint)pbz((lmx.aft*)((nint)self + 16)) + 4)) + 4), ObjectIndex) + 204)));
+        return ColorValuesCount(pil((lmx.agv*)((nint)aauq((lmx.adt*)((nint)pcx((lmx.afx*)((nint)pbz((lmx.aft*)((nint)self + 16)) + 4)) + 4), ObjectIndex) + 204)));
     }
 
     /// <summary>
     /// Counts the objects as the 4-byte pointer entries between the begin and end words at offset
     /// 12 of the ObjectCollection. For example, 16 bytes give 4 objects.
     /// </summary>
-    internal static unsafe uint xoa(cc.CxF* self)
+    internal static unsafe uint CxFObjectCount(cc.CxF* self)
     {
         std.ane* objects = (std.ane*)((nint)pcx((lmx.afx*)((nint)pbz((lmx.aft*)((nint)self + 16)) + 4)) + 12);
         return (uint)(*(int*)((nint)objects + 4) - *(int*)objects >> 2);

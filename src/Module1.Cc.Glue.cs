@@ -392,16 +392,16 @@ internal partial class Module1
     internal static unsafe lmx.elmx_error uab(cc.CustomSpectrum* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromFile(CustomSpectrumClass, self, ac_file_name, ap_debug_error);
     internal static unsafe lmx.elmx_error uab(cc.CustomSpectrum* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromAnyInfo(CustomSpectrumClass, self, ar_any_info, ap_debug_error);
     // CxF
-    internal static unsafe cc.CxF* oyk(cc.CxF* self) => (cc.CxF*)CcConstruct(CxFClass, self);
-    internal static unsafe cc.CxF* oyk(cc.CxF* self, cc.CxF* ar_rhs) => (cc.CxF*)CcCopyConstruct(CxFClass, self, ar_rhs);
+    internal static unsafe cc.CxF* CxFConstruct(cc.CxF* self) => (cc.CxF*)CcConstruct(CxFClass, self);
+    internal static unsafe cc.CxF* CxFCopyConstruct(cc.CxF* self, cc.CxF* ar_rhs) => (cc.CxF*)CcCopyConstruct(CxFClass, self, ar_rhs);
     internal static unsafe bool ozd(int self, int ar_reader, lmx.elmx_error* ap_error) => CcUnmarshalBody(CxFClass, (void*)self, (lmx.c_xml_reader*)ar_reader, ap_error);
-    internal static unsafe lmx.elmx_error uet(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcMarshalToFile(CxFClass, self, ac_file_name, ap_debug_error);
-    internal static unsafe lmx.elmx_error uet(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcMarshalToFile(CxFClass, self, ac_file_name, ap_debug_error);
-    internal static unsafe lmx.elmx_error uet(cc.CxF* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) => CcMarshalToString(CxFClass, self, ap_string, ap_debug_error);
-    internal static unsafe lmx.elmx_error uet(cc.CxF* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) => CcMarshalToStream(CxFClass, self, ar_sos, ap_debug_error);
-    internal static unsafe lmx.elmx_error ueu(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromFile(CxFClass, self, ac_file_name, ap_debug_error);
-    internal static unsafe lmx.elmx_error ueu(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromFile(CxFClass, self, ac_file_name, ap_debug_error);
-    internal static unsafe lmx.elmx_error ueu(cc.CxF* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromAnyInfo(CxFClass, self, ar_any_info, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFMarshalCore(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcMarshalToFile(CxFClass, self, ac_file_name, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFMarshalCore(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcMarshalToFile(CxFClass, self, ac_file_name, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFMarshalCore(cc.CxF* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) => CcMarshalToString(CxFClass, self, ap_string, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFMarshalCore(cc.CxF* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) => CcMarshalToStream(CxFClass, self, ar_sos, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFUnmarshalCore(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromFile(CxFClass, self, ac_file_name, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFUnmarshalCore(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromFile(CxFClass, self, ac_file_name, ap_debug_error);
+    internal static unsafe lmx.elmx_error CxFUnmarshalCore(cc.CxF* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromAnyInfo(CxFClass, self, ar_any_info, ap_debug_error);
     // DE2000Type
     internal static unsafe cc.DE2000Type* ohf(cc.DE2000Type* self) => (cc.DE2000Type*)CcConstruct(DE2000TypeClass, self);
     internal static unsafe cc.DE2000Type* ohf(cc.DE2000Type* self, cc.DE2000Type* ar_rhs) => (cc.DE2000Type*)CcCopyConstruct(DE2000TypeClass, self, ar_rhs);

@@ -305,7 +305,7 @@ partial class Module1
     static internal unsafe cc.inner_ColorValues* aatf(cc.ColorValues* self, uint a_index, cc.inner_ColorValues* p)
     { return rep((lmx.aif*)((nint)self + 8), a_index, p); }
 
-    static internal unsafe uint naa(cc.ColorValues* self)
+    static internal unsafe uint ColorValuesCount(cc.ColorValues* self)
     {
         // Outer entry count: begin at offset 12, end at offset 16, 4 bytes per entry. For example,
         // a 12-byte span gives 3.
@@ -458,7 +458,7 @@ partial class Module1
 
     static internal unsafe uint nca(cc.ColorDifferenceValues* self)
     {
-        // Same count as naa: (end - begin) >> 2 over offsets 16 and 12.
+        // Same count as ColorValuesCount: (end - begin) >> 2 over offsets 16 and 12.
         return (uint)(*(int*)((nint)self + 12 + 4) - *(int*)((nint)self + 12) >> 2);
     }
 

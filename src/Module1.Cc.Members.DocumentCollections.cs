@@ -598,10 +598,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clones into a fresh 40-byte block. If oyk throws, that block is freed and the exception
-	/// propagates.
+	/// Clones into a fresh 40-byte block. If CxFCopyConstruct throws, that block is freed and the
+	/// exception propagates.
 	/// </summary>
-	internal static unsafe cc.CxF* oyr(cc.CxF* self)
+	internal static unsafe cc.CxF* CxFClone(cc.CxF* self)
 	{
 		cc.CxF* ptr = (cc.CxF*)@new(40u);
 		bool flag = false;
@@ -610,7 +610,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = oyk(ptr, self);
+				result = CxFCopyConstruct(ptr, self);
 			}
 			else
 			{
@@ -628,39 +628,39 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe lmx.elmx_error oys(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFMarshal(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uet(self, ac_file_name, ap_debug_error);
+		return CxFMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oys(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFMarshal(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uet(self, ac_file_name, ap_debug_error);
+		return CxFMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oys(cc.CxF* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFMarshal(cc.CxF* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uet(self, ap_string, ap_debug_error);
+		return CxFMarshalCore(self, ap_string, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oys(cc.CxF* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFMarshal(cc.CxF* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uet(self, ar_sos, ap_debug_error);
+		return CxFMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oyu(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFUnmarshal(cc.CxF* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueu(self, ac_file_name, ap_debug_error);
+		return CxFUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oyu(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFUnmarshal(cc.CxF* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueu(self, ac_file_name, ap_debug_error);
+		return CxFUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oyu(cc.CxF* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CxFUnmarshal(cc.CxF* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueu(self, ar_any_info, ap_debug_error);
+		return CxFUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -2,9 +2,9 @@ using System.IO;
 using System.Text;
 using Xunit;
 
-// The core classes (cc): a CxF3 document read (oyu), written (oys), cloned (oyr, ObjectClone),
-// swapped and edited through the first commit's members, and the checks that reject an incomplete
-// object.
+// The core classes (cc): a CxF3 document read (CxFUnmarshal), written (CxFMarshal), cloned (CxFClone,
+// ObjectClone), swapped and edited through the first commit's members, and the checks that reject
+// an incomplete object.
 public unsafe class CxfTests
 {
     static readonly string Sample = Path.Combine(System.AppContext.BaseDirectory, "sample.cxf");
@@ -18,8 +18,8 @@ public unsafe class CxfTests
 
     static cc.CxF* Read(string path, lmx.elmx_error expected = lmx.elmx_error.ELMX_OK, lmx.s_debug_error* debug = null)
     {
-        cc.CxF* document = Module1.oyk((cc.CxF*)Module1.@new(40));
-        Assert.Equal(expected, Module1.oyu(document, LowHeap.CopyString(path), debug));
+        cc.CxF* document = Module1.CxFConstruct((cc.CxF*)Module1.@new(40));
+        Assert.Equal(expected, Module1.CxFUnmarshal(document, LowHeap.CopyString(path), debug));
         return document;
     }
 
@@ -62,30 +62,30 @@ public unsafe class CxfTests
     {
         var s = (std.ig*)Module1.@new(24);
         Module1.StringConstruct(s, 1);
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.oys(document, s, null));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CxFMarshal(document, s, null));
         return Module1.Utf8Of(s);
     }
 
     static cc.Object* ObjectAt(cc.CxF* document, uint index)
     {
-        return Module1.abim(Module1.abin(Module1.abio(document)), index);
+        return Module1.ObjectCollectionItem(Module1.ResourcesObjectCollection(Module1.CxFResources(document)), index);
     }
 
     // The ColorValues item of an object: the list's vector at +12 holds pointers to the choices.
     static cc.inner_ColorValues* ColorValue(cc.Object* obj, int index)
     {
-        return (cc.inner_ColorValues*)((int*)*(int*)((byte*)Module1.abil(obj) + 12))[index];
+        return (cc.inner_ColorValues*)((int*)*(int*)((byte*)Module1.ObjectColorValues(obj) + 12))[index];
     }
 
     [Fact]
     public void ReadsObjectsAndTheirValues()
     {
         cc.CxF* document = Read(Sample);
-        Assert.Equal(3u, Module1.xoa(document));
-        Assert.Equal(2u, Module1.xmt(document, 0));
-        Assert.Equal(2u, Module1.xmt(document, 1));
-        Assert.True(Module1.xme(ObjectAt(document, 2)) == null); // the bare object has no ColorValues
-        Assert.Equal("o2", new string((char*)Module1.StringChars(Module1.xmd(ObjectAt(document, 1)), 2)));
+        Assert.Equal(3u, Module1.CxFObjectCount(document));
+        Assert.Equal(2u, Module1.CxFColorValueCount(document, 0));
+        Assert.Equal(2u, Module1.CxFColorValueCount(document, 1));
+        Assert.True(Module1.ObjectColorValuesOrNull(ObjectAt(document, 2)) == null); // the bare object has no ColorValues
+        Assert.Equal("o2", new string((char*)Module1.StringChars(Module1.ObjectId(ObjectAt(document, 1)), 2)));
 
         cc.inner_ColorValues* spectrum = ColorValue(ObjectAt(document, 0), 0);
         Assert.Equal(0, (int)Module1.xkt(spectrum)); // the first alternative, ReflectanceSpectrum
@@ -124,7 +124,7 @@ public unsafe class CxfTests
         Assert.Equal(File.ReadAllText(Sample), text);
 
         string path = Path.GetTempFileName();
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.oys(document, LowHeap.CopyString(path), null));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CxFMarshal(document, LowHeap.CopyString(path), null));
         Assert.Equal(text, Write(Read(path)));
         Assert.Equal(text, Write(ReadText(text, lmx.elmx_error.ELMX_OK, null)));
         File.Delete(path);
@@ -134,10 +134,11 @@ public unsafe class CxfTests
     public void InnerGroupsNilElementsAndCustomResourcesAreWrittenAsRead()
     {
         cc.CxF* document = ReadText(Extended, lmx.elmx_error.ELMX_OK, null);
-        // The MultiAngle of the first ColorSpecification (Resources, its ColorSpecificationCollection's
-        // first item, MeasurementSpec at +56, GeometryChoice at +44, the chosen holder's object):
-        // both BRDFAngles are one repetition of its group, a list at +4 of each.
-        byte* specification = (byte*)*(int*)*(int*)((byte*)Module1.xmm(Module1.xmo(document)) + 12);
+        // The MultiAngle of the first ColorSpecification (Resources, its
+        // ColorSpecificationCollection's first item, MeasurementSpec at +56, GeometryChoice at +44,
+        // the chosen holder's object): both BRDFAngles are one repetition of its group, a list at
+        // +4 of each.
+        byte* specification = (byte*)*(int*)*(int*)((byte*)Module1.ResourcesColorSpecificationCollectionOrNull(Module1.CxFResourcesOrNull(document)) + 12);
         byte* geometry = (byte*)*(int*)((byte*)*(int*)(specification + 56) + 44);
         byte* multiAngle = (byte*)*(int*)(*(int*)(geometry + 8) + 8);
         Assert.Equal(1, ListCount(multiAngle + 4));
@@ -153,7 +154,7 @@ public unsafe class CxfTests
     {
         cc.CxF* document = Read(Sample);
         string text = Write(document);
-        cc.CxF* clone = Module1.oyr(document);
+        cc.CxF* clone = Module1.CxFClone(document);
         Assert.Equal(text, Write(clone));
 
         // An object's clone keeps its spectrum when its source's value becomes a colour-space list.
@@ -165,14 +166,14 @@ public unsafe class CxfTests
         Assert.Equal(6u, Module1.xkj(Module1.xku(ColorValue(objectClone, 0))));
         Assert.Equal(text, Write(clone));
 
-        cc.CxF* empty = Module1.oyk((cc.CxF*)Module1.@new(40));
+        cc.CxF* empty = Module1.CxFConstruct((cc.CxF*)Module1.@new(40));
         Module1.oyp(empty, clone);
         Assert.Equal(text, Write(empty));
 
         // Moving a MeasurementSpec holder leaves its source empty.
         var specification = (byte*)Module1.@new(72);
         Module1.ColorSpecificationConstruct((cc.ColorSpecification*)specification);
-        byte* source = (byte*)*(int*)(*(int*)((byte*)Module1.xmm(Module1.abio(empty)) + 12)) + 48;
+        byte* source = (byte*)*(int*)(*(int*)((byte*)Module1.ResourcesColorSpecificationCollectionOrNull(Module1.CxFResources(empty)) + 12)) + 48;
         int held = *(int*)(source + 8);
         Module1.MeasurementSpecPointerMoveAssign((lmx.adl*)(specification + 48), (lmx.adl*)source);
         Assert.Equal(held, *(int*)(specification + 56));

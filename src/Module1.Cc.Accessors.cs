@@ -499,8 +499,9 @@ internal partial class Module1
 
     /// <summary>
     /// Appends one element at the end. When the end word (offset 4) equals the capacity word
-    /// (offset 8), the buffer is full, so xxv takes over with the current end. Otherwise lmn
-    /// constructs the element in place and the end moves forward by one 160-byte element.
+    /// (offset 8), the buffer is full, so xxv takes over with the current end. Otherwise
+    /// PrivateColorValuesCopyConstruct constructs the element in place and the end moves forward by
+    /// one 160-byte element.
     /// </summary>
     internal static unsafe void xok(std.ber* self, cc.PrivateColorValues* value)
     {
@@ -514,11 +515,11 @@ internal partial class Module1
         {
             hasRoom = 1;
         }
-        // The end pointer moves only after lmn has built the element, so a failing lmn leaves the
-        // count unchanged.
+        // The end pointer moves only after PrivateColorValuesCopyConstruct has built the element,
+        // so a failing PrivateColorValuesCopyConstruct leaves the count unchanged.
         if ((byte)hasRoom != 0)
         {
-            lmn(last, value);
+            PrivateColorValuesCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 160;
         }
         else
@@ -531,7 +532,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xol(std.ber* self, cc.PrivateColorValues* value)
     {
-        lmn(*(int*)((nint)self + 4), value);
+        PrivateColorValuesCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 160;
     }
 
@@ -573,8 +574,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same append rule as xok with 276-byte elements: nno builds in place when there is room, and
-    /// xyc is called when end equals capacity end.
+    /// Same append rule as xok with 276-byte elements: ColorRecipeCopyConstruct builds in place
+    /// when there is room, and xyc is called when end equals capacity end.
     /// </summary>
     internal static unsafe void xop(std.beq* self, cc.ColorRecipe* value)
     {
@@ -590,7 +591,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            nno(last, value);
+            ColorRecipeCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 276;
         }
         else
@@ -603,7 +604,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xoq(std.beq* self, cc.ColorRecipe* value)
     {
-        nno(*(int*)((nint)self + 4), value);
+        ColorRecipeCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 276;
     }
 
@@ -653,7 +654,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            nss(last, value);
+            ColorPantoneHexachromeCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 248;
         }
         else
@@ -665,7 +666,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xov(std.bep* self, cc.ColorPantoneHexachrome* value)
     {
-        nss(*(int*)((nint)self + 4), value);
+        ColorPantoneHexachromeCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 248;
     }
 
@@ -715,7 +716,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            oqx(last, value);
+            ColorCMYKPlusNCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 224;
         }
         else
@@ -727,7 +728,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xpa(std.beo* self, cc.ColorCMYKPlusN* value)
     {
-        oqx(*(int*)((nint)self + 4), value);
+        ColorCMYKPlusNCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 224;
     }
 
@@ -777,7 +778,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            ncn(last, value);
+            InnerDeviceColorValuesCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 12;
         }
         else
@@ -789,7 +790,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xpf(std.bei* self, cc.inner_DeviceColorValues* value)
     {
-        ncn(*(int*)((nint)self + 4), value);
+        InnerDeviceColorValuesCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 12;
     }
 
@@ -839,7 +840,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            nqo(last, value);
+            ColorCMYKCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 200;
         }
         else
@@ -851,7 +852,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xpk(std.ben* self, cc.ColorCMYK* value)
     {
-        nqo(*(int*)((nint)self + 4), value);
+        ColorCMYKCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 200;
     }
 
@@ -901,7 +902,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            oap(last, value);
+            ColorHSLCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 144;
         }
         else
@@ -913,7 +914,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xpp(std.bem* self, cc.ColorHSL* value)
     {
-        oap(*(int*)((nint)self + 4), value);
+        ColorHSLCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 144;
     }
 
@@ -963,7 +964,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            nlo(last, value);
+            ColorRGBCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 132;
         }
         else
@@ -975,7 +976,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xpu(std.bel* self, cc.ColorRGB* value)
     {
-        nlo(*(int*)((nint)self + 4), value);
+        ColorRGBCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 132;
     }
 
@@ -1025,7 +1026,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            nos(last, value);
+            ColorNotationCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 100;
         }
         else
@@ -1037,7 +1038,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xpz(std.bek* self, cc.ColorNotation* value)
     {
-        nos(*(int*)((nint)self + 4), value);
+        ColorNotationCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 100;
     }
 
@@ -1087,7 +1088,7 @@ internal partial class Module1
         }
         if ((byte)hasRoom != 0)
         {
-            npp(last, value);
+            ColorHTMLCopyConstruct(last, value);
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 100;
         }
         else
@@ -1099,7 +1100,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void xqe(std.bej* self, cc.ColorHTML* value)
     {
-        npp(*(int*)((nint)self + 4), value);
+        ColorHTMLCopyConstruct(*(int*)((nint)self + 4), value);
         *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 100;
     }
 

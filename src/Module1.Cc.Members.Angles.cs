@@ -19,7 +19,8 @@ internal partial class Module1
 
     internal static unsafe cc.BRDFAngle* kst(cc.BRDFAngle* A_0)
     {
-        // The 112-byte block is freed only when ksm throws. A null allocation returns null.
+        // The 112-byte block is freed only when BRDFAngleCopyConstruct throws. A null allocation
+        // returns null.
         var t = (cc.BRDFAngle*)@new(112u);
         var flag = false;
         cc.BRDFAngle* result;
@@ -27,7 +28,7 @@ internal partial class Module1
         {
             if (t != null)
             {
-                result = ksm(t, A_0);
+                result = BRDFAngleCopyConstruct(t, A_0);
                 flag = true;
             }
             else
@@ -56,54 +57,56 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The ksv overloads forward to tyc, and the ksy overloads forward to tyd.
+    /// The BRDFAngleMarshal overloads forward to BRDFAngleMarshalCore, and the BRDFAngleUnmarshal
+    /// overloads forward to BRDFAngleUnmarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error ksv(cc.BRDFAngle* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error BRDFAngleMarshal(cc.BRDFAngle* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyc(a, ac_file_name, ap_debug_error);
+        return BRDFAngleMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksv(cc.BRDFAngle* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error BRDFAngleMarshal(cc.BRDFAngle* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyc(a, ac_file_name, ap_debug_error);
+        return BRDFAngleMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksv(cc.BRDFAngle* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error BRDFAngleMarshal(cc.BRDFAngle* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tyc(a, ap_string, ap_debug_error);
+        return BRDFAngleMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksv(cc.BRDFAngle* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error BRDFAngleMarshal(cc.BRDFAngle* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tyc(a, ar_sos, ap_debug_error);
+        return BRDFAngleMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksy(cc.BRDFAngle* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error BRDFAngleUnmarshal(cc.BRDFAngle* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyd(a, ac_file_name, ap_debug_error);
+        return BRDFAngleUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksy(cc.BRDFAngle* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error BRDFAngleUnmarshal(cc.BRDFAngle* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyd(a, ac_file_name, ap_debug_error);
+        return BRDFAngleUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksy(cc.BRDFAngle* a, lmx.c_any_info* ar_any_info,
+    internal static unsafe lmx.elmx_error BRDFAngleUnmarshal(cc.BRDFAngle* a, lmx.c_any_info* ar_any_info,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyd(a, ar_any_info, ap_debug_error);
+        return BRDFAngleUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error ktb(cc.e.__l2.BRDFAngle_unmarshal_helper* a)
     {
-        // Passes the ints at offsets 32 and 36 to ktg.
-        return ktg(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
+        // Passes the ints at offsets 32 and 36 to BRDFAngleUnmarshalAttributesCheckCore.
+        return BRDFAngleUnmarshalAttributesCheckCore(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
     }
 
     internal static unsafe bool ktc(cc.e.__l2.BRDFAngle_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
     {
-        // Passes the same pair of ints to kth together with the error output.
-        return kth(*(int*)((nint)A_0 + 32), *(int*)((nint)A_0 + 36), ap_error);
+        // Passes the same pair of ints to BRDFAngleUnmarshalBodyCore together with the error
+        // output.
+        return BRDFAngleUnmarshalBodyCore(*(int*)((nint)A_0 + 32), *(int*)((nint)A_0 + 36), ap_error);
     }
 
     internal static unsafe void ktr(cc.SingleAngleConfiguration* a)
@@ -128,47 +131,49 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe lmx.elmx_error kua(cc.SingleAngleConfiguration* a, sbyte* ac_file_name,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationMarshal(cc.SingleAngleConfiguration* a, sbyte* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        // The kua overloads forward to tyf, and the kuc overloads forward to tyg.
-        return tyf(a, ac_file_name, ap_debug_error);
+        // The SingleAngleConfigurationMarshal overloads forward to
+        // SingleAngleConfigurationMarshalCore, and the SingleAngleConfigurationUnmarshal overloads
+        // forward to SingleAngleConfigurationUnmarshalCore.
+        return SingleAngleConfigurationMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kua(cc.SingleAngleConfiguration* a, char* ac_file_name,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationMarshal(cc.SingleAngleConfiguration* a, char* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyf(a, ac_file_name, ap_debug_error);
+        return SingleAngleConfigurationMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kua(cc.SingleAngleConfiguration* a, std.ig* ap_string,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationMarshal(cc.SingleAngleConfiguration* a, std.ig* ap_string,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyf(a, ap_string, ap_debug_error);
+        return SingleAngleConfigurationMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kua(cc.SingleAngleConfiguration* a, std.ir* ar_sos,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationMarshal(cc.SingleAngleConfiguration* a, std.ir* ar_sos,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyf(a, ar_sos, ap_debug_error);
+        return SingleAngleConfigurationMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuc(cc.SingleAngleConfiguration* a, sbyte* ac_file_name,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationUnmarshal(cc.SingleAngleConfiguration* a, sbyte* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyg(a, ac_file_name, ap_debug_error);
+        return SingleAngleConfigurationUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuc(cc.SingleAngleConfiguration* a, char* ac_file_name,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationUnmarshal(cc.SingleAngleConfiguration* a, char* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyg(a, ac_file_name, ap_debug_error);
+        return SingleAngleConfigurationUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuc(cc.SingleAngleConfiguration* a, lmx.c_any_info* ar_any_info,
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationUnmarshal(cc.SingleAngleConfiguration* a, lmx.c_any_info* ar_any_info,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyg(a, ar_any_info, ap_debug_error);
+        return SingleAngleConfigurationUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe bool kue(cc.cn.__l2.SingleAngleConfiguration_unmarshal_helper* A_0,

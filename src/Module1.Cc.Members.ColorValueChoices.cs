@@ -144,7 +144,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = ouu(buffer);
+                created = CustomColorSpaceConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -168,7 +168,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = ouu(buffer);
+                created = CustomColorSpaceConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -313,32 +313,33 @@ partial class Module1
     }
 
     /// <summary>
-    /// All four overloads forward to ubv unchanged. They differ only in whether the XML is named by
-    /// a narrow or wide file name, a string or a stream.
+    /// All four overloads forward to ColorValuesMarshalCore unchanged. They differ only in whether
+    /// the XML is named by a narrow or wide file name, a string or a stream.
     /// </summary>
     static internal unsafe lmx.elmx_error nab(cc.ColorValues* self, System.SByte* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return ubv(self, ac_file_name, ap_debug_error); }
+    { return ColorValuesMarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error nab(cc.ColorValues* self, System.Char* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return ubv(self, ac_file_name, ap_debug_error); }
+    { return ColorValuesMarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error nab(cc.ColorValues* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
-    { return ubv(self, ap_string, ap_debug_error); }
+    { return ColorValuesMarshalCore(self, ap_string, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error nab(cc.ColorValues* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
-    { return ubv(self, ar_sos, ap_debug_error); }
+    { return ColorValuesMarshalCore(self, ar_sos, ap_debug_error); }
 
     /// <summary>
-    /// All three overloads forward to ubw with ap_debug_error passed through as given.
+    /// All three overloads forward to ColorValuesUnmarshalCore with ap_debug_error passed through
+    /// as given.
     /// </summary>
     static internal unsafe lmx.elmx_error nad(cc.ColorValues* self, System.SByte* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return ubw(self, ac_file_name, ap_debug_error); }
+    { return ColorValuesUnmarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error nad(cc.ColorValues* self, System.Char* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return ubw(self, ac_file_name, ap_debug_error); }
+    { return ColorValuesUnmarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error nad(cc.ColorValues* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
-    { return ubw(self, ar_any_info, ap_debug_error); }
+    { return ColorValuesUnmarshalCore(self, ar_any_info, ap_debug_error); }
 
     /// <summary>
     /// Always false, and ap_error is not written.
@@ -349,11 +350,11 @@ partial class Module1
     static internal unsafe lmx.elmx_error nag(cc.af.__l2.ColorValues_unmarshal_helper* self) { return 0; }
 
     /// <summary>
-    /// Forwards the two ints at offsets 32 and 36 of the helper to nam.
+    /// Forwards the two ints at offsets 32 and 36 of the helper to ColorValuesUnmarshalBodyCore.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     static internal unsafe bool nah(cc.af.__l2.ColorValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
-    { return nam(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error); }
+    { return ColorValuesUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error); }
 
     /// <summary>
     /// Always false; ar_reader and ap_error are not used.
@@ -375,15 +376,16 @@ partial class Module1
 
     static internal unsafe cc.inner_ColorDifferenceValues* nav(cc.inner_ColorDifferenceValues* self)
     {
-        // Builds a 12-byte copy of self through nan and returns the new pointer. The copy is freed
-        // here only if nan throws.
+        // Builds a 12-byte copy of self through InnerColorDifferenceValuesCopyConstruct and returns
+        // the new pointer. The copy is freed here only if InnerColorDifferenceValuesCopyConstruct
+        // throws.
         cc.inner_ColorDifferenceValues* buffer = (cc.inner_ColorDifferenceValues*)(@new(12));
         bool constructed = false;
         cc.inner_ColorDifferenceValues* created;
         try
         {
             if (buffer != null)
-                created = nan(buffer, self);
+                created = InnerColorDifferenceValuesCopyConstruct(buffer, self);
             else
                 created = null;
             constructed = true;
@@ -463,25 +465,25 @@ partial class Module1
     }
 
     static internal unsafe lmx.elmx_error ncb(cc.ColorDifferenceValues* self, System.SByte* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return ubz(self, ac_file_name, ap_debug_error); }
+    { return ColorDifferenceValuesMarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error ncb(cc.ColorDifferenceValues* self, System.Char* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return ubz(self, ac_file_name, ap_debug_error); }
+    { return ColorDifferenceValuesMarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error ncb(cc.ColorDifferenceValues* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
-    { return ubz(self, ap_string, ap_debug_error); }
+    { return ColorDifferenceValuesMarshalCore(self, ap_string, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error ncb(cc.ColorDifferenceValues* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
-    { return ubz(self, ar_sos, ap_debug_error); }
+    { return ColorDifferenceValuesMarshalCore(self, ar_sos, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error ncd(cc.ColorDifferenceValues* self, System.SByte* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return uca(self, ac_file_name, ap_debug_error); }
+    { return ColorDifferenceValuesUnmarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error ncd(cc.ColorDifferenceValues* self, System.Char* ac_file_name, lmx.s_debug_error* ap_debug_error)
-    { return uca(self, ac_file_name, ap_debug_error); }
+    { return ColorDifferenceValuesUnmarshalCore(self, ac_file_name, ap_debug_error); }
 
     static internal unsafe lmx.elmx_error ncd(cc.ColorDifferenceValues* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
-    { return uca(self, ar_any_info, ap_debug_error); }
+    { return ColorDifferenceValuesUnmarshalCore(self, ar_any_info, ap_debug_error); }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     static internal unsafe bool ncf(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
@@ -490,11 +492,12 @@ partial class Module1
     static internal unsafe lmx.elmx_error ncg(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self) { return 0; }
 
     /// <summary>
-    /// Forwards the two ints at offsets 32 and 36 of the helper to ncm.
+    /// Forwards the two ints at offsets 32 and 36 of the helper to
+    /// ColorDifferenceValuesUnmarshalBodyCore.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     static internal unsafe bool nch(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
-    { return ncm(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error); }
+    { return ColorDifferenceValuesUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error); }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     static internal unsafe bool nck(cc.ColorDifferenceValues* self, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
@@ -514,8 +517,8 @@ partial class Module1
     }
 
     /// <summary>
-    /// Builds a 12-byte copy of self through ncn and returns the new pointer. The copy is freed
-    /// here only if ncn throws.
+    /// Builds a 12-byte copy of self through InnerDeviceColorValuesCopyConstruct and returns the
+    /// new pointer. The copy is freed here only if InnerDeviceColorValuesCopyConstruct throws.
     /// </summary>
     static internal unsafe cc.inner_DeviceColorValues* ndw(cc.inner_DeviceColorValues* self)
     {
@@ -525,7 +528,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = ncn(buffer, self);
+                created = InnerDeviceColorValuesCopyConstruct(buffer, self);
             else
                 created = null;
             constructed = true;
@@ -554,7 +557,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = npp(buffer);
+                created = ColorHTMLConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -575,7 +578,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = npp(buffer);
+                created = ColorHTMLConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -668,7 +671,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = nos(buffer);
+                created = ColorNotationConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -689,7 +692,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = nos(buffer);
+                created = ColorNotationConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -776,7 +779,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = nlo(buffer);
+                created = ColorRGBConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -797,7 +800,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = nlo(buffer);
+                created = ColorRGBConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -884,7 +887,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = oap(buffer);
+                created = ColorHSLConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -905,7 +908,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = oap(buffer);
+                created = ColorHSLConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -989,14 +992,14 @@ partial class Module1
 
     static internal unsafe lmx.elmx_error nfj(cc.inner_DeviceColorValues* self)
     {
-        // The element is 200 bytes and is freed here only if nqo throws.
+        // The element is 200 bytes and is freed here only if ColorCMYKConstruct throws.
         cc.ColorCMYK* buffer = (cc.ColorCMYK*)(@new(200));
         bool constructed = false;
         cc.ColorCMYK* created;
         try
         {
             if (buffer != null)
-                created = nqo(buffer);
+                created = ColorCMYKConstruct(buffer);
             else
                 created = null;
             constructed = true;
@@ -1017,7 +1020,7 @@ partial class Module1
         try
         {
             if (buffer != null)
-                created = nqo(buffer);
+                created = ColorCMYKConstruct(buffer);
             else
                 created = null;
             constructed = true;

@@ -6,36 +6,37 @@ internal partial class Module1
     #region cc.ColorAdobeRGB
 
     /// <summary>
-    /// Both nsf overloads forward to uct unchanged. The overload is picked by the target's type,
-    /// and uct's error code is returned as is.
+    /// Both ColorAdobeRGBMarshal overloads forward to ColorAdobeRGBMarshalCore unchanged. The
+    /// overload is picked by the target's type, and ColorAdobeRGBMarshalCore's error code is
+    /// returned as is.
     /// </summary>
-    internal static unsafe lmx.elmx_error nsf(cc.ColorAdobeRGB* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorAdobeRGBMarshal(cc.ColorAdobeRGB* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return uct(a, ar_sos, ap_debug_error);
+        return ColorAdobeRGBMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nsf(cc.ColorAdobeRGB* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorAdobeRGBMarshal(cc.ColorAdobeRGB* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return uct(a, ap_string, ap_debug_error);
+        return ColorAdobeRGBMarshalCore(a, ap_string, ap_debug_error);
     }
 
     /// <summary>
-    /// The nsi overloads forward to ucu; only the file name's character width (sbyte* or char*) or
-    /// the c_any_info source differs.
+    /// The ColorAdobeRGBUnmarshal overloads forward to ColorAdobeRGBUnmarshalCore; only the file
+    /// name's character width (sbyte* or char*) or the c_any_info source differs.
     /// </summary>
-    internal static unsafe lmx.elmx_error nsi(cc.ColorAdobeRGB* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorAdobeRGBUnmarshal(cc.ColorAdobeRGB* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucu(a, ac_file_name, ap_debug_error);
+        return ColorAdobeRGBUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nsi(cc.ColorAdobeRGB* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorAdobeRGBUnmarshal(cc.ColorAdobeRGB* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucu(a, ac_file_name, ap_debug_error);
+        return ColorAdobeRGBUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nsi(cc.ColorAdobeRGB* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorAdobeRGBUnmarshal(cc.ColorAdobeRGB* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return ucu(a, ar_any_info, ap_debug_error);
+        return ColorAdobeRGBUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
@@ -44,20 +45,21 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool nsk(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        // Passes the two 32-bit ints at helper bytes 0x20 and 0x24, in that order. nsk, nsl and
-        // nsm all read the same pair, so a change to the helper layout must touch all three.
-        return nsp(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        // Passes the two 32-bit ints at helper bytes 0x20 and 0x24, in that order. nsk,
+        // ColorAdobeRGBUnmarshalAttributesCheck and ColorAdobeRGBUnmarshalBody all read the same
+        // pair, so a change to the helper layout must touch all three.
+        return ColorAdobeRGBUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
-    internal unsafe static lmx.elmx_error nsl(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a)
+    internal unsafe static lmx.elmx_error ColorAdobeRGBUnmarshalAttributesCheck(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a)
     {
-        return nsq(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
+        return ColorAdobeRGBUnmarshalAttributesCheckCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nsm(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorAdobeRGBUnmarshalBody(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nsr(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorAdobeRGBUnmarshalBodyCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
     #endregion
@@ -128,14 +130,15 @@ internal partial class Module1
         {
             if (copy != ((cc.ColorPantoneHexachrome*)null))
             {
-                result = nss(copy, a);
+                result = ColorPantoneHexachromeCopyConstruct(copy, a);
             }
             else
             {
                 result = ((cc.ColorPantoneHexachrome*)null);
             }
 
-            // This is set only after nss returns. If nss throws, the finally block frees the raw
+            // This is set only after ColorPantoneHexachromeCopyConstruct returns. If
+            // ColorPantoneHexachromeCopyConstruct throws, the finally block frees the raw
             // allocation, so the failed copy is never returned and never leaked.
             constructed = true;
         }
@@ -239,64 +242,69 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The nth overloads pass every target kind to ucv and return its error code unchanged.
+    /// The ColorPantoneHexachromeMarshal overloads pass every target kind to
+    /// ColorPantoneHexachromeMarshalCore and return its error code unchanged.
     /// </summary>
-    internal unsafe static lmx.elmx_error nth(cc.ColorPantoneHexachrome* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeMarshal(cc.ColorPantoneHexachrome* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucv(a, ac_file_name, ap_debug_error);
+        return ColorPantoneHexachromeMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nth(cc.ColorPantoneHexachrome* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeMarshal(cc.ColorPantoneHexachrome* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucv(a, ac_file_name, ap_debug_error);
+        return ColorPantoneHexachromeMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nth(cc.ColorPantoneHexachrome* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeMarshal(cc.ColorPantoneHexachrome* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return ucv(a, ar_sos, ap_debug_error);
+        return ColorPantoneHexachromeMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nth(cc.ColorPantoneHexachrome* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeMarshal(cc.ColorPantoneHexachrome* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return ucv(a, ap_string, ap_debug_error);
+        return ColorPantoneHexachromeMarshalCore(a, ap_string, ap_debug_error);
     }
 
     /// <summary>
-    /// The ntk overloads pass a narrow or wide file name, or a c_any_info, to ucw.
+    /// The ColorPantoneHexachromeUnmarshal overloads pass a narrow or wide file name, or a
+    /// c_any_info, to ColorPantoneHexachromeUnmarshalCore.
     /// </summary>
-    internal unsafe static lmx.elmx_error ntk(cc.ColorPantoneHexachrome* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeUnmarshal(cc.ColorPantoneHexachrome* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucw(a, ac_file_name, ap_debug_error);
+        return ColorPantoneHexachromeUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error ntk(cc.ColorPantoneHexachrome* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeUnmarshal(cc.ColorPantoneHexachrome* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucw(a, ac_file_name, ap_debug_error);
+        return ColorPantoneHexachromeUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error ntk(cc.ColorPantoneHexachrome* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeUnmarshal(cc.ColorPantoneHexachrome* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return ucw(a, ar_any_info, ap_debug_error);
+        return ColorPantoneHexachromeUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// Same pattern as nsk: the ints at 0x20 and 0x24 go to ntr, nts and ntt respectively.
+    /// Same pattern as nsk: the ints at 0x20 and 0x24 go to
+    /// ColorPantoneHexachromeUnmarshalAttributeCore,
+    /// ColorPantoneHexachromeUnmarshalAttributesCheckCore and
+    /// ColorPantoneHexachromeUnmarshalBodyCore respectively.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool ntm(cc.z.__l2.ColorPantoneHexachrome_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorPantoneHexachromeUnmarshalAttribute(cc.z.__l2.ColorPantoneHexachrome_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return ntr(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorPantoneHexachromeUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
-    internal unsafe static lmx.elmx_error ntn(cc.z.__l2.ColorPantoneHexachrome_unmarshal_helper* a)
+    internal unsafe static lmx.elmx_error ColorPantoneHexachromeUnmarshalAttributesCheck(cc.z.__l2.ColorPantoneHexachrome_unmarshal_helper* a)
     {
-        return nts(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
+        return ColorPantoneHexachromeUnmarshalAttributesCheckCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nto(cc.z.__l2.ColorPantoneHexachrome_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorPantoneHexachromeUnmarshalBody(cc.z.__l2.ColorPantoneHexachrome_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return ntt(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorPantoneHexachromeUnmarshalBodyCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
     /// <summary>
@@ -369,14 +377,15 @@ internal partial class Module1
         {
             if (copy != ((cc.ColorCIELab*)null))
             {
-                result = ntx(copy, a);
+                result = ColorCIELabCopyConstruct(copy, a);
             }
             else
             {
                 result = ((cc.ColorCIELab*)null);
             }
 
-            // Set only after ntx returns, so a throw from ntx frees the allocation in finally.
+            // Set only after ColorCIELabCopyConstruct returns, so a throw from
+            // ColorCIELabCopyConstruct frees the allocation in finally.
             constructed = true;
         }
         finally
@@ -416,59 +425,61 @@ internal partial class Module1
         return false;
     }
 
-    internal unsafe static lmx.elmx_error nuh(cc.ColorCIELab* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabMarshal(cc.ColorCIELab* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucx(a, ac_file_name, ap_debug_error);
+        return ColorCIELabMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nuh(cc.ColorCIELab* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabMarshal(cc.ColorCIELab* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucx(a, ac_file_name, ap_debug_error);
+        return ColorCIELabMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nuh(cc.ColorCIELab* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabMarshal(cc.ColorCIELab* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return ucx(a, ar_sos, ap_debug_error);
+        return ColorCIELabMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nuh(cc.ColorCIELab* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabMarshal(cc.ColorCIELab* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return ucx(a, ap_string, ap_debug_error);
+        return ColorCIELabMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nuk(cc.ColorCIELab* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabUnmarshal(cc.ColorCIELab* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucy(a, ac_file_name, ap_debug_error);
+        return ColorCIELabUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nuk(cc.ColorCIELab* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabUnmarshal(cc.ColorCIELab* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucy(a, ac_file_name, ap_debug_error);
+        return ColorCIELabUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nuk(cc.ColorCIELab* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELabUnmarshal(cc.ColorCIELab* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return ucy(a, ar_any_info, ap_debug_error);
+        return ColorCIELabUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The ints at 0x20 and 0x24 go to nur, nus and nut; all three read the same offsets.
+    /// The ints at 0x20 and 0x24 go to ColorCIELabUnmarshalAttributeCore,
+    /// ColorCIELabUnmarshalAttributesCheckCore and ColorCIELabUnmarshalBodyCore; all three read the
+    /// same offsets.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool num(cc.h.__l2.ColorCIELab_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nur(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIELabUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
-    internal unsafe static lmx.elmx_error nun(cc.h.__l2.ColorCIELab_unmarshal_helper* a)
+    internal unsafe static lmx.elmx_error ColorCIELabUnmarshalAttributesCheck(cc.h.__l2.ColorCIELab_unmarshal_helper* a)
     {
-        return nus(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
+        return ColorCIELabUnmarshalAttributesCheckCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nuo(cc.h.__l2.ColorCIELab_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorCIELabUnmarshalBody(cc.h.__l2.ColorCIELab_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nut(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIELabUnmarshalBodyCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
     /// <summary>
@@ -536,7 +547,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 144 bytes as for ColorCIELab. The copy is freed only if nux throws.
+    /// 144 bytes as for ColorCIELab. The copy is freed only if ColorCIELChCopyConstruct throws.
     /// </summary>
     internal unsafe static cc.ColorCIELCh* nve(cc.ColorCIELCh* a)
     {
@@ -549,7 +560,7 @@ internal partial class Module1
         {
             if (copy != ((cc.ColorCIELCh*)null))
             {
-                result = nux(copy, a);
+                result = ColorCIELChCopyConstruct(copy, a);
             }
             else
             {
@@ -615,61 +626,63 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The nvj overloads forward to ucz; nvm below forwards to uda.
+    /// The ColorCIELChMarshal overloads forward to ColorCIELChMarshalCore; ColorCIELChUnmarshal
+    /// below forwards to ColorCIELChUnmarshalCore.
     /// </summary>
-    internal unsafe static lmx.elmx_error nvj(cc.ColorCIELCh* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChMarshal(cc.ColorCIELCh* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucz(a, ac_file_name, ap_debug_error);
+        return ColorCIELChMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nvj(cc.ColorCIELCh* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChMarshal(cc.ColorCIELCh* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ucz(a, ac_file_name, ap_debug_error);
+        return ColorCIELChMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nvj(cc.ColorCIELCh* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChMarshal(cc.ColorCIELCh* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return ucz(a, ar_sos, ap_debug_error);
+        return ColorCIELChMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nvj(cc.ColorCIELCh* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChMarshal(cc.ColorCIELCh* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return ucz(a, ap_string, ap_debug_error);
+        return ColorCIELChMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nvm(cc.ColorCIELCh* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChUnmarshal(cc.ColorCIELCh* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return uda(a, ac_file_name, ap_debug_error);
+        return ColorCIELChUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nvm(cc.ColorCIELCh* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChUnmarshal(cc.ColorCIELCh* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return uda(a, ac_file_name, ap_debug_error);
+        return ColorCIELChUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nvm(cc.ColorCIELCh* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELChUnmarshal(cc.ColorCIELCh* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return uda(a, ar_any_info, ap_debug_error);
+        return ColorCIELChUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The ints at 0x20 and 0x24 go to nvt, nvu and nvv.
+    /// The ints at 0x20 and 0x24 go to ColorCIELChUnmarshalAttributeCore,
+    /// ColorCIELChUnmarshalAttributesCheckCore and ColorCIELChUnmarshalBodyCore.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvo(cc.g.__l2.ColorCIELCh_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorCIELChUnmarshalAttribute(cc.g.__l2.ColorCIELCh_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nvt(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIELChUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
-    internal unsafe static lmx.elmx_error nvp(cc.g.__l2.ColorCIELCh_unmarshal_helper* a)
+    internal unsafe static lmx.elmx_error ColorCIELChUnmarshalAttributesCheck(cc.g.__l2.ColorCIELCh_unmarshal_helper* a)
     {
-        return nvu(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
+        return ColorCIELChUnmarshalAttributesCheckCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nvq(cc.g.__l2.ColorCIELCh_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorCIELChUnmarshalBody(cc.g.__l2.ColorCIELCh_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nvv(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIELChUnmarshalBodyCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
     #endregion
@@ -708,7 +721,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 144 bytes; the allocation is freed only if nvw throws.
+    /// 144 bytes; the allocation is freed only if ColorCIELuvCopyConstruct throws.
     /// </summary>
     internal unsafe static cc.ColorCIELuv* nwd(cc.ColorCIELuv* a)
     {
@@ -721,7 +734,7 @@ internal partial class Module1
         {
             if (copy != ((cc.ColorCIELuv*)null))
             {
-                result = nvw(copy, a);
+                result = ColorCIELuvCopyConstruct(copy, a);
             }
             else
             {
@@ -768,61 +781,63 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// nwg forwards to udb and nwj to udc, with the error code returned unchanged.
+    /// ColorCIELuvMarshal forwards to ColorCIELuvMarshalCore and ColorCIELuvUnmarshal to
+    /// ColorCIELuvUnmarshalCore, with the error code returned unchanged.
     /// </summary>
-    internal unsafe static lmx.elmx_error nwg(cc.ColorCIELuv* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvMarshal(cc.ColorCIELuv* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udb(a, ac_file_name, ap_debug_error);
+        return ColorCIELuvMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nwg(cc.ColorCIELuv* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvMarshal(cc.ColorCIELuv* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udb(a, ac_file_name, ap_debug_error);
+        return ColorCIELuvMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nwg(cc.ColorCIELuv* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvMarshal(cc.ColorCIELuv* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udb(a, ar_sos, ap_debug_error);
+        return ColorCIELuvMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nwg(cc.ColorCIELuv* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvMarshal(cc.ColorCIELuv* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udb(a, ap_string, ap_debug_error);
+        return ColorCIELuvMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nwj(cc.ColorCIELuv* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvUnmarshal(cc.ColorCIELuv* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udc(a, ac_file_name, ap_debug_error);
+        return ColorCIELuvUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nwj(cc.ColorCIELuv* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvUnmarshal(cc.ColorCIELuv* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udc(a, ac_file_name, ap_debug_error);
+        return ColorCIELuvUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nwj(cc.ColorCIELuv* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIELuvUnmarshal(cc.ColorCIELuv* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return udc(a, ar_any_info, ap_debug_error);
+        return ColorCIELuvUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The ints at 0x20 and 0x24 go to nwq, nwr and nws.
+    /// The ints at 0x20 and 0x24 go to ColorCIELuvUnmarshalAttributeCore,
+    /// ColorCIELuvUnmarshalAttributesCheckCore and ColorCIELuvUnmarshalBodyCore.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nwl(cc.i.__l2.ColorCIELuv_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorCIELuvUnmarshalAttribute(cc.i.__l2.ColorCIELuv_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nwq(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIELuvUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
-    internal unsafe static lmx.elmx_error nwm(cc.i.__l2.ColorCIELuv_unmarshal_helper* a)
+    internal unsafe static lmx.elmx_error ColorCIELuvUnmarshalAttributesCheck(cc.i.__l2.ColorCIELuv_unmarshal_helper* a)
     {
-        return nwr(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
+        return ColorCIELuvUnmarshalAttributesCheckCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nwn(cc.i.__l2.ColorCIELuv_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorCIELuvUnmarshalBody(cc.i.__l2.ColorCIELuv_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nws(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIELuvUnmarshalBodyCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
     #endregion
@@ -861,7 +876,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 144 bytes; the allocation is freed only if nwt throws.
+    /// 144 bytes; the allocation is freed only if ColorCIEXYZCopyConstruct throws.
     /// </summary>
     internal unsafe static cc.ColorCIEXYZ* nxa(cc.ColorCIEXYZ* a)
     {
@@ -874,7 +889,7 @@ internal partial class Module1
         {
             if (copy != ((cc.ColorCIEXYZ*)null))
             {
-                result = nwt(copy, a);
+                result = ColorCIEXYZCopyConstruct(copy, a);
             }
             else
             {
@@ -934,55 +949,57 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// nxf forwards to udd and nxi to ude.
+    /// ColorCIEXYZMarshal forwards to ColorCIEXYZMarshalCore and ColorCIEXYZUnmarshal to
+    /// ColorCIEXYZUnmarshalCore.
     /// </summary>
-    internal unsafe static lmx.elmx_error nxf(cc.ColorCIEXYZ* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZMarshal(cc.ColorCIEXYZ* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udd(a, ac_file_name, ap_debug_error);
+        return ColorCIEXYZMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nxf(cc.ColorCIEXYZ* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZMarshal(cc.ColorCIEXYZ* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udd(a, ac_file_name, ap_debug_error);
+        return ColorCIEXYZMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nxf(cc.ColorCIEXYZ* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZMarshal(cc.ColorCIEXYZ* a, global::std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udd(a, ar_sos, ap_debug_error);
+        return ColorCIEXYZMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nxf(cc.ColorCIEXYZ* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZMarshal(cc.ColorCIEXYZ* a, global::std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udd(a, ap_string, ap_debug_error);
+        return ColorCIEXYZMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nxi(cc.ColorCIEXYZ* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZUnmarshal(cc.ColorCIEXYZ* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ude(a, ac_file_name, ap_debug_error);
+        return ColorCIEXYZUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nxi(cc.ColorCIEXYZ* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZUnmarshal(cc.ColorCIEXYZ* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return ude(a, ac_file_name, ap_debug_error);
+        return ColorCIEXYZUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal unsafe static lmx.elmx_error nxi(cc.ColorCIEXYZ* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal unsafe static lmx.elmx_error ColorCIEXYZUnmarshal(cc.ColorCIEXYZ* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return ude(a, ar_any_info, ap_debug_error);
+        return ColorCIEXYZUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The ints at 0x20 and 0x24 go to nxp and nxq in the same order.
+    /// The ints at 0x20 and 0x24 go to ColorCIEXYZUnmarshalAttributeCore and
+    /// ColorCIEXYZUnmarshalAttributesCheckCore in the same order.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nxk(cc.k.__l2.ColorCIEXYZ_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorCIEXYZUnmarshalAttribute(cc.k.__l2.ColorCIEXYZ_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return nxp(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
+        return ColorCIEXYZUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
-    internal unsafe static lmx.elmx_error nxl(cc.k.__l2.ColorCIEXYZ_unmarshal_helper* a)
+    internal unsafe static lmx.elmx_error ColorCIEXYZUnmarshalAttributesCheck(cc.k.__l2.ColorCIEXYZ_unmarshal_helper* a)
     {
-        return nxq(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
+        return ColorCIEXYZUnmarshalAttributesCheckCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24));
     }
 
     #endregion

@@ -10,12 +10,12 @@ internal partial class Module1 {
     /// The unmarshal helpers all pass the two ints at helper+32 and helper+36 to a type-specific
     /// check, in that order.
     /// </summary>
-    internal unsafe static lmx.elmx_error nmh(cc.aa.__l2.ColorRGB_unmarshal_helper* helper) {
-        return nmm(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    internal unsafe static lmx.elmx_error ColorRGBUnmarshalAttributesCheck(cc.aa.__l2.ColorRGB_unmarshal_helper* helper) {
+        return ColorRGBUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nmi(cc.aa.__l2.ColorRGB_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nmn(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    internal unsafe static bool ColorRGBUnmarshalBody(cc.aa.__l2.ColorRGB_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorRGBUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
     internal unsafe static void nmq(cc.ColorSRGB* color) {
         return;
@@ -55,13 +55,14 @@ internal partial class Module1 {
         bool constructed = false;
         cc.ColorSRGB* r_p = null;
         try {
-            // If allocation returns null, nmo is not called and the method returns null.
-            // constructed is still set to true, so nothing is freed.
+            // If allocation returns null, ColorSRGBCopyConstruct is not called and the method
+            // returns null. constructed is still set to true, so nothing is freed.
             if (memory != null) {
-                r_p = nmo(memory, color);
+                r_p = ColorSRGBCopyConstruct(memory, color);
             }
-            // This line is reached only if nmo did not throw. If nmo throws, the finally block
-            // frees the raw block, so a failed copy never leaks it.
+            // This line is reached only if ColorSRGBCopyConstruct did not throw. If
+            // ColorSRGBCopyConstruct throws, the finally block frees the raw block, so a failed
+            // copy never leaks it.
             constructed = true;
         } finally {
             if (!constructed) {
@@ -106,39 +107,39 @@ internal partial class Module1 {
     }
     /// <summary>
     /// All four overloads send every input form (narrow or wide file name, string or stream) to one
-    /// routine, ucj, so they behave the same.
+    /// routine, ColorSRGBMarshalCore, so they behave the same.
     /// </summary>
-    internal unsafe static lmx.elmx_error nnb(cc.ColorSRGB* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucj(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorSRGBMarshal(cc.ColorSRGB* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nnb(cc.ColorSRGB* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucj(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorSRGBMarshal(cc.ColorSRGB* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nnb(cc.ColorSRGB* color, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return ucj(color, ap_string, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorSRGBMarshal(cc.ColorSRGB* color, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBMarshalCore(color, ap_string, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nnb(cc.ColorSRGB* color, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return ucj(color, ar_sos, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorSRGBMarshal(cc.ColorSRGB* color, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBMarshalCore(color, ar_sos, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nne(cc.ColorSRGB* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return uck(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorSRGBUnmarshal(cc.ColorSRGB* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBUnmarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nne(cc.ColorSRGB* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return uck(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorSRGBUnmarshal(cc.ColorSRGB* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBUnmarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nne(cc.ColorSRGB* color, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return uck(color, ar_any_info, ap_debug_error);
-    }
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nng(cc.ac.__l2.ColorSRGB_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nnl(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
-    }
-    internal unsafe static lmx.elmx_error nnh(cc.ac.__l2.ColorSRGB_unmarshal_helper* helper) {
-        return nnm(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    internal unsafe static lmx.elmx_error ColorSRGBUnmarshal(cc.ColorSRGB* color, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
+        return ColorSRGBUnmarshalCore(color, ar_any_info, ap_debug_error);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nni(cc.ac.__l2.ColorSRGB_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nnn(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    internal unsafe static bool ColorSRGBUnmarshalAttribute(cc.ac.__l2.ColorSRGB_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorSRGBUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    }
+    internal unsafe static lmx.elmx_error ColorSRGBUnmarshalAttributesCheck(cc.ac.__l2.ColorSRGB_unmarshal_helper* helper) {
+        return ColorSRGBUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ColorSRGBUnmarshalBody(cc.ac.__l2.ColorSRGB_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorSRGBUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
     internal unsafe static void nnw(cc.ColorRecipe* recipe) {
         return;
@@ -164,7 +165,7 @@ internal partial class Module1 {
         cc.ColorRecipe* r_p = null;
         try {
             if (memory != null) {
-                r_p = nno(memory, recipe);
+                r_p = ColorRecipeCopyConstruct(memory, recipe);
             }
             constructed = true;
         } finally {
@@ -190,37 +191,37 @@ internal partial class Module1 {
         }
         return false;
     }
-    internal unsafe static lmx.elmx_error nof(cc.ColorRecipe* recipe, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucl(recipe, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorRecipeMarshal(cc.ColorRecipe* recipe, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeMarshalCore(recipe, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nof(cc.ColorRecipe* recipe, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucl(recipe, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorRecipeMarshal(cc.ColorRecipe* recipe, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeMarshalCore(recipe, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nof(cc.ColorRecipe* recipe, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return ucl(recipe, ap_string, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorRecipeMarshal(cc.ColorRecipe* recipe, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeMarshalCore(recipe, ap_string, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nof(cc.ColorRecipe* recipe, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return ucl(recipe, ar_sos, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorRecipeMarshal(cc.ColorRecipe* recipe, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeMarshalCore(recipe, ar_sos, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error noi(cc.ColorRecipe* recipe, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucm(recipe, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorRecipeUnmarshal(cc.ColorRecipe* recipe, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeUnmarshalCore(recipe, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error noi(cc.ColorRecipe* recipe, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucm(recipe, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorRecipeUnmarshal(cc.ColorRecipe* recipe, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeUnmarshalCore(recipe, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error noi(cc.ColorRecipe* recipe, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return ucm(recipe, ar_any_info, ap_debug_error);
-    }
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nok(cc.ab.__l2.ColorRecipe_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nop(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
-    }
-    internal unsafe static lmx.elmx_error nol(cc.ab.__l2.ColorRecipe_unmarshal_helper* helper) {
-        return noq(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    internal unsafe static lmx.elmx_error ColorRecipeUnmarshal(cc.ColorRecipe* recipe, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
+        return ColorRecipeUnmarshalCore(recipe, ar_any_info, ap_debug_error);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nom(cc.ab.__l2.ColorRecipe_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nor(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    internal unsafe static bool ColorRecipeUnmarshalAttribute(cc.ab.__l2.ColorRecipe_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorRecipeUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    }
+    internal unsafe static lmx.elmx_error ColorRecipeUnmarshalAttributesCheck(cc.ab.__l2.ColorRecipe_unmarshal_helper* helper) {
+        return ColorRecipeUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ColorRecipeUnmarshalBody(cc.ab.__l2.ColorRecipe_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorRecipeUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
     internal unsafe static void nov(cc.ColorNotation* notation) {
         return;
@@ -241,7 +242,7 @@ internal partial class Module1 {
         cc.ColorNotation* r_p = null;
         try {
             if (memory != null) {
-                r_p = nos(memory, notation);
+                r_p = ColorNotationCopyConstruct(memory, notation);
             }
             constructed = true;
         } finally {
@@ -260,36 +261,36 @@ internal partial class Module1 {
         }
         return false;
     }
-    internal unsafe static lmx.elmx_error npc(cc.ColorNotation* notation, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucn(notation, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationMarshal(cc.ColorNotation* notation, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationMarshalCore(notation, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npc(cc.ColorNotation* notation, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucn(notation, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationMarshal(cc.ColorNotation* notation, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationMarshalCore(notation, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npc(cc.ColorNotation* notation, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return ucn(notation, ap_string, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationMarshal(cc.ColorNotation* notation, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationMarshalCore(notation, ap_string, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npc(cc.ColorNotation* notation, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return ucn(notation, ar_sos, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationMarshal(cc.ColorNotation* notation, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationMarshalCore(notation, ar_sos, ap_debug_error);
     }
     internal unsafe static lmx.elmx_error npe(cc.ColorNotation* notation, lmx.c_xml_writer* ar_writer) {
         return 0;
     }
-    internal unsafe static lmx.elmx_error npf(cc.ColorNotation* notation, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return uco(notation, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationUnmarshal(cc.ColorNotation* notation, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationUnmarshalCore(notation, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npf(cc.ColorNotation* notation, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return uco(notation, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationUnmarshal(cc.ColorNotation* notation, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationUnmarshalCore(notation, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npf(cc.ColorNotation* notation, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return uco(notation, ar_any_info, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorNotationUnmarshal(cc.ColorNotation* notation, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
+        return ColorNotationUnmarshalCore(notation, ar_any_info, ap_debug_error);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nph(cc.y.__l2.ColorNotation_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return npm(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    internal unsafe static bool ColorNotationUnmarshalAttribute(cc.y.__l2.ColorNotation_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorNotationUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
-    internal unsafe static lmx.elmx_error npi(cc.y.__l2.ColorNotation_unmarshal_helper* helper) {
-        return npn(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    internal unsafe static lmx.elmx_error ColorNotationUnmarshalAttributesCheck(cc.y.__l2.ColorNotation_unmarshal_helper* helper) {
+        return ColorNotationUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool npj(cc.y.__l2.ColorNotation_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
@@ -318,7 +319,7 @@ internal partial class Module1 {
         cc.ColorHTML* r_p = null;
         try {
             if (memory != null) {
-                r_p = npp(memory, color);
+                r_p = ColorHTMLCopyConstruct(memory, color);
             }
             constructed = true;
         } finally {
@@ -337,36 +338,36 @@ internal partial class Module1 {
         }
         return false;
     }
-    internal unsafe static lmx.elmx_error npy(cc.ColorHTML* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucp(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLMarshal(cc.ColorHTML* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npy(cc.ColorHTML* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucp(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLMarshal(cc.ColorHTML* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npy(cc.ColorHTML* color, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return ucp(color, ap_string, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLMarshal(cc.ColorHTML* color, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLMarshalCore(color, ap_string, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error npy(cc.ColorHTML* color, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return ucp(color, ar_sos, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLMarshal(cc.ColorHTML* color, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLMarshalCore(color, ar_sos, ap_debug_error);
     }
     internal unsafe static lmx.elmx_error nqa(cc.ColorHTML* color, lmx.c_xml_writer* ar_writer) {
         return 0;
     }
-    internal unsafe static lmx.elmx_error nqb(cc.ColorHTML* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucq(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLUnmarshal(cc.ColorHTML* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLUnmarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nqb(cc.ColorHTML* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucq(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLUnmarshal(cc.ColorHTML* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLUnmarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nqb(cc.ColorHTML* color, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return ucq(color, ar_any_info, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorHTMLUnmarshal(cc.ColorHTML* color, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
+        return ColorHTMLUnmarshalCore(color, ar_any_info, ap_debug_error);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nqd(cc.w.__l2.ColorHTML_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nqi(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    internal unsafe static bool ColorHTMLUnmarshalAttribute(cc.w.__l2.ColorHTML_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorHTMLUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
-    internal unsafe static lmx.elmx_error nqe(cc.w.__l2.ColorHTML_unmarshal_helper* helper) {
-        return nqj(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    internal unsafe static lmx.elmx_error ColorHTMLUnmarshalAttributesCheck(cc.w.__l2.ColorHTML_unmarshal_helper* helper) {
+        return ColorHTMLUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool nqf(cc.w.__l2.ColorHTML_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
@@ -446,7 +447,7 @@ internal partial class Module1 {
         cc.ColorCMYK* r_p = null;
         try {
             if (memory != null) {
-                r_p = nqo(memory, color);
+                r_p = ColorCMYKCopyConstruct(memory, color);
             }
             constructed = true;
         } finally {
@@ -489,37 +490,37 @@ internal partial class Module1 {
         }
         return false;
     }
-    internal unsafe static lmx.elmx_error nrb(cc.ColorCMYK* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucr(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorCMYKMarshal(cc.ColorCMYK* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nrb(cc.ColorCMYK* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucr(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorCMYKMarshal(cc.ColorCMYK* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nrb(cc.ColorCMYK* color, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return ucr(color, ap_string, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorCMYKMarshal(cc.ColorCMYK* color, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKMarshalCore(color, ap_string, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nrb(cc.ColorCMYK* color, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return ucr(color, ar_sos, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorCMYKMarshal(cc.ColorCMYK* color, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKMarshalCore(color, ar_sos, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nre(cc.ColorCMYK* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucs(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorCMYKUnmarshal(cc.ColorCMYK* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKUnmarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nre(cc.ColorCMYK* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return ucs(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorCMYKUnmarshal(cc.ColorCMYK* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKUnmarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nre(cc.ColorCMYK* color, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return ucs(color, ar_any_info, ap_debug_error);
-    }
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nrg(cc.m.__l2.ColorCMYK_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nrl(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
-    }
-    internal unsafe static lmx.elmx_error nrh(cc.m.__l2.ColorCMYK_unmarshal_helper* helper) {
-        return nrm(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    internal unsafe static lmx.elmx_error ColorCMYKUnmarshal(cc.ColorCMYK* color, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
+        return ColorCMYKUnmarshalCore(color, ar_any_info, ap_debug_error);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nri(cc.m.__l2.ColorCMYK_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return nrn(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    internal unsafe static bool ColorCMYKUnmarshalAttribute(cc.m.__l2.ColorCMYK_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorCMYKUnmarshalAttributeCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
+    }
+    internal unsafe static lmx.elmx_error ColorCMYKUnmarshalAttributesCheck(cc.m.__l2.ColorCMYK_unmarshal_helper* helper) {
+        return ColorCMYKUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool ColorCMYKUnmarshalBody(cc.m.__l2.ColorCMYK_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+        return ColorCMYKUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
     /// <summary>
     /// Same inclusive-range check as nql, but with an upper bound of 1, so it is for fractions. For
@@ -589,7 +590,7 @@ internal partial class Module1 {
         cc.ColorAdobeRGB* r_p = null;
         try {
             if (memory != null) {
-                r_p = nrr(memory, color);
+                r_p = ColorAdobeRGBCopyConstruct(memory, color);
             }
             constructed = true;
         } finally {
@@ -637,10 +638,10 @@ internal partial class Module1 {
         }
         return false;
     }
-    internal unsafe static lmx.elmx_error nsf(cc.ColorAdobeRGB* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return uct(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorAdobeRGBMarshal(cc.ColorAdobeRGB* color, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorAdobeRGBMarshalCore(color, ac_file_name, ap_debug_error);
     }
-    internal unsafe static lmx.elmx_error nsf(cc.ColorAdobeRGB* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return uct(color, ac_file_name, ap_debug_error);
+    internal unsafe static lmx.elmx_error ColorAdobeRGBMarshal(cc.ColorAdobeRGB* color, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
+        return ColorAdobeRGBMarshalCore(color, ac_file_name, ap_debug_error);
     }
 }

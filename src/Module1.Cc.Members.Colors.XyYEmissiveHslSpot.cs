@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     /// <summary>
-    /// Forwards the two ints at +32 and +36 of the helper to nxr together with ap_error. The helper
-    /// itself is only read.
+    /// Forwards the two ints at +32 and +36 of the helper to ColorCIEXYZUnmarshalBodyCore together
+    /// with ap_error. The helper itself is only read.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nxm(cc.k.__l2.ColorCIEXYZ_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool ColorCIEXYZUnmarshalBody(cc.k.__l2.ColorCIEXYZ_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return nxr(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return ColorCIEXYZUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     internal static unsafe void nxu(cc.ColorEmissiveCIEXYZ* self)
@@ -52,14 +52,14 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                result = nxs(memory, source);
+                result = ColorEmissiveCIEXYZCopyConstruct(memory, source);
             }
             else
             {
                 result = null;
             }
-            // Set only after nxs returns or the null branch runs, so the finally block frees
-            // memory only when construction threw.
+            // Set only after ColorEmissiveCIEXYZCopyConstruct returns or the null branch runs, so
+            // the finally block frees memory only when construction threw.
             constructed = true;
         }
         finally
@@ -112,67 +112,67 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// All four overloads (narrow or wide file name, string, stream) forward unchanged to udf. The
-    /// error code comes from there.
+    /// All four overloads (narrow or wide file name, string, stream) forward unchanged to
+    /// ColorEmissiveCIEXYZMarshalCore. The error code comes from there.
     /// </summary>
-    internal static unsafe lmx.elmx_error nye(cc.ColorEmissiveCIEXYZ* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZMarshal(cc.ColorEmissiveCIEXYZ* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udf(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIEXYZMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nye(cc.ColorEmissiveCIEXYZ* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZMarshal(cc.ColorEmissiveCIEXYZ* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udf(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIEXYZMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nye(cc.ColorEmissiveCIEXYZ* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZMarshal(cc.ColorEmissiveCIEXYZ* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udf(self, ap_string, ap_debug_error);
+        return ColorEmissiveCIEXYZMarshalCore(self, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nye(cc.ColorEmissiveCIEXYZ* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZMarshal(cc.ColorEmissiveCIEXYZ* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udf(self, ar_sos, ap_debug_error);
+        return ColorEmissiveCIEXYZMarshalCore(self, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// The three overloads forward unchanged to udg. Besides the two file-name forms, one takes an
-    /// lmx c_any_info.
+    /// The three overloads forward unchanged to ColorEmissiveCIEXYZUnmarshalCore. Besides the two
+    /// file-name forms, one takes an lmx c_any_info.
     /// </summary>
-    internal static unsafe lmx.elmx_error nyh(cc.ColorEmissiveCIEXYZ* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZUnmarshal(cc.ColorEmissiveCIEXYZ* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udg(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIEXYZUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nyh(cc.ColorEmissiveCIEXYZ* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZUnmarshal(cc.ColorEmissiveCIEXYZ* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udg(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIEXYZUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nyh(cc.ColorEmissiveCIEXYZ* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZUnmarshal(cc.ColorEmissiveCIEXYZ* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return udg(self, ar_any_info, ap_debug_error);
+        return ColorEmissiveCIEXYZUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nyj(cc.s.__l2.ColorEmissiveCIEXYZ_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool ColorEmissiveCIEXYZUnmarshalAttribute(cc.s.__l2.ColorEmissiveCIEXYZ_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return nyo(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return ColorEmissiveCIEXYZUnmarshalAttributeCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     /// <summary>
-    /// Same two ints at +32 and +36, with no error out-parameter. The result of nyp is returned as
-    /// is.
+    /// Same two ints at +32 and +36, with no error out-parameter. The result of
+    /// ColorEmissiveCIEXYZUnmarshalAttributesCheckCore is returned as is.
     /// </summary>
-    internal static unsafe lmx.elmx_error nyk(cc.s.__l2.ColorEmissiveCIEXYZ_unmarshal_helper* helper)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZUnmarshalAttributesCheck(cc.s.__l2.ColorEmissiveCIEXYZ_unmarshal_helper* helper)
     {
-        return nyp(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return ColorEmissiveCIEXYZUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nyl(cc.s.__l2.ColorEmissiveCIEXYZ_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool ColorEmissiveCIEXYZUnmarshalBody(cc.s.__l2.ColorEmissiveCIEXYZ_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return nyq(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return ColorEmissiveCIEXYZUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     internal static unsafe void nyt(cc.ColorCIExyY* self)
@@ -203,8 +203,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same 144-byte allocate-then-build pattern, with nyr building the copy. The block is freed
-    /// only if nyr throws.
+    /// Same 144-byte allocate-then-build pattern, with ColorCIExyYCopyConstruct building the copy.
+    /// The block is freed only if ColorCIExyYCopyConstruct throws.
     /// </summary>
     internal static unsafe cc.ColorCIExyY* nyy(cc.ColorCIExyY* source)
     {
@@ -215,7 +215,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                result = nyr(memory, source);
+                result = ColorCIExyYCopyConstruct(memory, source);
             }
             else
             {
@@ -259,56 +259,56 @@ internal partial class Module1
         return *((byte*)self + 68) != 0 && *((byte*)self + 88) != 0 && *((byte*)self + 112) != 0 && *((byte*)self + 136) != 0;
     }
 
-    internal static unsafe lmx.elmx_error nzd(cc.ColorCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYMarshal(cc.ColorCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udh(self, ac_file_name, ap_debug_error);
+        return ColorCIExyYMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nzd(cc.ColorCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYMarshal(cc.ColorCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udh(self, ac_file_name, ap_debug_error);
+        return ColorCIExyYMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nzd(cc.ColorCIExyY* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYMarshal(cc.ColorCIExyY* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udh(self, ap_string, ap_debug_error);
+        return ColorCIExyYMarshalCore(self, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nzd(cc.ColorCIExyY* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYMarshal(cc.ColorCIExyY* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udh(self, ar_sos, ap_debug_error);
+        return ColorCIExyYMarshalCore(self, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nzg(cc.ColorCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYUnmarshal(cc.ColorCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udi(self, ac_file_name, ap_debug_error);
+        return ColorCIExyYUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nzg(cc.ColorCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYUnmarshal(cc.ColorCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udi(self, ac_file_name, ap_debug_error);
+        return ColorCIExyYUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error nzg(cc.ColorCIExyY* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorCIExyYUnmarshal(cc.ColorCIExyY* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return udi(self, ar_any_info, ap_debug_error);
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nzi(cc.l.__l2.ColorCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
-    {
-        return nzn(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
-    }
-
-    internal static unsafe lmx.elmx_error nzj(cc.l.__l2.ColorCIExyY_unmarshal_helper* helper)
-    {
-        return nzo(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return ColorCIExyYUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool nzk(cc.l.__l2.ColorCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool ColorCIExyYUnmarshalAttribute(cc.l.__l2.ColorCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return nzp(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return ColorCIExyYUnmarshalAttributeCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+    }
+
+    internal static unsafe lmx.elmx_error ColorCIExyYUnmarshalAttributesCheck(cc.l.__l2.ColorCIExyY_unmarshal_helper* helper)
+    {
+        return ColorCIExyYUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ColorCIExyYUnmarshalBody(cc.l.__l2.ColorCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return ColorCIExyYUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     internal static unsafe void nzs(cc.ColorEmissiveCIExyY* self)
@@ -346,7 +346,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                result = nzq(memory, source);
+                result = ColorEmissiveCIExyYCopyConstruct(memory, source);
             }
             else
             {
@@ -391,56 +391,56 @@ internal partial class Module1
         return *((byte*)self + 68) != 0 && *((byte*)self + 88) != 0 && *((byte*)self + 112) != 0 && *((byte*)self + 136) != 0;
     }
 
-    internal static unsafe lmx.elmx_error oac(cc.ColorEmissiveCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYMarshal(cc.ColorEmissiveCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udj(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIExyYMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error oac(cc.ColorEmissiveCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYMarshal(cc.ColorEmissiveCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udj(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIExyYMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error oac(cc.ColorEmissiveCIExyY* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYMarshal(cc.ColorEmissiveCIExyY* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udj(self, ap_string, ap_debug_error);
+        return ColorEmissiveCIExyYMarshalCore(self, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error oac(cc.ColorEmissiveCIExyY* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYMarshal(cc.ColorEmissiveCIExyY* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udj(self, ar_sos, ap_debug_error);
+        return ColorEmissiveCIExyYMarshalCore(self, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error oaf(cc.ColorEmissiveCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYUnmarshal(cc.ColorEmissiveCIExyY* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udk(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIExyYUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error oaf(cc.ColorEmissiveCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYUnmarshal(cc.ColorEmissiveCIExyY* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udk(self, ac_file_name, ap_debug_error);
+        return ColorEmissiveCIExyYUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error oaf(cc.ColorEmissiveCIExyY* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYUnmarshal(cc.ColorEmissiveCIExyY* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return udk(self, ar_any_info, ap_debug_error);
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool oah(cc.u.__l2.ColorEmissiveCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
-    {
-        return oam(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
-    }
-
-    internal static unsafe lmx.elmx_error oai(cc.u.__l2.ColorEmissiveCIExyY_unmarshal_helper* helper)
-    {
-        return oan(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return ColorEmissiveCIExyYUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool oaj(cc.u.__l2.ColorEmissiveCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool ColorEmissiveCIExyYUnmarshalAttribute(cc.u.__l2.ColorEmissiveCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return oao(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return ColorEmissiveCIExyYUnmarshalAttributeCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+    }
+
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYUnmarshalAttributesCheck(cc.u.__l2.ColorEmissiveCIExyY_unmarshal_helper* helper)
+    {
+        return ColorEmissiveCIExyYUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ColorEmissiveCIExyYUnmarshalBody(cc.u.__l2.ColorEmissiveCIExyY_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return ColorEmissiveCIExyYUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     internal static unsafe void oar(cc.ColorHSL* self)
@@ -471,7 +471,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 144-byte block built by oap, released only when oap throws.
+    /// 144-byte block built by ColorHSLCopyConstruct, released only when ColorHSLCopyConstruct
+    /// throws.
     /// </summary>
     internal static unsafe cc.ColorHSL* oaw(cc.ColorHSL* source)
     {
@@ -482,7 +483,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                result = oap(memory, source);
+                result = ColorHSLCopyConstruct(memory, source);
             }
             else
             {
@@ -526,56 +527,56 @@ internal partial class Module1
         return *((byte*)self + 68) != 0 && *((byte*)self + 88) != 0 && *((byte*)self + 112) != 0 && *((byte*)self + 136) != 0;
     }
 
-    internal static unsafe lmx.elmx_error obb(cc.ColorHSL* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLMarshal(cc.ColorHSL* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udl(self, ac_file_name, ap_debug_error);
+        return ColorHSLMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error obb(cc.ColorHSL* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLMarshal(cc.ColorHSL* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udl(self, ac_file_name, ap_debug_error);
+        return ColorHSLMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error obb(cc.ColorHSL* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLMarshal(cc.ColorHSL* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udl(self, ap_string, ap_debug_error);
+        return ColorHSLMarshalCore(self, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error obb(cc.ColorHSL* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLMarshal(cc.ColorHSL* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udl(self, ar_sos, ap_debug_error);
+        return ColorHSLMarshalCore(self, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error obe(cc.ColorHSL* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLUnmarshal(cc.ColorHSL* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udm(self, ac_file_name, ap_debug_error);
+        return ColorHSLUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error obe(cc.ColorHSL* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLUnmarshal(cc.ColorHSL* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udm(self, ac_file_name, ap_debug_error);
+        return ColorHSLUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error obe(cc.ColorHSL* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error ColorHSLUnmarshal(cc.ColorHSL* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return udm(self, ar_any_info, ap_debug_error);
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool obg(cc.v.__l2.ColorHSL_unmarshal_helper* helper, lmx.elmx_error* ap_error)
-    {
-        return obl(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
-    }
-
-    internal static unsafe lmx.elmx_error obh(cc.v.__l2.ColorHSL_unmarshal_helper* helper)
-    {
-        return obm(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return ColorHSLUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool obi(cc.v.__l2.ColorHSL_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool ColorHSLUnmarshalAttribute(cc.v.__l2.ColorHSL_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return obn(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return ColorHSLUnmarshalAttributeCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+    }
+
+    internal static unsafe lmx.elmx_error ColorHSLUnmarshalAttributesCheck(cc.v.__l2.ColorHSL_unmarshal_helper* helper)
+    {
+        return ColorHSLUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ColorHSLUnmarshalBody(cc.v.__l2.ColorHSL_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    {
+        return ColorHSLUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     internal static unsafe void obq(cc.SpotColorType* self)
@@ -594,7 +595,7 @@ internal partial class Module1
 
     /// <summary>
     /// 64-byte block: the value field at 40 ends with its flag at 56, padded to 64. It is released
-    /// with the same size only if obo throws.
+    /// with the same size only if SpotColorTypeCopyConstruct throws.
     /// </summary>
     internal static unsafe cc.SpotColorType* obv(cc.SpotColorType* source)
     {
@@ -605,7 +606,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                result = obo(memory, source);
+                result = SpotColorTypeCopyConstruct(memory, source);
             }
             else
             {
@@ -668,12 +669,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unlike the two helpers above, this one forwards the ints at +32 and +36 to ock.
+    /// Unlike the two helpers above, this one forwards the ints at +32 and +36 to
+    /// SpotColorTypeUnmarshalBodyCore.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ocf(cc.cr.__l2.SpotColorType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool SpotColorTypeUnmarshalBody(cc.cr.__l2.SpotColorType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return ock(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return SpotColorTypeUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     /// <summary>
@@ -691,44 +693,44 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// All four input forms forward unchanged to udn.
+    /// All four input forms forward unchanged to SpotColorMarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error ocq(cc.SpotColor* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorMarshal(cc.SpotColor* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udn(self, ac_file_name, ap_debug_error);
+        return SpotColorMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ocq(cc.SpotColor* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorMarshal(cc.SpotColor* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udn(self, ac_file_name, ap_debug_error);
+        return SpotColorMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ocq(cc.SpotColor* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorMarshal(cc.SpotColor* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return udn(self, ap_string, ap_debug_error);
+        return SpotColorMarshalCore(self, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ocq(cc.SpotColor* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorMarshal(cc.SpotColor* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return udn(self, ar_sos, ap_debug_error);
+        return SpotColorMarshalCore(self, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// All three overloads forward unchanged to udo.
+    /// All three overloads forward unchanged to SpotColorUnmarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error ocr(cc.SpotColor* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorUnmarshal(cc.SpotColor* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udo(self, ac_file_name, ap_debug_error);
+        return SpotColorUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ocr(cc.SpotColor* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorUnmarshal(cc.SpotColor* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return udo(self, ac_file_name, ap_debug_error);
+        return SpotColorUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ocr(cc.SpotColor* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpotColorUnmarshal(cc.SpotColor* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return udo(self, ar_any_info, ap_debug_error);
+        return SpotColorUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe void ocu(cc.SingleAngleType* self)
@@ -752,8 +754,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// 88-byte block: the last flag sits at 80 (64 + 16), padded to 88. It is released only if ocs
-    /// throws.
+    /// 88-byte block: the last flag sits at 80 (64 + 16), padded to 88. It is released only if
+    /// SingleAngleTypeCopyConstruct throws.
     /// </summary>
     internal static unsafe cc.SingleAngleType* ocz(cc.SingleAngleType* source)
     {
@@ -764,7 +766,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                result = ocs(memory, source);
+                result = SingleAngleTypeCopyConstruct(memory, source);
             }
             else
             {
@@ -800,7 +802,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Always returns false without writing ap_error, while odk below forwards to odp.
+    /// Always returns false without writing ap_error, while SingleAngleTypeUnmarshalBody below
+    /// forwards to SingleAngleTypeUnmarshalBodyCore.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool odi(cc.co.__l2.SingleAngleType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
@@ -814,9 +817,9 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool odk(cc.co.__l2.SingleAngleType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool SingleAngleTypeUnmarshalBody(cc.co.__l2.SingleAngleType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return odp(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return SingleAngleTypeUnmarshalBodyCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     /// <summary>

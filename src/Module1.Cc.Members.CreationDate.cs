@@ -37,7 +37,8 @@ internal partial class Module1
 
     internal static unsafe cc.CreationDate* kqv(cc.CreationDate* A_0)
     {
-        // The 44-byte block is freed only when kqk throws. A null allocation returns null.
+        // The 44-byte block is freed only when CreationDateCopyConstruct throws. A null allocation
+        // returns null.
         var t = (cc.CreationDate*)@new(44u);
         var flag = false;
         cc.CreationDate* result;
@@ -45,7 +46,7 @@ internal partial class Module1
         {
             if (t != null)
             {
-                result = kqk(t, A_0);
+                result = CreationDateCopyConstruct(t, A_0);
                 flag = true;
             }
             else
@@ -66,46 +67,46 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The kqw overloads take a narrow name, a wide name, a string or a stream, and all of them
-    /// forward to txy.
+    /// The CreationDateMarshal overloads take a narrow name, a wide name, a string or a stream, and
+    /// all of them forward to CreationDateMarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CreationDateMarshal(cc.CreationDate* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return txy(a, ac_file_name, ap_debug_error);
+        return CreationDateMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CreationDateMarshal(cc.CreationDate* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return txy(a, ac_file_name, ap_debug_error);
+        return CreationDateMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CreationDateMarshal(cc.CreationDate* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return txy(a, ap_string, ap_debug_error);
+        return CreationDateMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kqw(cc.CreationDate* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CreationDateMarshal(cc.CreationDate* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return txy(a, ar_sos, ap_debug_error);
+        return CreationDateMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// The kqy overloads forward to txz.
+    /// The CreationDateUnmarshal overloads forward to CreationDateUnmarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error kqy(cc.CreationDate* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CreationDateUnmarshal(cc.CreationDate* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return txz(a, ac_file_name, ap_debug_error);
+        return CreationDateUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kqy(cc.CreationDate* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CreationDateUnmarshal(cc.CreationDate* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return txz(a, ac_file_name, ap_debug_error);
+        return CreationDateUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kqy(cc.CreationDate* a, lmx.c_any_info* ar_any_info,
+    internal static unsafe lmx.elmx_error CreationDateUnmarshal(cc.CreationDate* a, lmx.c_any_info* ar_any_info,
         lmx.s_debug_error* ap_debug_error)
     {
-        return txz(a, ar_any_info, ap_debug_error);
+        return CreationDateUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe bool kra(cc.ah.__l2.CreationDate_unmarshal_helper* A_0, lmx.elmx_error* ap_error)

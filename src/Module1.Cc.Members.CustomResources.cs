@@ -20,8 +20,8 @@ internal partial class Module1
 
     internal static unsafe cc.CustomResources* kph(cc.CustomResources* A_0)
     {
-        // Same pattern as koq with 36 bytes: the block is freed only when kow throws, and a null
-        // allocation returns null.
+        // Same pattern as koq with 36 bytes: the block is freed only when
+        // CustomResourcesCopyConstruct throws, and a null allocation returns null.
         var t = (cc.CustomResources*)@new(36u);
         var flag = false;
         cc.CustomResources* result;
@@ -29,7 +29,7 @@ internal partial class Module1
         {
             if (t != null)
             {
-                result = kow(t, A_0);
+                result = CustomResourcesCopyConstruct(t, A_0);
                 flag = true;
             }
             else
@@ -88,29 +88,29 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The kpr overloads take a narrow name, a wide name, a string or a stream, and all of them
-    /// forward to txu.
+    /// The CustomResourcesMarshal overloads take a narrow name, a wide name, a string or a stream,
+    /// and all of them forward to CustomResourcesMarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error kpr(cc.CustomResources* a, sbyte* ac_file_name,
+    internal static unsafe lmx.elmx_error CustomResourcesMarshal(cc.CustomResources* a, sbyte* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return txu(a, ac_file_name, ap_debug_error);
+        return CustomResourcesMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kpr(cc.CustomResources* a, char* ac_file_name,
+    internal static unsafe lmx.elmx_error CustomResourcesMarshal(cc.CustomResources* a, char* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return txu(a, ac_file_name, ap_debug_error);
+        return CustomResourcesMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kpr(cc.CustomResources* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CustomResourcesMarshal(cc.CustomResources* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return txu(a, ap_string, ap_debug_error);
+        return CustomResourcesMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kpr(cc.CustomResources* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CustomResourcesMarshal(cc.CustomResources* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return txu(a, ar_sos, ap_debug_error);
+        return CustomResourcesMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     internal static unsafe void kps(cc.CustomResources* a, lmx.c_xml_writer* ar_writer)
@@ -119,25 +119,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The kpu overloads take a narrow name, a wide name or any-info, and all of them forward to
-    /// txv.
+    /// The CustomResourcesUnmarshal overloads take a narrow name, a wide name or any-info, and all
+    /// of them forward to CustomResourcesUnmarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error kpu(cc.CustomResources* a, sbyte* ac_file_name,
+    internal static unsafe lmx.elmx_error CustomResourcesUnmarshal(cc.CustomResources* a, sbyte* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return txv(a, ac_file_name, ap_debug_error);
+        return CustomResourcesUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kpu(cc.CustomResources* a, char* ac_file_name,
+    internal static unsafe lmx.elmx_error CustomResourcesUnmarshal(cc.CustomResources* a, char* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return txv(a, ac_file_name, ap_debug_error);
+        return CustomResourcesUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kpu(cc.CustomResources* a, lmx.c_any_info* ar_any_info,
+    internal static unsafe lmx.elmx_error CustomResourcesUnmarshal(cc.CustomResources* a, lmx.c_any_info* ar_any_info,
         lmx.s_debug_error* ap_debug_error)
     {
-        return txv(a, ar_any_info, ap_debug_error);
+        return CustomResourcesUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
@@ -150,8 +150,9 @@ internal partial class Module1
 
     internal static unsafe bool kpy(cc.aq.__l2.CustomResources_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
     {
-        // Passes the ints at offsets 32 and 36 to kqe and lets kqe set the error output.
-        return kqe(*(int*)((nint)A_0 + 32), *(int*)((nint)A_0 + 36), ap_error);
+        // Passes the ints at offsets 32 and 36 to CustomResourcesUnmarshalBodyCore and lets
+        // CustomResourcesUnmarshalBodyCore set the error output.
+        return CustomResourcesUnmarshalBodyCore(*(int*)((nint)A_0 + 32), *(int*)((nint)A_0 + 36), ap_error);
     }
 
     /// <summary>

@@ -100,7 +100,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool MultiAngleTypeHelperUnmarshalElement(cc.bt.__l2.MultiAngleType_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return ofm(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
+		return MultiAngleTypeUnmarshalBodyCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -137,7 +137,7 @@ internal partial class Module1
 			cc.DEcmcType* result = null;
 			if (p_obj != null)
 			{
-				result = ofn(p_obj, self);
+				result = DEcmcTypeCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -161,7 +161,7 @@ internal partial class Module1
 
 	internal static unsafe lmx.elmx_error DEcmcTypeHelperUnmarshalBody(cc.aw.__l2.DEcmcType_unmarshal_helper* self)
 	{
-		return ogh(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
+		return DEcmcTypeUnmarshalAttributesCheckCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
 	}
 
 	internal static unsafe void DE94TypeInit(cc.DE94Type* self)
@@ -185,7 +185,7 @@ internal partial class Module1
 			cc.DE94Type* result = null;
 			if (p_obj != null)
 			{
-				result = ogj(p_obj, self);
+				result = DE94TypeCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -208,7 +208,7 @@ internal partial class Module1
 
 	internal static unsafe lmx.elmx_error DE94TypeHelperUnmarshalBody(cc.av.__l2.DE94Type_unmarshal_helper* self)
 	{
-		return ohd(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
+		return DE94TypeUnmarshalAttributesCheckCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
 	}
 
 	internal static unsafe void DE2000TypeInit(cc.DE2000Type* self)
@@ -231,7 +231,7 @@ internal partial class Module1
 			cc.DE2000Type* result = null;
 			if (p_obj != null)
 			{
-				result = ohf(p_obj, self);
+				result = DE2000TypeCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -254,7 +254,7 @@ internal partial class Module1
 
 	internal static unsafe lmx.elmx_error DE2000TypeHelperUnmarshalBody(cc.au.__l2.DE2000Type_unmarshal_helper* self)
 	{
-		return ohz(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
+		return DE2000TypeUnmarshalAttributesCheckCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
 	}
 
 	internal static unsafe void CustomDeltaTypeInit(cc.CustomDeltaType* self)
@@ -277,7 +277,7 @@ internal partial class Module1
 			cc.CustomDeltaType* result = null;
 			if (p_obj != null)
 			{
-				result = oib(p_obj, self);
+				result = CustomDeltaTypeCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -301,7 +301,7 @@ internal partial class Module1
 
 	internal static unsafe lmx.elmx_error CustomDeltaTypeHelperUnmarshalBody(cc.an.__l2.CustomDeltaType_unmarshal_helper* self)
 	{
-		return oiv(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
+		return CustomDeltaTypeUnmarshalAttributesCheckCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
 	}
 
 	internal static unsafe void CustomDataTypeInit(cc.CustomDataType* self)
@@ -324,7 +324,7 @@ internal partial class Module1
 			cc.CustomDataType* result = null;
 			if (p_obj != null)
 			{
-				result = oix(p_obj, self);
+				result = CustomDataTypeCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -347,7 +347,7 @@ internal partial class Module1
 
 	internal static unsafe lmx.elmx_error CustomDataTypeHelperUnmarshalBody(cc.am.__l2.CustomDataType_unmarshal_helper* self)
 	{
-		return ojr(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
+		return CustomDataTypeUnmarshalAttributesCheckCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
 	}
 
 	internal static unsafe void FileInformationInit(cc.FileInformation* self)
@@ -364,7 +364,7 @@ internal partial class Module1
 			cc.FileInformation* result = null;
 			if (p_obj != null)
 			{
-				result = ojt(p_obj, self);
+				result = FileInformationCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -379,46 +379,46 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// All four overloads (narrow or wide file name, string, output stream) share one routine, udp;
-	/// only the destination differs.
+	/// All four overloads (narrow or wide file name, string, output stream) share one routine,
+	/// FileInformationMarshalCore; only the destination differs.
 	/// </summary>
 	internal static unsafe lmx.elmx_error FileInformationMarshal(cc.FileInformation* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udp(self, ac_file_name, ap_debug_error);
+		return FileInformationMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error FileInformationMarshal(cc.FileInformation* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udp(self, ac_file_name, ap_debug_error);
+		return FileInformationMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error FileInformationMarshal(cc.FileInformation* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return udp(self, ap_string, ap_debug_error);
+		return FileInformationMarshalCore(self, ap_string, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error FileInformationMarshal(cc.FileInformation* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return udp(self, ar_sos, ap_debug_error);
+		return FileInformationMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
 	/// <summary>
 	/// Reading accepts a narrow or wide file name or an any-info source, and all three go through
-	/// udq.
+	/// FileInformationUnmarshalCore.
 	/// </summary>
 	internal static unsafe lmx.elmx_error FileInformationUnmarshal(cc.FileInformation* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udq(self, ac_file_name, ap_debug_error);
+		return FileInformationUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error FileInformationUnmarshal(cc.FileInformation* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udq(self, ac_file_name, ap_debug_error);
+		return FileInformationUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error FileInformationUnmarshal(cc.FileInformation* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return udq(self, ar_any_info, ap_debug_error);
+		return FileInformationUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -435,7 +435,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool FileInformationHelperUnmarshalElement(cc.bg.__l2.FileInformation_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return okm(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
+		return FileInformationUnmarshalBodyCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -489,7 +489,7 @@ internal partial class Module1
 			cc.TristimulusSpec* result = null;
 			if (p_obj != null)
 			{
-				result = okn(p_obj, self);
+				result = TristimulusSpecCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -542,41 +542,41 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same four destinations as FileInformationMarshal, all through udr.
+	/// Same four destinations as FileInformationMarshal, all through TristimulusSpecMarshalCore.
 	/// </summary>
 	internal static unsafe lmx.elmx_error TristimulusSpecMarshal(cc.TristimulusSpec* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udr(self, ac_file_name, ap_debug_error);
+		return TristimulusSpecMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TristimulusSpecMarshal(cc.TristimulusSpec* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udr(self, ac_file_name, ap_debug_error);
+		return TristimulusSpecMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TristimulusSpecMarshal(cc.TristimulusSpec* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return udr(self, ap_string, ap_debug_error);
+		return TristimulusSpecMarshalCore(self, ap_string, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TristimulusSpecMarshal(cc.TristimulusSpec* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return udr(self, ar_sos, ap_debug_error);
+		return TristimulusSpecMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TristimulusSpecUnmarshal(cc.TristimulusSpec* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uds(self, ac_file_name, ap_debug_error);
+		return TristimulusSpecUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TristimulusSpecUnmarshal(cc.TristimulusSpec* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uds(self, ac_file_name, ap_debug_error);
+		return TristimulusSpecUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TristimulusSpecUnmarshal(cc.TristimulusSpec* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uds(self, ar_any_info, ap_debug_error);
+		return TristimulusSpecUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -593,7 +593,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TristimulusSpecHelperUnmarshalElement(cc.cz.__l2.TristimulusSpec_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return olo(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
+		return TristimulusSpecUnmarshalBodyCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -627,7 +627,7 @@ internal partial class Module1
 			cc.TagCollection* result = null;
 			if (p_obj != null)
 			{
-				result = olp(p_obj, self);
+				result = TagCollectionCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -642,52 +642,52 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same four destinations as FileInformationMarshal, all through udt.
+	/// Same four destinations as FileInformationMarshal, all through TagCollectionMarshalCore.
 	/// </summary>
 	internal static unsafe lmx.elmx_error TagCollectionMarshal(cc.TagCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udt(self, ac_file_name, ap_debug_error);
+		return TagCollectionMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionMarshal(cc.TagCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udt(self, ac_file_name, ap_debug_error);
+		return TagCollectionMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionMarshal(cc.TagCollection* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return udt(self, ap_string, ap_debug_error);
+		return TagCollectionMarshalCore(self, ap_string, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionMarshal(cc.TagCollection* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return udt(self, ar_sos, ap_debug_error);
+		return TagCollectionMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionUnmarshal(cc.TagCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udu(self, ac_file_name, ap_debug_error);
+		return TagCollectionUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionUnmarshal(cc.TagCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udu(self, ac_file_name, ap_debug_error);
+		return TagCollectionUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionUnmarshal(cc.TagCollection* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return udu(self, ar_any_info, ap_debug_error);
+		return TagCollectionUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error TagCollectionHelperUnmarshalBody(cc.cv.__l2.TagCollection_unmarshal_helper* self)
 	{
-		return omi(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
+		return TagCollectionUnmarshalAttributesCheckCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TagCollectionHelperUnmarshalElement(cc.cv.__l2.TagCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return omj(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
+		return TagCollectionUnmarshalBodyCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
 	}
 
 	internal static unsafe void PhysicalAttributesInit(cc.PhysicalAttributes* self)
@@ -772,7 +772,7 @@ internal partial class Module1
 			cc.PhysicalAttributes* result = null;
 			if (p_obj != null)
 			{
-				result = omk(p_obj, self);
+				result = PhysicalAttributesCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -787,41 +787,41 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same four destinations as FileInformationMarshal, all through udv.
+	/// Same four destinations as FileInformationMarshal, all through PhysicalAttributesMarshalCore.
 	/// </summary>
 	internal static unsafe lmx.elmx_error PhysicalAttributesMarshal(cc.PhysicalAttributes* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udv(self, ac_file_name, ap_debug_error);
+		return PhysicalAttributesMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error PhysicalAttributesMarshal(cc.PhysicalAttributes* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udv(self, ac_file_name, ap_debug_error);
+		return PhysicalAttributesMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error PhysicalAttributesMarshal(cc.PhysicalAttributes* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return udv(self, ap_string, ap_debug_error);
+		return PhysicalAttributesMarshalCore(self, ap_string, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error PhysicalAttributesMarshal(cc.PhysicalAttributes* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return udv(self, ar_sos, ap_debug_error);
+		return PhysicalAttributesMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error PhysicalAttributesUnmarshal(cc.PhysicalAttributes* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udw(self, ac_file_name, ap_debug_error);
+		return PhysicalAttributesUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error PhysicalAttributesUnmarshal(cc.PhysicalAttributes* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udw(self, ac_file_name, ap_debug_error);
+		return PhysicalAttributesUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error PhysicalAttributesUnmarshal(cc.PhysicalAttributes* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return udw(self, ar_any_info, ap_debug_error);
+		return PhysicalAttributesUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -838,7 +838,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool PhysicalAttributesHelperUnmarshalElement(cc.ca.__l2.PhysicalAttributes_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return onx(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
+		return PhysicalAttributesUnmarshalBodyCore(*(int*)((byte*)self + 32), *(int*)((byte*)self + 36), ap_error);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -872,7 +872,7 @@ internal partial class Module1
 			cc.Object* result = null;
 			if (p_obj != null)
 			{
-				result = ony(p_obj, self);
+				result = ObjectCopyConstruct(p_obj, self);
 			}
 			constructed = true;
 			return result;
@@ -894,30 +894,30 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same four destinations as FileInformationMarshal, all through udx.
+	/// Same four destinations as FileInformationMarshal, all through ObjectMarshalCore.
 	/// </summary>
 	internal static unsafe lmx.elmx_error ObjectMarshal(cc.Object* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udx(self, ac_file_name, ap_debug_error);
+		return ObjectMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error ObjectMarshal(cc.Object* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udx(self, ac_file_name, ap_debug_error);
+		return ObjectMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error ObjectMarshal(cc.Object* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return udx(self, ap_string, ap_debug_error);
+		return ObjectMarshalCore(self, ap_string, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error ObjectMarshal(cc.Object* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return udx(self, ar_sos, ap_debug_error);
+		return ObjectMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
 	internal static unsafe lmx.elmx_error ObjectUnmarshal(cc.Object* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return udy(self, ac_file_name, ap_debug_error);
+		return ObjectUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 }

@@ -61,14 +61,15 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = otx(ptr, self);
+				result = DeltaCIELabCopyConstruct(ptr, self);
 			}
 			else
 			{
 				result = null;
 			}
-			// Set only after otx returns. If otx throws, the flag stays false, the finally block
-			// frees the raw 288 bytes and the exception still propagates.
+			// Set only after DeltaCIELabCopyConstruct returns. If DeltaCIELabCopyConstruct throws,
+			// the flag stays false, the finally block frees the raw 288 bytes and the exception
+			// still propagates.
 			flag = true;
 		}
 		finally
@@ -96,45 +97,45 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// All four overloads forward unchanged to uej and differ only in the form of the target:
-	/// narrow name, wide name, string or stream.
+	/// All four overloads forward unchanged to DeltaCIELabMarshalCore and differ only in the form
+	/// of the target: narrow name, wide name, string or stream.
 	/// </summary>
-	internal static unsafe lmx.elmx_error oug(cc.DeltaCIELab* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabMarshal(cc.DeltaCIELab* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uej(self, ac_file_name, ap_debug_error);
+		return DeltaCIELabMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oug(cc.DeltaCIELab* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabMarshal(cc.DeltaCIELab* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uej(self, ac_file_name, ap_debug_error);
+		return DeltaCIELabMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oug(cc.DeltaCIELab* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabMarshal(cc.DeltaCIELab* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uej(self, ap_string, ap_debug_error);
+		return DeltaCIELabMarshalCore(self, ap_string, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oug(cc.DeltaCIELab* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabMarshal(cc.DeltaCIELab* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uej(self, ar_sos, ap_debug_error);
+		return DeltaCIELabMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
 	/// <summary>
-	/// All three overloads forward unchanged to uek.
+	/// All three overloads forward unchanged to DeltaCIELabUnmarshalCore.
 	/// </summary>
-	internal static unsafe lmx.elmx_error ouj(cc.DeltaCIELab* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabUnmarshal(cc.DeltaCIELab* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uek(self, ac_file_name, ap_debug_error);
+		return DeltaCIELabUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ouj(cc.DeltaCIELab* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabUnmarshal(cc.DeltaCIELab* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uek(self, ac_file_name, ap_debug_error);
+		return DeltaCIELabUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ouj(cc.DeltaCIELab* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error DeltaCIELabUnmarshal(cc.DeltaCIELab* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uek(self, ar_any_info, ap_debug_error);
+		return DeltaCIELabUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	/// <summary>
@@ -142,20 +143,20 @@ internal partial class Module1
 	/// at these offsets.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oul(cc.ax.__l2.DeltaCIELab_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool DeltaCIELabUnmarshalAttribute(cc.ax.__l2.DeltaCIELab_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return ouq(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return DeltaCIELabUnmarshalAttributeCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
-	internal static unsafe lmx.elmx_error oum(cc.ax.__l2.DeltaCIELab_unmarshal_helper* self)
+	internal static unsafe lmx.elmx_error DeltaCIELabUnmarshalAttributesCheck(cc.ax.__l2.DeltaCIELab_unmarshal_helper* self)
 	{
-		return our(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
+		return DeltaCIELabUnmarshalAttributesCheckCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oun(cc.ax.__l2.DeltaCIELab_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool DeltaCIELabUnmarshalBody(cc.ax.__l2.DeltaCIELab_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return ous(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return DeltaCIELabUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
 	internal static unsafe void ouz(cc.CustomColorSpace* self)
@@ -190,8 +191,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clones into a fresh 88-byte block. If ouu throws, that block is freed and the exception
-	/// propagates.
+	/// Clones into a fresh 88-byte block. If CustomColorSpaceCopyConstruct throws, that block is
+	/// freed and the exception propagates.
 	/// </summary>
 	internal static unsafe cc.CustomColorSpace* ovf(cc.CustomColorSpace* self)
 	{
@@ -202,7 +203,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = ouu(ptr, self);
+				result = CustomColorSpaceCopyConstruct(ptr, self);
 			}
 			else
 			{
@@ -248,56 +249,56 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error ovh(cc.CustomColorSpace* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceMarshal(cc.CustomColorSpace* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uel(self, ac_file_name, ap_debug_error);
+		return CustomColorSpaceMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ovh(cc.CustomColorSpace* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceMarshal(cc.CustomColorSpace* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uel(self, ac_file_name, ap_debug_error);
+		return CustomColorSpaceMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ovh(cc.CustomColorSpace* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceMarshal(cc.CustomColorSpace* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uel(self, ap_string, ap_debug_error);
+		return CustomColorSpaceMarshalCore(self, ap_string, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ovh(cc.CustomColorSpace* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceMarshal(cc.CustomColorSpace* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uel(self, ar_sos, ap_debug_error);
+		return CustomColorSpaceMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ovk(cc.CustomColorSpace* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceUnmarshal(cc.CustomColorSpace* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uem(self, ac_file_name, ap_debug_error);
+		return CustomColorSpaceUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ovk(cc.CustomColorSpace* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceUnmarshal(cc.CustomColorSpace* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uem(self, ac_file_name, ap_debug_error);
+		return CustomColorSpaceUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error ovk(cc.CustomColorSpace* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomColorSpaceUnmarshal(cc.CustomColorSpace* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uem(self, ar_any_info, ap_debug_error);
-	}
-
-	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool ovm(cc.al.__l2.CustomColorSpace_unmarshal_helper* self, lmx.elmx_error* ap_error)
-	{
-		return ovr(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
-	}
-
-	internal static unsafe lmx.elmx_error ovn(cc.al.__l2.CustomColorSpace_unmarshal_helper* self)
-	{
-		return ovs(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
+		return CustomColorSpaceUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool ovo(cc.al.__l2.CustomColorSpace_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool CustomColorSpaceUnmarshalAttribute(cc.al.__l2.CustomColorSpace_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return ovt(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return CustomColorSpaceUnmarshalAttributeCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+	}
+
+	internal static unsafe lmx.elmx_error CustomColorSpaceUnmarshalAttributesCheck(cc.al.__l2.CustomColorSpace_unmarshal_helper* self)
+	{
+		return CustomColorSpaceUnmarshalAttributesCheckCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
+	}
+
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool CustomColorSpaceUnmarshalBody(cc.al.__l2.CustomColorSpace_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	{
+		return CustomColorSpaceUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
 	internal static unsafe void ovz(cc.ObjectCollection* self)
@@ -315,39 +316,39 @@ internal partial class Module1
 		ryk((std.ane*)((nint)self + 12), (std.ane*)((nint)ar_rhs + 12));
 	}
 
-	internal static unsafe lmx.elmx_error owg(cc.ObjectCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionMarshal(cc.ObjectCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uen(self, ac_file_name, ap_debug_error);
+		return ObjectCollectionMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error owg(cc.ObjectCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionMarshal(cc.ObjectCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uen(self, ac_file_name, ap_debug_error);
+		return ObjectCollectionMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error owg(cc.ObjectCollection* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionMarshal(cc.ObjectCollection* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uen(self, ap_string, ap_debug_error);
+		return ObjectCollectionMarshalCore(self, ap_string, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error owg(cc.ObjectCollection* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionMarshal(cc.ObjectCollection* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uen(self, ar_sos, ap_debug_error);
+		return ObjectCollectionMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error owi(cc.ObjectCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionUnmarshal(cc.ObjectCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueo(self, ac_file_name, ap_debug_error);
+		return ObjectCollectionUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error owi(cc.ObjectCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionUnmarshal(cc.ObjectCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueo(self, ac_file_name, ap_debug_error);
+		return ObjectCollectionUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error owi(cc.ObjectCollection* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ObjectCollectionUnmarshal(cc.ObjectCollection* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueo(self, ar_any_info, ap_debug_error);
+		return ObjectCollectionUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	/// <summary>
@@ -365,9 +366,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool owm(cc.bv.__l2.ObjectCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool ObjectCollectionUnmarshalBody(cc.bv.__l2.ObjectCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return owr(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return ObjectCollectionUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
 	/// <summary>
@@ -399,39 +400,39 @@ internal partial class Module1
 		rxr((std.anc*)((nint)self + 12), (std.anc*)((nint)ar_rhs + 12));
 	}
 
-	internal static unsafe lmx.elmx_error oxe(cc.ColorSpecificationCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionMarshal(cc.ColorSpecificationCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uep(self, ac_file_name, ap_debug_error);
+		return ColorSpecificationCollectionMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxe(cc.ColorSpecificationCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionMarshal(cc.ColorSpecificationCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uep(self, ac_file_name, ap_debug_error);
+		return ColorSpecificationCollectionMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxe(cc.ColorSpecificationCollection* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionMarshal(cc.ColorSpecificationCollection* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uep(self, ap_string, ap_debug_error);
+		return ColorSpecificationCollectionMarshalCore(self, ap_string, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxe(cc.ColorSpecificationCollection* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionMarshal(cc.ColorSpecificationCollection* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uep(self, ar_sos, ap_debug_error);
+		return ColorSpecificationCollectionMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxg(cc.ColorSpecificationCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionUnmarshal(cc.ColorSpecificationCollection* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueq(self, ac_file_name, ap_debug_error);
+		return ColorSpecificationCollectionUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxg(cc.ColorSpecificationCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionUnmarshal(cc.ColorSpecificationCollection* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueq(self, ac_file_name, ap_debug_error);
+		return ColorSpecificationCollectionUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxg(cc.ColorSpecificationCollection* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionUnmarshal(cc.ColorSpecificationCollection* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return ueq(self, ar_any_info, ap_debug_error);
+		return ColorSpecificationCollectionUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -446,9 +447,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oxk(cc.ae.__l2.ColorSpecificationCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool ColorSpecificationCollectionUnmarshalBody(cc.ae.__l2.ColorSpecificationCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return oxp(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return ColorSpecificationCollectionUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -484,8 +485,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clones into a fresh 40-byte block. If oxq throws, that block is freed and the exception
-	/// propagates.
+	/// Clones into a fresh 40-byte block. If ResourcesCopyConstruct throws, that block is freed and
+	/// the exception propagates.
 	/// </summary>
 	internal static unsafe cc.Resources* oxx(cc.Resources* self)
 	{
@@ -496,7 +497,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				result = oxq(ptr, self);
+				result = ResourcesCopyConstruct(ptr, self);
 			}
 			else
 			{
@@ -514,39 +515,39 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe lmx.elmx_error oxy(cc.Resources* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesMarshal(cc.Resources* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uer(self, ac_file_name, ap_debug_error);
+		return ResourcesMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxy(cc.Resources* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesMarshal(cc.Resources* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uer(self, ac_file_name, ap_debug_error);
+		return ResourcesMarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxy(cc.Resources* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesMarshal(cc.Resources* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uer(self, ap_string, ap_debug_error);
+		return ResourcesMarshalCore(self, ap_string, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oxy(cc.Resources* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesMarshal(cc.Resources* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uer(self, ar_sos, ap_debug_error);
+		return ResourcesMarshalCore(self, ar_sos, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oya(cc.Resources* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesUnmarshal(cc.Resources* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ues(self, ac_file_name, ap_debug_error);
+		return ResourcesUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oya(cc.Resources* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesUnmarshal(cc.Resources* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ues(self, ac_file_name, ap_debug_error);
+		return ResourcesUnmarshalCore(self, ac_file_name, ap_debug_error);
 	}
 
-	internal static unsafe lmx.elmx_error oya(cc.Resources* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ResourcesUnmarshal(cc.Resources* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return ues(self, ar_any_info, ap_debug_error);
+		return ResourcesUnmarshalCore(self, ar_any_info, ap_debug_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -561,9 +562,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oye(cc.cl.__l2.Resources_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool ResourcesUnmarshalBody(cc.cl.__l2.Resources_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return oyj(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return ResourcesUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -675,9 +676,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oyy(cc.at.__l2.CxF_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool CxFUnmarshalBody(cc.at.__l2.CxF_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
-		return ozd(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+		return CxFUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -876,7 +877,7 @@ internal partial class Module1
 			{
 				if (ptr != null)
 				{
-					value = ocs(ptr);
+					value = SingleAngleTypeConstruct(ptr);
 				}
 				else
 				{
@@ -886,8 +887,8 @@ internal partial class Module1
 			}
 			finally
 			{
-				// If ocs throws, the 88 bytes are freed before the store below runs. The field at
-				// +8 then stays zero, and the next call tries again.
+				// If SingleAngleTypeConstruct throws, the 88 bytes are freed before the store below
+				// runs. The field at +8 then stays zero, and the next call tries again.
 				if (!flag)
 				{
 					delete((void*)ptr, 88u);
@@ -912,7 +913,7 @@ internal partial class Module1
 			{
 				if (ptr != null)
 				{
-					value = lrd(ptr);
+					value = ProfileFileConstruct(ptr);
 				}
 				else
 				{
@@ -946,7 +947,7 @@ internal partial class Module1
 			{
 				if (ptr != null)
 				{
-					value = mgs(ptr);
+					value = CustomIlluminantConstruct(ptr);
 				}
 				else
 				{

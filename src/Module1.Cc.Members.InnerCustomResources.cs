@@ -22,8 +22,8 @@ internal partial class Module1
 
     internal static unsafe cc.inner_CustomResources* koq(cc.inner_CustomResources* A_0)
     {
-        // If kof throws, flag stays false and the finally block frees the 96 bytes before the
-        // exception moves on. A null allocation returns null.
+        // If InnerCustomResourcesCopyConstruct throws, flag stays false and the finally block frees
+        // the 96 bytes before the exception moves on. A null allocation returns null.
         var t = (cc.inner_CustomResources*)@new(96u);
         var flag = false;
         cc.inner_CustomResources* result;
@@ -31,7 +31,7 @@ internal partial class Module1
         {
             if (t != null)
             {
-                result = kof(t, A_0);
+                result = InnerCustomResourcesCopyConstruct(t, A_0);
                 flag = true;
             }
             else

@@ -58,19 +58,19 @@ internal partial class Module1
     /// </summary>
     internal unsafe static elmx_error GeometryChoiceMarshal(GeometryChoice* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubf(a, ac_file_name, ap_debug_error);
+        return GeometryChoiceMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error GeometryChoiceMarshal(GeometryChoice* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubf(a, ac_file_name, ap_debug_error);
+        return GeometryChoiceMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error GeometryChoiceMarshal(GeometryChoice* a, ig* ap_string, s_debug_error* ap_debug_error)
     {
-        return ubf(a, ap_string, ap_debug_error);
+        return GeometryChoiceMarshalCore(a, ap_string, ap_debug_error);
     }
     internal unsafe static elmx_error GeometryChoiceMarshal(GeometryChoice* a, ir* ar_sos, s_debug_error* ap_debug_error)
     {
-        return ubf(a, ar_sos, ap_debug_error);
+        return GeometryChoiceMarshalCore(a, ar_sos, ap_debug_error);
     }
     /// <summary>
     /// Writes nothing to ar_writer, so this step adds no attributes to the element.
@@ -84,15 +84,15 @@ internal partial class Module1
     /// </summary>
     internal unsafe static elmx_error GeometryChoiceUnmarshal(GeometryChoice* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubg(a, ac_file_name, ap_debug_error);
+        return GeometryChoiceUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error GeometryChoiceUnmarshal(GeometryChoice* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubg(a, ac_file_name, ap_debug_error);
+        return GeometryChoiceUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error GeometryChoiceUnmarshal(GeometryChoice* a, c_any_info* ar_any_info, s_debug_error* ap_debug_error)
     {
-        return ubg(a, ar_any_info, ap_debug_error);
+        return GeometryChoiceUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
     /// <summary>
     /// Always false with ap_error untouched, so no attribute counts as recognised.
@@ -141,34 +141,34 @@ internal partial class Module1
     /// </summary>
     internal unsafe static elmx_error DeviceFilterMarshal(DeviceFilter* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubh(a, ac_file_name, ap_debug_error);
+        return DeviceFilterMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceFilterMarshal(DeviceFilter* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubh(a, ac_file_name, ap_debug_error);
+        return DeviceFilterMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceFilterMarshal(DeviceFilter* a, ig* ap_string, s_debug_error* ap_debug_error)
     {
-        return ubh(a, ap_string, ap_debug_error);
+        return DeviceFilterMarshalCore(a, ap_string, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceFilterMarshal(DeviceFilter* a, ir* ar_sos, s_debug_error* ap_debug_error)
     {
-        return ubh(a, ar_sos, ap_debug_error);
+        return DeviceFilterMarshalCore(a, ar_sos, ap_debug_error);
     }
     /// <summary>
     /// The three source kinds go through one routine, so they parse identically.
     /// </summary>
     internal unsafe static elmx_error DeviceFilterUnmarshal(DeviceFilter* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubi(a, ac_file_name, ap_debug_error);
+        return DeviceFilterUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceFilterUnmarshal(DeviceFilter* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubi(a, ac_file_name, ap_debug_error);
+        return DeviceFilterUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceFilterUnmarshal(DeviceFilter* a, c_any_info* ar_any_info, s_debug_error* ap_debug_error)
     {
-        return ubi(a, ar_any_info, ap_debug_error);
+        return DeviceFilterUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
     /// <summary>
     /// Leaves *a unchanged; no default is set here.
@@ -178,31 +178,31 @@ internal partial class Module1
     }
     internal unsafe static elmx_error DeviceClassMarshal(DeviceClass* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubj(a, ac_file_name, ap_debug_error);
+        return DeviceClassMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceClassMarshal(DeviceClass* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubj(a, ac_file_name, ap_debug_error);
+        return DeviceClassMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceClassMarshal(DeviceClass* a, ig* ap_string, s_debug_error* ap_debug_error)
     {
-        return ubj(a, ap_string, ap_debug_error);
+        return DeviceClassMarshalCore(a, ap_string, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceClassMarshal(DeviceClass* a, ir* ar_sos, s_debug_error* ap_debug_error)
     {
-        return ubj(a, ar_sos, ap_debug_error);
+        return DeviceClassMarshalCore(a, ar_sos, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceClassUnmarshal(DeviceClass* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubk(a, ac_file_name, ap_debug_error);
+        return DeviceClassUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceClassUnmarshal(DeviceClass* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubk(a, ac_file_name, ap_debug_error);
+        return DeviceClassUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceClassUnmarshal(DeviceClass* a, c_any_info* ar_any_info, s_debug_error* ap_debug_error)
     {
-        return ubk(a, ar_any_info, ap_debug_error);
+        return DeviceClassUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
     /// <summary>
     /// Always false, so no attribute is reported as handled and ap_error stays as it was.
@@ -233,31 +233,31 @@ internal partial class Module1
     }
     internal unsafe static elmx_error DeviceIlluminationMarshal(DeviceIllumination* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubl(a, ac_file_name, ap_debug_error);
+        return DeviceIlluminationMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceIlluminationMarshal(DeviceIllumination* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubl(a, ac_file_name, ap_debug_error);
+        return DeviceIlluminationMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceIlluminationMarshal(DeviceIllumination* a, ig* ap_string, s_debug_error* ap_debug_error)
     {
-        return ubl(a, ap_string, ap_debug_error);
+        return DeviceIlluminationMarshalCore(a, ap_string, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceIlluminationMarshal(DeviceIllumination* a, ir* ar_sos, s_debug_error* ap_debug_error)
     {
-        return ubl(a, ar_sos, ap_debug_error);
+        return DeviceIlluminationMarshalCore(a, ar_sos, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceIlluminationUnmarshal(DeviceIllumination* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubm(a, ac_file_name, ap_debug_error);
+        return DeviceIlluminationUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceIlluminationUnmarshal(DeviceIllumination* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubm(a, ac_file_name, ap_debug_error);
+        return DeviceIlluminationUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceIlluminationUnmarshal(DeviceIllumination* a, c_any_info* ar_any_info, s_debug_error* ap_debug_error)
     {
-        return ubm(a, ar_any_info, ap_debug_error);
+        return DeviceIlluminationUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
     /// <summary>
     /// Always ELMX_OK, so an incomplete helper never causes an error here.
@@ -283,31 +283,31 @@ internal partial class Module1
     }
     internal unsafe static elmx_error DeviceMarshal(Device* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubo(a, ac_file_name, ap_debug_error);
+        return DeviceMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceMarshal(Device* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubo(a, ac_file_name, ap_debug_error);
+        return DeviceMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceMarshal(Device* a, ig* ap_string, s_debug_error* ap_debug_error)
     {
-        return ubo(a, ap_string, ap_debug_error);
+        return DeviceMarshalCore(a, ap_string, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceMarshal(Device* a, ir* ar_sos, s_debug_error* ap_debug_error)
     {
-        return ubo(a, ar_sos, ap_debug_error);
+        return DeviceMarshalCore(a, ar_sos, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceUnmarshal(Device* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubp(a, ac_file_name, ap_debug_error);
+        return DeviceUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceUnmarshal(Device* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubp(a, ac_file_name, ap_debug_error);
+        return DeviceUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error DeviceUnmarshal(Device* a, c_any_info* ar_any_info, s_debug_error* ap_debug_error)
     {
-        return ubp(a, ar_any_info, ap_debug_error);
+        return DeviceUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
     /// <summary>
     /// Always false with ap_error untouched.
@@ -361,30 +361,30 @@ internal partial class Module1
     /// </summary>
     internal unsafe static elmx_error ColorantMarshal(Colorant* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubr(a, ac_file_name, ap_debug_error);
+        return ColorantMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error ColorantMarshal(Colorant* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubr(a, ac_file_name, ap_debug_error);
+        return ColorantMarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error ColorantMarshal(Colorant* a, ig* ap_string, s_debug_error* ap_debug_error)
     {
-        return ubr(a, ap_string, ap_debug_error);
+        return ColorantMarshalCore(a, ap_string, ap_debug_error);
     }
     internal unsafe static elmx_error ColorantMarshal(Colorant* a, ir* ar_sos, s_debug_error* ap_debug_error)
     {
-        return ubr(a, ar_sos, ap_debug_error);
+        return ColorantMarshalCore(a, ar_sos, ap_debug_error);
     }
     internal unsafe static elmx_error ColorantUnmarshal(Colorant* a, sbyte* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubs(a, ac_file_name, ap_debug_error);
+        return ColorantUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error ColorantUnmarshal(Colorant* a, char* ac_file_name, s_debug_error* ap_debug_error)
     {
-        return ubs(a, ac_file_name, ap_debug_error);
+        return ColorantUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
     internal unsafe static elmx_error ColorantUnmarshal(Colorant* a, c_any_info* ar_any_info, s_debug_error* ap_debug_error)
     {
-        return ubs(a, ar_any_info, ap_debug_error);
+        return ColorantUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 }

@@ -1,20 +1,20 @@
 internal partial class Module1 {
     /// <summary>
-    /// Allocates 64 raw bytes and copy-constructs into them with kvi, returning what kvi returns.
-    /// If the allocation comes back null, the result is null and kvi is not called. The caller must
-    /// release the copy with the same 64-byte size. 64 = 8 + 32 for the lmx.ls at 8 + 24 for the
-    /// lmx.lq at 40.
+    /// Allocates 64 raw bytes and copy-constructs into them with LengthCopyConstruct, returning
+    /// what LengthCopyConstruct returns. If the allocation comes back null, the result is null and
+    /// LengthCopyConstruct is not called. The caller must release the copy with the same 64-byte
+    /// size. 64 = 8 + 32 for the lmx.ls at 8 + 24 for the lmx.lq at 40.
     /// </summary>
     internal static unsafe cc.Length* CloneLength(cc.Length* length) {
         cc.Length* copy = (cc.Length*)@new(64u);
-        // This is set only after the constructor call returns. If kvi throws, it stays false and
-        // the finally block frees the raw block, so the exception does not leak 64 bytes. On
-        // success the block is not freed here, and ownership passes to the caller.
+        // This is set only after the constructor call returns. If LengthCopyConstruct throws, it
+        // stays false and the finally block frees the raw block, so the exception does not leak 64
+        // bytes. On success the block is not freed here, and ownership passes to the caller.
         bool constructed = false;
         cc.Length* result;
         try {
             if (copy != null) {
-                result = kvi(copy, length);
+                result = LengthCopyConstruct(copy, length);
             }
             else {
                 result = null;
@@ -41,47 +41,50 @@ internal partial class Module1 {
 
     /// <summary>
     /// Four overloads choose the output by argument type: a narrow (sbyte*) file name, a wide
-    /// (char*) file name, ap_string, or ar_sos. Each forwards to tyj and returns its elmx_error
-    /// unchanged. None adds checks of its own, so a change in output behaviour belongs in tyj.
+    /// (char*) file name, ap_string, or ar_sos. Each forwards to LengthMarshalCore and returns its
+    /// elmx_error unchanged. None adds checks of its own, so a change in output behaviour belongs
+    /// in LengthMarshalCore.
     /// </summary>
     internal static unsafe lmx.elmx_error MarshalLength(cc.Length* length, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyj(length, ac_file_name, ap_debug_error);
+        return LengthMarshalCore(length, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalLength(cc.Length* length, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyj(length, ac_file_name, ap_debug_error);
+        return LengthMarshalCore(length, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalLength(cc.Length* length, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyj(length, ap_string, ap_debug_error);
+        return LengthMarshalCore(length, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalLength(cc.Length* length, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyj(length, ar_sos, ap_debug_error);
+        return LengthMarshalCore(length, ar_sos, ap_debug_error);
     }
 
     /// <summary>
     /// Three overloads read from a narrow file name, a wide file name, or ar_any_info. Each
-    /// forwards to tyk and returns its error as is. ap_debug_error is passed through untouched.
+    /// forwards to LengthUnmarshalCore and returns its error as is. ap_debug_error is passed
+    /// through untouched.
     /// </summary>
     internal static unsafe lmx.elmx_error UnmarshalLength(cc.Length* length, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyk(length, ac_file_name, ap_debug_error);
+        return LengthUnmarshalCore(length, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalLength(cc.Length* length, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyk(length, ac_file_name, ap_debug_error);
+        return LengthUnmarshalCore(length, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalLength(cc.Length* length, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tyk(length, ar_any_info, ap_debug_error);
+        return LengthUnmarshalCore(length, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// Only the two ints at helper offsets 32 and 36 are read, and they go to kwc in that order.
-    /// Reordering them changes the error that is reported.
+    /// Only the two ints at helper offsets 32 and 36 are read, and they go to
+    /// LengthUnmarshalAttributesCheckCore in that order. Reordering them changes the error that is
+    /// reported.
     /// </summary>
     internal static unsafe lmx.elmx_error GetLengthHelperError(cc.bo.__l2.Length_unmarshal_helper* helper) {
-        return kwc(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return LengthUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
     }
 
     internal static unsafe void DestroyThickness(cc.Thickness* thickness) {
@@ -102,7 +105,7 @@ internal partial class Module1 {
         cc.Thickness* result;
         try {
             if (copy != null) {
-                result = kwe(copy, thickness);
+                result = ThicknessCopyConstruct(copy, thickness);
             }
             else {
                 result = null;
@@ -127,35 +130,35 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalThickness(cc.Thickness* thickness, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyl(thickness, ac_file_name, ap_debug_error);
+        return ThicknessMarshalCore(thickness, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalThickness(cc.Thickness* thickness, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyl(thickness, ac_file_name, ap_debug_error);
+        return ThicknessMarshalCore(thickness, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalThickness(cc.Thickness* thickness, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyl(thickness, ap_string, ap_debug_error);
+        return ThicknessMarshalCore(thickness, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalThickness(cc.Thickness* thickness, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyl(thickness, ar_sos, ap_debug_error);
+        return ThicknessMarshalCore(thickness, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalThickness(cc.Thickness* thickness, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tym(thickness, ac_file_name, ap_debug_error);
+        return ThicknessUnmarshalCore(thickness, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalThickness(cc.Thickness* thickness, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tym(thickness, ac_file_name, ap_debug_error);
+        return ThicknessUnmarshalCore(thickness, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalThickness(cc.Thickness* thickness, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tym(thickness, ar_any_info, ap_debug_error);
+        return ThicknessUnmarshalCore(thickness, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetThicknessHelperError(cc.cx.__l2.Thickness_unmarshal_helper* helper) {
-        return kwy(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return ThicknessUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
     }
 
     internal static unsafe void DestroyCustomAttributeValue(cc.CustomAttributeValue* attribute) {
@@ -191,7 +194,7 @@ internal partial class Module1 {
         cc.CustomAttributeValue* result;
         try {
             if (copy != null) {
-                result = kxa(copy, attribute);
+                result = CustomAttributeValueCopyConstruct(copy, attribute);
             }
             else {
                 result = null;
@@ -218,48 +221,48 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyn(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeValueMarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyn(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeValueMarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyn(attribute, ap_string, ap_debug_error);
+        return CustomAttributeValueMarshalCore(attribute, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyn(attribute, ar_sos, ap_debug_error);
+        return CustomAttributeValueMarshalCore(attribute, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyo(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeValueUnmarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyo(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeValueUnmarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCustomAttributeValue(cc.CustomAttributeValue* attribute, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tyo(attribute, ar_any_info, ap_debug_error);
+        return CustomAttributeValueUnmarshalCore(attribute, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The same two ints at offsets 32 and 36 go to kxt together with ap_error. The bool comes back
-    /// as one byte because of U1.
+    /// The same two ints at offsets 32 and 36 go to CustomAttributeValueUnmarshalAttributeCore
+    /// together with ap_error. The bool comes back as one byte because of U1.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckCustomAttributeValueHelper(cc.ak.__l2.CustomAttributeValue_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return kxt(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return CustomAttributeValueUnmarshalAttributeCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     /// <summary>
     /// Reads the ints at offsets 32 and 36 of the helper, as CheckCustomAttributeValueHelper does,
-    /// and passes them to kxu.
+    /// and passes them to CustomAttributeValueUnmarshalAttributesCheckCore.
     /// </summary>
     internal static unsafe lmx.elmx_error GetCustomAttributeValueHelperError(cc.ak.__l2.CustomAttributeValue_unmarshal_helper* helper) {
-        return kxu(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return CustomAttributeValueUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
     }
 
     internal static unsafe void DestroyTargetType(cc.TargetType* targetType) {
@@ -282,7 +285,7 @@ internal partial class Module1 {
         cc.TargetType* result;
         try {
             if (copy != null) {
-                result = kyl(copy, targetType);
+                result = TargetTypeCopyConstruct(copy, targetType);
             }
             else {
                 result = null;
@@ -311,31 +314,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalTargetType(cc.TargetType* targetType, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return typ(targetType, ac_file_name, ap_debug_error);
+        return TargetTypeMarshalCore(targetType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalTargetType(cc.TargetType* targetType, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return typ(targetType, ac_file_name, ap_debug_error);
+        return TargetTypeMarshalCore(targetType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalTargetType(cc.TargetType* targetType, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return typ(targetType, ap_string, ap_debug_error);
+        return TargetTypeMarshalCore(targetType, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalTargetType(cc.TargetType* targetType, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return typ(targetType, ar_sos, ap_debug_error);
+        return TargetTypeMarshalCore(targetType, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalTargetType(cc.TargetType* targetType, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyq(targetType, ac_file_name, ap_debug_error);
+        return TargetTypeUnmarshalCore(targetType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalTargetType(cc.TargetType* targetType, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyq(targetType, ac_file_name, ap_debug_error);
+        return TargetTypeUnmarshalCore(targetType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalTargetType(cc.TargetType* targetType, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tyq(targetType, ar_any_info, ap_debug_error);
+        return TargetTypeUnmarshalCore(targetType, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetTargetTypeHelperError(cc.cw.__l2.TargetType_unmarshal_helper* helper) {
@@ -360,7 +363,7 @@ internal partial class Module1 {
         cc.SubstrateType* result;
         try {
             if (copy != null) {
-                result = lag(copy, substrateType);
+                result = SubstrateTypeCopyConstruct(copy, substrateType);
             }
             else {
                 result = null;
@@ -387,31 +390,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalSubstrateType(cc.SubstrateType* substrateType, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyr(substrateType, ac_file_name, ap_debug_error);
+        return SubstrateTypeMarshalCore(substrateType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalSubstrateType(cc.SubstrateType* substrateType, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyr(substrateType, ac_file_name, ap_debug_error);
+        return SubstrateTypeMarshalCore(substrateType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalSubstrateType(cc.SubstrateType* substrateType, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyr(substrateType, ap_string, ap_debug_error);
+        return SubstrateTypeMarshalCore(substrateType, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalSubstrateType(cc.SubstrateType* substrateType, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyr(substrateType, ar_sos, ap_debug_error);
+        return SubstrateTypeMarshalCore(substrateType, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalSubstrateType(cc.SubstrateType* substrateType, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tys(substrateType, ac_file_name, ap_debug_error);
+        return SubstrateTypeUnmarshalCore(substrateType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalSubstrateType(cc.SubstrateType* substrateType, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tys(substrateType, ac_file_name, ap_debug_error);
+        return SubstrateTypeUnmarshalCore(substrateType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalSubstrateType(cc.SubstrateType* substrateType, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tys(substrateType, ar_any_info, ap_debug_error);
+        return SubstrateTypeUnmarshalCore(substrateType, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetSubstrateTypeHelperError(cc.ct.__l2.SubstrateType_unmarshal_helper* helper) {
@@ -436,7 +439,7 @@ internal partial class Module1 {
         cc.FinishType* result;
         try {
             if (copy != null) {
-                result = lbt(copy, finishType);
+                result = FinishTypeCopyConstruct(copy, finishType);
             }
             else {
                 result = null;
@@ -463,31 +466,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalFinishType(cc.FinishType* finishType, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyt(finishType, ac_file_name, ap_debug_error);
+        return FinishTypeMarshalCore(finishType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalFinishType(cc.FinishType* finishType, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyt(finishType, ac_file_name, ap_debug_error);
+        return FinishTypeMarshalCore(finishType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalFinishType(cc.FinishType* finishType, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyt(finishType, ap_string, ap_debug_error);
+        return FinishTypeMarshalCore(finishType, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalFinishType(cc.FinishType* finishType, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyt(finishType, ar_sos, ap_debug_error);
+        return FinishTypeMarshalCore(finishType, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalFinishType(cc.FinishType* finishType, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyu(finishType, ac_file_name, ap_debug_error);
+        return FinishTypeUnmarshalCore(finishType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalFinishType(cc.FinishType* finishType, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyu(finishType, ac_file_name, ap_debug_error);
+        return FinishTypeUnmarshalCore(finishType, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalFinishType(cc.FinishType* finishType, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tyu(finishType, ar_any_info, ap_debug_error);
+        return FinishTypeUnmarshalCore(finishType, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetFinishTypeHelperError(cc.bh.__l2.FinishType_unmarshal_helper* helper) {
@@ -515,7 +518,7 @@ internal partial class Module1 {
         cc.Quantity* result;
         try {
             if (copy != null) {
-                result = lcr(copy, quantity);
+                result = QuantityCopyConstruct(copy, quantity);
             }
             else {
                 result = null;
@@ -531,31 +534,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalQuantity(cc.Quantity* quantity, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyv(quantity, ac_file_name, ap_debug_error);
+        return QuantityMarshalCore(quantity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQuantity(cc.Quantity* quantity, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyv(quantity, ac_file_name, ap_debug_error);
+        return QuantityMarshalCore(quantity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQuantity(cc.Quantity* quantity, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyv(quantity, ap_string, ap_debug_error);
+        return QuantityMarshalCore(quantity, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQuantity(cc.Quantity* quantity, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyv(quantity, ar_sos, ap_debug_error);
+        return QuantityMarshalCore(quantity, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQuantity(cc.Quantity* quantity, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyw(quantity, ac_file_name, ap_debug_error);
+        return QuantityUnmarshalCore(quantity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQuantity(cc.Quantity* quantity, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyw(quantity, ac_file_name, ap_debug_error);
+        return QuantityUnmarshalCore(quantity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQuantity(cc.Quantity* quantity, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tyw(quantity, ar_any_info, ap_debug_error);
+        return QuantityUnmarshalCore(quantity, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetQuantityHelperError(cc.cj.__l2.Quantity_unmarshal_helper* helper) {
@@ -580,7 +583,7 @@ internal partial class Module1 {
         cc.Gloss* result;
         try {
             if (copy != null) {
-                result = ldm(copy, gloss);
+                result = GlossCopyConstruct(copy, gloss);
             }
             else {
                 result = null;
@@ -596,31 +599,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalGloss(cc.Gloss* gloss, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyx(gloss, ac_file_name, ap_debug_error);
+        return GlossMarshalCore(gloss, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalGloss(cc.Gloss* gloss, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyx(gloss, ac_file_name, ap_debug_error);
+        return GlossMarshalCore(gloss, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalGloss(cc.Gloss* gloss, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyx(gloss, ap_string, ap_debug_error);
+        return GlossMarshalCore(gloss, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalGloss(cc.Gloss* gloss, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyx(gloss, ar_sos, ap_debug_error);
+        return GlossMarshalCore(gloss, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalGloss(cc.Gloss* gloss, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyy(gloss, ac_file_name, ap_debug_error);
+        return GlossUnmarshalCore(gloss, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalGloss(cc.Gloss* gloss, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyy(gloss, ac_file_name, ap_debug_error);
+        return GlossUnmarshalCore(gloss, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalGloss(cc.Gloss* gloss, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tyy(gloss, ar_any_info, ap_debug_error);
+        return GlossUnmarshalCore(gloss, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetGlossHelperError(cc.bk.__l2.Gloss_unmarshal_helper* helper) {
@@ -645,7 +648,7 @@ internal partial class Module1 {
         cc.Opacity* result;
         try {
             if (copy != null) {
-                result = leh(copy, opacity);
+                result = OpacityCopyConstruct(copy, opacity);
             }
             else {
                 result = null;
@@ -661,31 +664,31 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalOpacity(cc.Opacity* opacity, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyz(opacity, ac_file_name, ap_debug_error);
+        return OpacityMarshalCore(opacity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalOpacity(cc.Opacity* opacity, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tyz(opacity, ac_file_name, ap_debug_error);
+        return OpacityMarshalCore(opacity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalOpacity(cc.Opacity* opacity, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tyz(opacity, ap_string, ap_debug_error);
+        return OpacityMarshalCore(opacity, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalOpacity(cc.Opacity* opacity, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tyz(opacity, ar_sos, ap_debug_error);
+        return OpacityMarshalCore(opacity, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalOpacity(cc.Opacity* opacity, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tza(opacity, ac_file_name, ap_debug_error);
+        return OpacityUnmarshalCore(opacity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalOpacity(cc.Opacity* opacity, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tza(opacity, ac_file_name, ap_debug_error);
+        return OpacityUnmarshalCore(opacity, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalOpacity(cc.Opacity* opacity, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tza(opacity, ar_any_info, ap_debug_error);
+        return OpacityUnmarshalCore(opacity, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetOpacityHelperError(cc.bx.__l2.Opacity_unmarshal_helper* helper) {
@@ -723,7 +726,7 @@ internal partial class Module1 {
         cc.CustomAttributeString* result;
         try {
             if (copy != null) {
-                result = lfd(copy, attribute);
+                result = CustomAttributeStringCopyConstruct(copy, attribute);
             }
             else {
                 result = null;
@@ -748,44 +751,44 @@ internal partial class Module1 {
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeString(cc.CustomAttributeString* attribute, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tzb(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeStringMarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeString(cc.CustomAttributeString* attribute, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tzb(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeStringMarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeString(cc.CustomAttributeString* attribute, std.ig* ap_string, lmx.s_debug_error* ap_debug_error) {
-        return tzb(attribute, ap_string, ap_debug_error);
+        return CustomAttributeStringMarshalCore(attribute, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCustomAttributeString(cc.CustomAttributeString* attribute, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error) {
-        return tzb(attribute, ar_sos, ap_debug_error);
+        return CustomAttributeStringMarshalCore(attribute, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCustomAttributeString(cc.CustomAttributeString* attribute, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tzc(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeStringUnmarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCustomAttributeString(cc.CustomAttributeString* attribute, char* ac_file_name, lmx.s_debug_error* ap_debug_error) {
-        return tzc(attribute, ac_file_name, ap_debug_error);
+        return CustomAttributeStringUnmarshalCore(attribute, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCustomAttributeString(cc.CustomAttributeString* attribute, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) {
-        return tzc(attribute, ar_any_info, ap_debug_error);
+        return CustomAttributeStringUnmarshalCore(attribute, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The two ints at offsets 32 and 36 go to lfw in that order, along with ap_error. The bool is
-    /// returned as one byte.
+    /// The two ints at offsets 32 and 36 go to CustomAttributeStringUnmarshalAttributeCore in that
+    /// order, along with ap_error. The bool is returned as one byte.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CheckCustomAttributeStringHelper(cc.aj.__l2.CustomAttributeString_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
-        return lfw(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
+        return CustomAttributeStringUnmarshalAttributeCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36), ap_error);
     }
 
     internal static unsafe lmx.elmx_error GetCustomAttributeStringHelperError(cc.aj.__l2.CustomAttributeString_unmarshal_helper* helper) {
-        return lfx(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
+        return CustomAttributeStringUnmarshalAttributesCheckCore(*(int*)((nint)helper + 32), *(int*)((nint)helper + 36));
     }
 
     internal static unsafe lmx.elmx_error ReadUnsignedShortValue(lmx.c_xml_reader* ar_reader, ushort* ar_v) {
@@ -815,7 +818,7 @@ internal partial class Module1 {
         cc.WavelengthRange* result;
         try {
             if (copy != null) {
-                result = lgr(copy, range);
+                result = WavelengthRangeCopyConstruct(copy, range);
             }
             else {
                 result = null;

@@ -1,8 +1,8 @@
 internal partial class Module1
 {
-	internal static unsafe lmx.elmx_error lpq(cc.EmissiveSpectrum* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error EmissiveSpectrumMarshal(cc.EmissiveSpectrum* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return tzy(
+		return EmissiveSpectrumMarshalCore(
 			a,
 			ar_sos,
 			ap_debug_error
@@ -13,18 +13,18 @@ internal partial class Module1
 	/// The sbyte* overload takes a narrow file name and the char* overload a wide one. Both go to
 	/// the same routine.
 	/// </summary>
-	internal static unsafe lmx.elmx_error lpt(cc.EmissiveSpectrum* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error EmissiveSpectrumUnmarshal(cc.EmissiveSpectrum* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return tzz(
+		return EmissiveSpectrumUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lpt(cc.EmissiveSpectrum* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error EmissiveSpectrumUnmarshal(cc.EmissiveSpectrum* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return tzz(
+		return EmissiveSpectrumUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
@@ -34,9 +34,9 @@ internal partial class Module1
 	/// <summary>
 	/// This overload writes into the attached data described by ar_any_info instead of a file.
 	/// </summary>
-	internal static unsafe lmx.elmx_error lpt(cc.EmissiveSpectrum* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error EmissiveSpectrumUnmarshal(cc.EmissiveSpectrum* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return tzz(
+		return EmissiveSpectrumUnmarshalCore(
 			a,
 			ar_any_info,
 			ap_debug_error
@@ -48,18 +48,18 @@ internal partial class Module1
 	/// routine, and its result decides whether unmarshalling goes on.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lpv(cc.bf.__l2.EmissiveSpectrum_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool EmissiveSpectrumUnmarshalAttribute(cc.bf.__l2.EmissiveSpectrum_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lqa(
+		return EmissiveSpectrumUnmarshalAttributeCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lpw(cc.bf.__l2.EmissiveSpectrum_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error EmissiveSpectrumUnmarshalAttributesCheck(cc.bf.__l2.EmissiveSpectrum_unmarshal_helper* a)
 	{
-		return lqb(
+		return EmissiveSpectrumUnmarshalAttributesCheckCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36))
 		);
@@ -97,7 +97,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = lqd(
+				j = CustomSpectrumCopyConstruct(
 					b,
 					a
 				);
@@ -150,63 +150,63 @@ internal partial class Module1
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error lqq(cc.CustomSpectrum* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumMarshal(cc.CustomSpectrum* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaa(
+		return CustomSpectrumMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqq(cc.CustomSpectrum* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumMarshal(cc.CustomSpectrum* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaa(
+		return CustomSpectrumMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqq(cc.CustomSpectrum* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumMarshal(cc.CustomSpectrum* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaa(
+		return CustomSpectrumMarshalCore(
 			a,
 			ap_string,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqq(cc.CustomSpectrum* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumMarshal(cc.CustomSpectrum* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaa(
+		return CustomSpectrumMarshalCore(
 			a,
 			ar_sos,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqt(cc.CustomSpectrum* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumUnmarshal(cc.CustomSpectrum* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uab(
+		return CustomSpectrumUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqt(cc.CustomSpectrum* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumUnmarshal(cc.CustomSpectrum* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uab(
+		return CustomSpectrumUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqt(cc.CustomSpectrum* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error CustomSpectrumUnmarshal(cc.CustomSpectrum* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uab(
+		return CustomSpectrumUnmarshalCore(
 			a,
 			ar_any_info,
 			ap_debug_error
@@ -214,27 +214,27 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lqv(cc.ar.__l2.CustomSpectrum_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool CustomSpectrumUnmarshalAttribute(cc.ar.__l2.CustomSpectrum_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lra(
+		return CustomSpectrumUnmarshalAttributeCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lqw(cc.ar.__l2.CustomSpectrum_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error CustomSpectrumUnmarshalAttributesCheck(cc.ar.__l2.CustomSpectrum_unmarshal_helper* a)
 	{
-		return lrb(
+		return CustomSpectrumUnmarshalAttributesCheckCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36))
 		);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lqx(cc.ar.__l2.CustomSpectrum_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool CustomSpectrumUnmarshalBody(cc.ar.__l2.CustomSpectrum_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lrc(
+		return CustomSpectrumUnmarshalBodyCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
@@ -282,7 +282,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = lrd(
+				j = ProfileFileCopyConstruct(
 					b,
 					a
 				);
@@ -393,7 +393,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = lsf(
+				j = ProfileChoiceCopyConstruct(
 					b,
 					a
 				);
@@ -508,9 +508,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool ltb(cc.cf.__l2.ProfileChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ProfileChoiceUnmarshalBody(cc.cf.__l2.ProfileChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lth(
+		return ProfileChoiceUnmarshalBodyCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
@@ -556,7 +556,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = ltr(
+				j = ValueChoiceCopyConstruct(
 					b,
 					a
 				);
@@ -621,9 +621,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lup(cc.da.__l2.ValueChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ValueChoiceUnmarshalBody(cc.da.__l2.ValueChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return luv(
+		return ValueChoiceUnmarshalBodyCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
@@ -726,7 +726,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = luz(
+				j = ParametersCopyConstruct(
 					b,
 					a
 				);
@@ -827,9 +827,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lvs(cc.bz.__l2.Parameters_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ParametersUnmarshalBody(cc.bz.__l2.Parameters_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lvx(
+		return ParametersUnmarshalBodyCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
@@ -889,7 +889,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = lwh(
+				j = ProfileTypeCopyConstruct(
 					b,
 					a
 				);
@@ -1019,90 +1019,90 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lxn(cc.ci.__l2.ProfileType_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ProfileTypeUnmarshalAttribute(cc.ci.__l2.ProfileType_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lxs(
+		return ProfileTypeUnmarshalAttributeCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lxo(cc.ci.__l2.ProfileType_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ProfileTypeUnmarshalAttributesCheck(cc.ci.__l2.ProfileType_unmarshal_helper* a)
 	{
-		return lxt(
+		return ProfileTypeUnmarshalAttributesCheckCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36))
 		);
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lxp(cc.ci.__l2.ProfileType_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ProfileTypeUnmarshalBody(cc.ci.__l2.ProfileType_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lxu(
+		return ProfileTypeUnmarshalBodyCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lya(cc.Profile* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileMarshal(cc.Profile* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uah(
+		return ProfileMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lya(cc.Profile* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileMarshal(cc.Profile* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uah(
+		return ProfileMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lya(cc.Profile* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileMarshal(cc.Profile* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uah(
+		return ProfileMarshalCore(
 			a,
 			ap_string,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lya(cc.Profile* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileMarshal(cc.Profile* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uah(
+		return ProfileMarshalCore(
 			a,
 			ar_sos,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lyb(cc.Profile* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileUnmarshal(cc.Profile* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uai(
+		return ProfileUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lyb(cc.Profile* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileUnmarshal(cc.Profile* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uai(
+		return ProfileUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lyb(cc.Profile* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileUnmarshal(cc.Profile* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uai(
+		return ProfileUnmarshalCore(
 			a,
 			ar_any_info,
 			ap_debug_error
@@ -1161,7 +1161,7 @@ internal partial class Module1
 		{
 			if (b != null)
 			{
-				j = lyc(
+				j = ImageTypeCopyConstruct(
 					b,
 					a
 				);
@@ -1198,80 +1198,80 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lyq(cc.bn.__l2.ImageType_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ImageTypeUnmarshalAttribute(cc.bn.__l2.ImageType_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return lyv(
+		return ImageTypeUnmarshalAttributeCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lyr(cc.bn.__l2.ImageType_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ImageTypeUnmarshalAttributesCheck(cc.bn.__l2.ImageType_unmarshal_helper* a)
 	{
-		return lyw(
+		return ImageTypeUnmarshalAttributesCheckCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36))
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzd(cc.Image* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageMarshal(cc.Image* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaj(
+		return ImageMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzd(cc.Image* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageMarshal(cc.Image* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaj(
+		return ImageMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzd(cc.Image* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageMarshal(cc.Image* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaj(
+		return ImageMarshalCore(
 			a,
 			ap_string,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzd(cc.Image* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageMarshal(cc.Image* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return uaj(
+		return ImageMarshalCore(
 			a,
 			ar_sos,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lze(cc.Image* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageUnmarshal(cc.Image* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uak(
+		return ImageUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lze(cc.Image* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageUnmarshal(cc.Image* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uak(
+		return ImageUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lze(cc.Image* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ImageUnmarshal(cc.Image* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uak(
+		return ImageUnmarshalCore(
 			a,
 			ar_any_info,
 			ap_debug_error
@@ -1305,63 +1305,63 @@ internal partial class Module1
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzr(cc.ProfileCollection* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionMarshal(cc.ProfileCollection* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ual(
+		return ProfileCollectionMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzr(cc.ProfileCollection* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionMarshal(cc.ProfileCollection* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return ual(
+		return ProfileCollectionMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzr(cc.ProfileCollection* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionMarshal(cc.ProfileCollection* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return ual(
+		return ProfileCollectionMarshalCore(
 			a,
 			ap_string,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzr(cc.ProfileCollection* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionMarshal(cc.ProfileCollection* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
 	{
-		return ual(
+		return ProfileCollectionMarshalCore(
 			a,
 			ar_sos,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzt(cc.ProfileCollection* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionUnmarshal(cc.ProfileCollection* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uam(
+		return ProfileCollectionUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzt(cc.ProfileCollection* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionUnmarshal(cc.ProfileCollection* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uam(
+		return ProfileCollectionUnmarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error lzt(cc.ProfileCollection* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProfileCollectionUnmarshal(cc.ProfileCollection* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
 	{
-		return uam(
+		return ProfileCollectionUnmarshalCore(
 			a,
 			ar_any_info,
 			ap_debug_error
@@ -1380,9 +1380,9 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lzx(cc.cg.__l2.ProfileCollection_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ProfileCollectionUnmarshalBody(cc.cg.__l2.ProfileCollection_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
-		return mac(
+		return ProfileCollectionUnmarshalBodyCore(
 			*((int*) ((byte*) a + 32)),
 			*((int*) ((byte*) a + 36)),
 			ap_error
@@ -1415,27 +1415,27 @@ internal partial class Module1
 		);
 	}
 
-	internal static unsafe lmx.elmx_error mal(cc.Process* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProcessMarshal(cc.Process* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uan(
+		return ProcessMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error mal(cc.Process* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProcessMarshal(cc.Process* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
 	{
-		return uan(
+		return ProcessMarshalCore(
 			a,
 			ac_file_name,
 			ap_debug_error
 		);
 	}
 
-	internal static unsafe lmx.elmx_error mal(cc.Process* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+	internal static unsafe lmx.elmx_error ProcessMarshal(cc.Process* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
 	{
-		return uan(
+		return ProcessMarshalCore(
 			a,
 			ap_string,
 			ap_debug_error

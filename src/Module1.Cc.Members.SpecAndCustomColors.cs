@@ -10,12 +10,12 @@ using System.Security;
         /// </summary>
         internal static unsafe lmx.elmx_error ObjectUnmarshal(cc.Object* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
         {
-            return udy(self, ac_file_name, ap_debug_error);
+            return ObjectUnmarshalCore(self, ac_file_name, ap_debug_error);
         }
 
         internal static unsafe lmx.elmx_error ObjectUnmarshal(cc.Object* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
         {
-            return udy(self, ar_any_info, ap_debug_error);
+            return ObjectUnmarshalCore(self, ar_any_info, ap_debug_error);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

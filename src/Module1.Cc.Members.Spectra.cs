@@ -21,27 +21,28 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The narrow file-name, wide file-name, string and stream overloads all forward to tzf with
-    /// the same ap_debug_error. Only the type of the second argument differs.
+    /// The narrow file-name, wide file-name, string and stream overloads all forward to
+    /// WavelengthRangeMarshalCore with the same ap_debug_error. Only the type of the second
+    /// argument differs.
     /// </summary>
-    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeMarshal(cc.WavelengthRange* range, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzf(range, ac_file_name, ap_debug_error);
+        return WavelengthRangeMarshalCore(range, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeMarshal(cc.WavelengthRange* range, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzf(range, ac_file_name, ap_debug_error);
+        return WavelengthRangeMarshalCore(range, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeMarshal(cc.WavelengthRange* range, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzf(range, ap_string, ap_debug_error);
+        return WavelengthRangeMarshalCore(range, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lhc(cc.WavelengthRange* range, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeMarshal(cc.WavelengthRange* range, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzf(range, ar_sos, ap_debug_error);
+        return WavelengthRangeMarshalCore(range, ar_sos, ap_debug_error);
     }
 
     internal static lmx.elmx_error lhe(cc.WavelengthRange* range, lmx.c_xml_writer* ar_writer)
@@ -50,37 +51,39 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// All three overloads forward to tzg. The c_any_info form passes ar_any_info in place of a
-    /// file name.
+    /// All three overloads forward to WavelengthRangeUnmarshalCore. The c_any_info form passes
+    /// ar_any_info in place of a file name.
     /// </summary>
-    internal static lmx.elmx_error lhf(cc.WavelengthRange* range, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeUnmarshal(cc.WavelengthRange* range, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzg(range, ac_file_name, ap_debug_error);
+        return WavelengthRangeUnmarshalCore(range, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lhf(cc.WavelengthRange* range, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeUnmarshal(cc.WavelengthRange* range, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzg(range, ac_file_name, ap_debug_error);
+        return WavelengthRangeUnmarshalCore(range, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lhf(cc.WavelengthRange* range, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error WavelengthRangeUnmarshal(cc.WavelengthRange* range, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzg(range, ar_any_info, ap_debug_error);
+        return WavelengthRangeUnmarshalCore(range, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// Passes the 32-bit words at offsets 32 and 36 of the helper to lhm, in that order. lhi hands
-    /// the same pair to lhn.
+    /// Passes the 32-bit words at offsets 32 and 36 of the helper to
+    /// WavelengthRangeUnmarshalAttributeCore, in that order.
+    /// WavelengthRangeUnmarshalAttributesCheck hands the same pair to
+    /// WavelengthRangeUnmarshalAttributesCheckCore.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lhh(cc.db.__l2.WavelengthRange_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool WavelengthRangeUnmarshalAttribute(cc.db.__l2.WavelengthRange_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return lhm((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+        return WavelengthRangeUnmarshalAttributeCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
     }
 
-    internal static lmx.elmx_error lhi(cc.db.__l2.WavelengthRange_unmarshal_helper* helper)
+    internal static lmx.elmx_error WavelengthRangeUnmarshalAttributesCheck(cc.db.__l2.WavelengthRange_unmarshal_helper* helper)
     {
-        return lhn((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+        return WavelengthRangeUnmarshalAttributesCheckCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -116,14 +119,15 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = lhp(memory, source);
+                copy = Anon_IlluminantCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Set only after lhp returns. If lhp throws, the finally block frees the 12 bytes so
-            // the partly built copy does not leak, and the exception still propagates.
+            // Set only after Anon_IlluminantCopyConstruct returns. If Anon_IlluminantCopyConstruct
+            // throws, the finally block frees the 12 bytes so the partly built copy does not leak,
+            // and the exception still propagates.
             constructed = true;
         }
         finally
@@ -318,13 +322,14 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = lin(memory, source);
+                copy = TagCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Same guard as lib, for the 68-byte Tag block: a throw from lin frees the block.
+            // Same guard as lib, for the 68-byte Tag block: a throw from TagCopyConstruct frees the
+            // block.
             constructed = true;
         }
         finally
@@ -355,26 +360,26 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding as lhc, here to tzj.
+    /// Same four-way forwarding as WavelengthRangeMarshal, here to TagMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error liw(cc.Tag* tag, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagMarshal(cc.Tag* tag, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzj(tag, ac_file_name, ap_debug_error);
+        return TagMarshalCore(tag, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error liw(cc.Tag* tag, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagMarshal(cc.Tag* tag, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzj(tag, ac_file_name, ap_debug_error);
+        return TagMarshalCore(tag, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error liw(cc.Tag* tag, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagMarshal(cc.Tag* tag, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzj(tag, ap_string, ap_debug_error);
+        return TagMarshalCore(tag, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error liw(cc.Tag* tag, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagMarshal(cc.Tag* tag, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzj(tag, ar_sos, ap_debug_error);
+        return TagMarshalCore(tag, ar_sos, ap_debug_error);
     }
 
     internal static lmx.elmx_error liy(cc.Tag* tag, lmx.c_xml_writer* ar_writer)
@@ -383,35 +388,36 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same three-way forwarding as lhf, here to tzk.
+    /// Same three-way forwarding as WavelengthRangeUnmarshal, here to TagUnmarshalCore.
     /// </summary>
-    internal static lmx.elmx_error liz(cc.Tag* tag, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagUnmarshal(cc.Tag* tag, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzk(tag, ac_file_name, ap_debug_error);
+        return TagUnmarshalCore(tag, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error liz(cc.Tag* tag, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagUnmarshal(cc.Tag* tag, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzk(tag, ac_file_name, ap_debug_error);
+        return TagUnmarshalCore(tag, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error liz(cc.Tag* tag, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TagUnmarshal(cc.Tag* tag, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzk(tag, ar_any_info, ap_debug_error);
+        return TagUnmarshalCore(tag, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The same pair of words, at offsets 32 and 36, is handed to ljg here and to ljh in ljc.
+    /// The same pair of words, at offsets 32 and 36, is handed to TagUnmarshalAttributeCore here
+    /// and to TagUnmarshalAttributesCheckCore in TagUnmarshalAttributesCheck.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ljb(cc.cu.__l2.Tag_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool TagUnmarshalAttribute(cc.cu.__l2.Tag_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return ljg((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+        return TagUnmarshalAttributeCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
     }
 
-    internal static lmx.elmx_error ljc(cc.cu.__l2.Tag_unmarshal_helper* helper)
+    internal static lmx.elmx_error TagUnmarshalAttributesCheck(cc.cu.__l2.Tag_unmarshal_helper* helper)
     {
-        return ljh((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+        return TagUnmarshalAttributesCheckCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -439,44 +445,44 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding, to tzl.
+    /// Same four-way forwarding, to SubstrateMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error ljr(cc.Substrate* substrate, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateMarshal(cc.Substrate* substrate, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzl(substrate, ac_file_name, ap_debug_error);
+        return SubstrateMarshalCore(substrate, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error ljr(cc.Substrate* substrate, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateMarshal(cc.Substrate* substrate, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzl(substrate, ac_file_name, ap_debug_error);
+        return SubstrateMarshalCore(substrate, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error ljr(cc.Substrate* substrate, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateMarshal(cc.Substrate* substrate, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzl(substrate, ap_string, ap_debug_error);
+        return SubstrateMarshalCore(substrate, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error ljr(cc.Substrate* substrate, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateMarshal(cc.Substrate* substrate, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzl(substrate, ar_sos, ap_debug_error);
+        return SubstrateMarshalCore(substrate, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// Same three-way forwarding, to tzm.
+    /// Same three-way forwarding, to SubstrateUnmarshalCore.
     /// </summary>
-    internal static lmx.elmx_error ljt(cc.Substrate* substrate, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateUnmarshal(cc.Substrate* substrate, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzm(substrate, ac_file_name, ap_debug_error);
+        return SubstrateUnmarshalCore(substrate, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error ljt(cc.Substrate* substrate, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateUnmarshal(cc.Substrate* substrate, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzm(substrate, ac_file_name, ap_debug_error);
+        return SubstrateUnmarshalCore(substrate, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error ljt(cc.Substrate* substrate, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SubstrateUnmarshal(cc.Substrate* substrate, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzm(substrate, ar_any_info, ap_debug_error);
+        return SubstrateUnmarshalCore(substrate, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -510,26 +516,26 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding, to tzn.
+    /// Same four-way forwarding, to SerialNumberMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberMarshal(cc.SerialNumber* serialNumber, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzn(serialNumber, ac_file_name, ap_debug_error);
+        return SerialNumberMarshalCore(serialNumber, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberMarshal(cc.SerialNumber* serialNumber, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzn(serialNumber, ac_file_name, ap_debug_error);
+        return SerialNumberMarshalCore(serialNumber, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberMarshal(cc.SerialNumber* serialNumber, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzn(serialNumber, ap_string, ap_debug_error);
+        return SerialNumberMarshalCore(serialNumber, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lkl(cc.SerialNumber* serialNumber, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberMarshal(cc.SerialNumber* serialNumber, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzn(serialNumber, ar_sos, ap_debug_error);
+        return SerialNumberMarshalCore(serialNumber, ar_sos, ap_debug_error);
     }
 
     internal static lmx.elmx_error lkm(cc.SerialNumber* serialNumber, lmx.c_xml_writer* ar_writer)
@@ -538,21 +544,21 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same three-way forwarding, to tzo.
+    /// Same three-way forwarding, to SerialNumberUnmarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lkn(cc.SerialNumber* serialNumber, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberUnmarshal(cc.SerialNumber* serialNumber, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzo(serialNumber, ac_file_name, ap_debug_error);
+        return SerialNumberUnmarshalCore(serialNumber, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lkn(cc.SerialNumber* serialNumber, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberUnmarshal(cc.SerialNumber* serialNumber, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzo(serialNumber, ac_file_name, ap_debug_error);
+        return SerialNumberUnmarshalCore(serialNumber, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lkn(cc.SerialNumber* serialNumber, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error SerialNumberUnmarshal(cc.SerialNumber* serialNumber, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzo(serialNumber, ar_any_info, ap_debug_error);
+        return SerialNumberUnmarshalCore(serialNumber, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -665,14 +671,14 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = llc(memory, source);
+                copy = PrivateSpectrumCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Same guard for the 168-byte block: a throw from llc frees it before the exception
-            // leaves llx.
+            // Same guard for the 168-byte block: a throw from PrivateSpectrumCopyConstruct frees it
+            // before the exception leaves llx.
             constructed = true;
         }
         finally
@@ -718,58 +724,59 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding, to tzq.
+    /// Same four-way forwarding, to PrivateSpectrumMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumMarshal(cc.PrivateSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzq(spectrum, ac_file_name, ap_debug_error);
+        return PrivateSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumMarshal(cc.PrivateSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzq(spectrum, ac_file_name, ap_debug_error);
+        return PrivateSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumMarshal(cc.PrivateSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzq(spectrum, ap_string, ap_debug_error);
+        return PrivateSpectrumMarshalCore(spectrum, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lma(cc.PrivateSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumMarshal(cc.PrivateSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzq(spectrum, ar_sos, ap_debug_error);
+        return PrivateSpectrumMarshalCore(spectrum, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// Same three-way forwarding, to tzr.
+    /// Same three-way forwarding, to PrivateSpectrumUnmarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lmd(cc.PrivateSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumUnmarshal(cc.PrivateSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzr(spectrum, ac_file_name, ap_debug_error);
+        return PrivateSpectrumUnmarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lmd(cc.PrivateSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumUnmarshal(cc.PrivateSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzr(spectrum, ac_file_name, ap_debug_error);
+        return PrivateSpectrumUnmarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lmd(cc.PrivateSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateSpectrumUnmarshal(cc.PrivateSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzr(spectrum, ar_any_info, ap_debug_error);
+        return PrivateSpectrumUnmarshalCore(spectrum, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The words at offsets 32 and 36 go to lmk here and to lml in lmg.
+    /// The words at offsets 32 and 36 go to PrivateSpectrumUnmarshalAttributeCore here and to
+    /// PrivateSpectrumUnmarshalAttributesCheckCore in PrivateSpectrumUnmarshalAttributesCheck.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lmf(cc.cd.__l2.PrivateSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool PrivateSpectrumUnmarshalAttribute(cc.cd.__l2.PrivateSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return lmk((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+        return PrivateSpectrumUnmarshalAttributeCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
     }
 
-    internal static lmx.elmx_error lmg(cc.cd.__l2.PrivateSpectrum_unmarshal_helper* helper)
+    internal static lmx.elmx_error PrivateSpectrumUnmarshalAttributesCheck(cc.cd.__l2.PrivateSpectrum_unmarshal_helper* helper)
     {
-        return lml((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+        return PrivateSpectrumUnmarshalAttributesCheckCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
     }
 
     internal static void lmp(cc.PrivateColorValues* values)
@@ -787,13 +794,13 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = lmn(memory, source);
+                copy = PrivateColorValuesCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Same guard for the 160-byte block, freed if lmn throws.
+            // Same guard for the 160-byte block, freed if PrivateColorValuesCopyConstruct throws.
             constructed = true;
         }
         finally
@@ -826,58 +833,60 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding, to tzs.
+    /// Same four-way forwarding, to PrivateColorValuesMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesMarshal(cc.PrivateColorValues* values, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzs(values, ac_file_name, ap_debug_error);
+        return PrivateColorValuesMarshalCore(values, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesMarshal(cc.PrivateColorValues* values, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzs(values, ac_file_name, ap_debug_error);
+        return PrivateColorValuesMarshalCore(values, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesMarshal(cc.PrivateColorValues* values, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzs(values, ap_string, ap_debug_error);
+        return PrivateColorValuesMarshalCore(values, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lmw(cc.PrivateColorValues* values, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesMarshal(cc.PrivateColorValues* values, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzs(values, ar_sos, ap_debug_error);
+        return PrivateColorValuesMarshalCore(values, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// Same three-way forwarding, to tzt.
+    /// Same three-way forwarding, to PrivateColorValuesUnmarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lna(cc.PrivateColorValues* values, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesUnmarshal(cc.PrivateColorValues* values, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzt(values, ac_file_name, ap_debug_error);
+        return PrivateColorValuesUnmarshalCore(values, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lna(cc.PrivateColorValues* values, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesUnmarshal(cc.PrivateColorValues* values, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzt(values, ac_file_name, ap_debug_error);
+        return PrivateColorValuesUnmarshalCore(values, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lna(cc.PrivateColorValues* values, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error PrivateColorValuesUnmarshal(cc.PrivateColorValues* values, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzt(values, ar_any_info, ap_debug_error);
+        return PrivateColorValuesUnmarshalCore(values, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The words at offsets 32 and 36 go to lnh here and to lni in lnd.
+    /// The words at offsets 32 and 36 go to PrivateColorValuesUnmarshalAttributeCore here and to
+    /// PrivateColorValuesUnmarshalAttributesCheckCore in
+    /// PrivateColorValuesUnmarshalAttributesCheck.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lnc(cc.cb.__l2.PrivateColorValues_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool PrivateColorValuesUnmarshalAttribute(cc.cb.__l2.PrivateColorValues_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return lnh((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+        return PrivateColorValuesUnmarshalAttributeCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
     }
 
-    internal static lmx.elmx_error lnd(cc.cb.__l2.PrivateColorValues_unmarshal_helper* helper)
+    internal static lmx.elmx_error PrivateColorValuesUnmarshalAttributesCheck(cc.cb.__l2.PrivateColorValues_unmarshal_helper* helper)
     {
-        return lni((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+        return PrivateColorValuesUnmarshalAttributesCheckCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
     }
 
     internal static void lno(cc.ReflectanceSpectrum* spectrum)
@@ -895,13 +904,13 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = lnm(memory, source);
+                copy = ReflectanceSpectrumCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Same guard for the 136-byte block, freed if lnm throws.
+            // Same guard for the 136-byte block, freed if ReflectanceSpectrumCopyConstruct throws.
             constructed = true;
         }
         finally
@@ -926,58 +935,60 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding, to tzu.
+    /// Same four-way forwarding, to ReflectanceSpectrumMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumMarshal(cc.ReflectanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzu(spectrum, ac_file_name, ap_debug_error);
+        return ReflectanceSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumMarshal(cc.ReflectanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzu(spectrum, ac_file_name, ap_debug_error);
+        return ReflectanceSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumMarshal(cc.ReflectanceSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzu(spectrum, ap_string, ap_debug_error);
+        return ReflectanceSpectrumMarshalCore(spectrum, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lnw(cc.ReflectanceSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumMarshal(cc.ReflectanceSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzu(spectrum, ar_sos, ap_debug_error);
+        return ReflectanceSpectrumMarshalCore(spectrum, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// Same three-way forwarding, to tzv.
+    /// Same three-way forwarding, to ReflectanceSpectrumUnmarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lnz(cc.ReflectanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumUnmarshal(cc.ReflectanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzv(spectrum, ac_file_name, ap_debug_error);
+        return ReflectanceSpectrumUnmarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lnz(cc.ReflectanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumUnmarshal(cc.ReflectanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzv(spectrum, ac_file_name, ap_debug_error);
+        return ReflectanceSpectrumUnmarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lnz(cc.ReflectanceSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error ReflectanceSpectrumUnmarshal(cc.ReflectanceSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzv(spectrum, ar_any_info, ap_debug_error);
+        return ReflectanceSpectrumUnmarshalCore(spectrum, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The words at offsets 32 and 36 go to log here and to loh in loc.
+    /// The words at offsets 32 and 36 go to ReflectanceSpectrumUnmarshalAttributeCore here and to
+    /// ReflectanceSpectrumUnmarshalAttributesCheckCore in
+    /// ReflectanceSpectrumUnmarshalAttributesCheck.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lob(cc.ck.__l2.ReflectanceSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool ReflectanceSpectrumUnmarshalAttribute(cc.ck.__l2.ReflectanceSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return log((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+        return ReflectanceSpectrumUnmarshalAttributeCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
     }
 
-    internal static lmx.elmx_error loc(cc.ck.__l2.ReflectanceSpectrum_unmarshal_helper* helper)
+    internal static lmx.elmx_error ReflectanceSpectrumUnmarshalAttributesCheck(cc.ck.__l2.ReflectanceSpectrum_unmarshal_helper* helper)
     {
-        return loh((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+        return ReflectanceSpectrumUnmarshalAttributesCheckCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
     }
 
     internal static void lol(cc.TransmittanceSpectrum* spectrum)
@@ -995,13 +1006,14 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = loj(memory, source);
+                copy = TransmittanceSpectrumCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Same guard for the 136-byte block, freed if loj throws.
+            // Same guard for the 136-byte block, freed if TransmittanceSpectrumCopyConstruct
+            // throws.
             constructed = true;
         }
         finally
@@ -1025,58 +1037,60 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same four-way forwarding, to tzw.
+    /// Same four-way forwarding, to TransmittanceSpectrumMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TransmittanceSpectrumMarshal(cc.TransmittanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzw(spectrum, ac_file_name, ap_debug_error);
+        return TransmittanceSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TransmittanceSpectrumMarshal(cc.TransmittanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzw(spectrum, ac_file_name, ap_debug_error);
+        return TransmittanceSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TransmittanceSpectrumMarshal(cc.TransmittanceSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzw(spectrum, ap_string, ap_debug_error);
+        return TransmittanceSpectrumMarshalCore(spectrum, ap_string, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lot(cc.TransmittanceSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error TransmittanceSpectrumMarshal(cc.TransmittanceSpectrum* spectrum, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tzw(spectrum, ar_sos, ap_debug_error);
+        return TransmittanceSpectrumMarshalCore(spectrum, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// Same three-way forwarding, to tzx.
+    /// Same three-way forwarding, to TransmittanceSpectrumUnmarshalCore.
     /// </summary>
     internal static lmx.elmx_error low(cc.TransmittanceSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzx(spectrum, ac_file_name, ap_debug_error);
+        return TransmittanceSpectrumUnmarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
     internal static lmx.elmx_error low(cc.TransmittanceSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzx(spectrum, ac_file_name, ap_debug_error);
+        return TransmittanceSpectrumUnmarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
     internal static lmx.elmx_error low(cc.TransmittanceSpectrum* spectrum, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return tzx(spectrum, ar_any_info, ap_debug_error);
+        return TransmittanceSpectrumUnmarshalCore(spectrum, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
-    /// The words at offsets 32 and 36 go to lpd here and to lpe in loz.
+    /// The words at offsets 32 and 36 go to TransmittanceSpectrumUnmarshalAttributeCore here and to
+    /// TransmittanceSpectrumUnmarshalAttributesCheckCore in
+    /// TransmittanceSpectrumUnmarshalAttributesCheck.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool loy(cc.cy.__l2.TransmittanceSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool TransmittanceSpectrumUnmarshalAttribute(cc.cy.__l2.TransmittanceSpectrum_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
-        return lpd((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
+        return TransmittanceSpectrumUnmarshalAttributeCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))), ap_error);
     }
 
-    internal static lmx.elmx_error loz(cc.cy.__l2.TransmittanceSpectrum_unmarshal_helper* helper)
+    internal static lmx.elmx_error TransmittanceSpectrumUnmarshalAttributesCheck(cc.cy.__l2.TransmittanceSpectrum_unmarshal_helper* helper)
     {
-        return lpe((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
+        return TransmittanceSpectrumUnmarshalAttributesCheckCore((*((int*)((byte*)helper + 32))), (*((int*)((byte*)helper + 36))));
     }
 
     internal static void lpi(cc.EmissiveSpectrum* spectrum)
@@ -1094,13 +1108,13 @@ internal unsafe partial class Module1
         {
             if ((memory != null))
             {
-                copy = lpg(memory, source);
+                copy = EmissiveSpectrumCopyConstruct(memory, source);
             }
             else
             {
                 copy = null;
             }
-            // Same guard for the 136-byte block, freed if lpg throws.
+            // Same guard for the 136-byte block, freed if EmissiveSpectrumCopyConstruct throws.
             constructed = true;
         }
         finally
@@ -1124,21 +1138,21 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same forwarding pattern, to tzy.
+    /// Same forwarding pattern, to EmissiveSpectrumMarshalCore.
     /// </summary>
-    internal static lmx.elmx_error lpq(cc.EmissiveSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error EmissiveSpectrumMarshal(cc.EmissiveSpectrum* spectrum, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzy(spectrum, ac_file_name, ap_debug_error);
+        return EmissiveSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lpq(cc.EmissiveSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error EmissiveSpectrumMarshal(cc.EmissiveSpectrum* spectrum, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tzy(spectrum, ac_file_name, ap_debug_error);
+        return EmissiveSpectrumMarshalCore(spectrum, ac_file_name, ap_debug_error);
     }
 
-    internal static lmx.elmx_error lpq(cc.EmissiveSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static lmx.elmx_error EmissiveSpectrumMarshal(cc.EmissiveSpectrum* spectrum, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tzy(spectrum, ap_string, ap_debug_error);
+        return EmissiveSpectrumMarshalCore(spectrum, ap_string, ap_debug_error);
     }
 
 }

@@ -35,7 +35,8 @@ internal partial class Module1
 
     internal static unsafe cc.SpectralPoint* krt(cc.SpectralPoint* A_0)
     {
-        // The 56-byte block is freed only when krm throws. A null allocation returns null.
+        // The 56-byte block is freed only when SpectralPointCopyConstruct throws. A null allocation
+        // returns null.
         var t = (cc.SpectralPoint*)@new(56u);
         var flag = false;
         cc.SpectralPoint* result;
@@ -43,7 +44,7 @@ internal partial class Module1
         {
             if (t != null)
             {
-                result = krm(t, A_0);
+                result = SpectralPointCopyConstruct(t, A_0);
                 flag = true;
             }
             else
@@ -71,50 +72,52 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The krv overloads forward to tya, and the kry overloads below forward to tyb.
+    /// The SpectralPointMarshal overloads forward to SpectralPointMarshalCore, and the
+    /// SpectralPointUnmarshal overloads below forward to SpectralPointUnmarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error krv(cc.SpectralPoint* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpectralPointMarshal(cc.SpectralPoint* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tya(a, ac_file_name, ap_debug_error);
+        return SpectralPointMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error krv(cc.SpectralPoint* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpectralPointMarshal(cc.SpectralPoint* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tya(a, ac_file_name, ap_debug_error);
+        return SpectralPointMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error krv(cc.SpectralPoint* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpectralPointMarshal(cc.SpectralPoint* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tya(a, ap_string, ap_debug_error);
+        return SpectralPointMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error krv(cc.SpectralPoint* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error SpectralPointMarshal(cc.SpectralPoint* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tya(a, ar_sos, ap_debug_error);
+        return SpectralPointMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kry(cc.SpectralPoint* a, sbyte* ac_file_name,
+    internal static unsafe lmx.elmx_error SpectralPointUnmarshal(cc.SpectralPoint* a, sbyte* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyb(a, ac_file_name, ap_debug_error);
+        return SpectralPointUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kry(cc.SpectralPoint* a, char* ac_file_name,
+    internal static unsafe lmx.elmx_error SpectralPointUnmarshal(cc.SpectralPoint* a, char* ac_file_name,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyb(a, ac_file_name, ap_debug_error);
+        return SpectralPointUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kry(cc.SpectralPoint* a, lmx.c_any_info* ar_any_info,
+    internal static unsafe lmx.elmx_error SpectralPointUnmarshal(cc.SpectralPoint* a, lmx.c_any_info* ar_any_info,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyb(a, ar_any_info, ap_debug_error);
+        return SpectralPointUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error ksb(cc.cq.__l2.SpectralPoint_unmarshal_helper* a)
     {
-        // Passes the ints at offsets 32 and 36 to ksg and returns its error unchanged.
-        return ksg(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
+        // Passes the ints at offsets 32 and 36 to SpectralPointUnmarshalAttributesCheckCore and
+        // returns its error unchanged.
+        return SpectralPointUnmarshalAttributesCheckCore(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
     }
 
     internal static unsafe lmx.elmx_error ksi(lmx.c_xml_reader* ar_reader, std.ig* ar_v)

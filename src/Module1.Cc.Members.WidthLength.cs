@@ -14,7 +14,8 @@ internal partial class Module1
 
     internal static unsafe cc.Width* kut(cc.Width* A_0)
     {
-        // The 64-byte block is freed only when kum throws. A null allocation returns null.
+        // The 64-byte block is freed only when WidthCopyConstruct throws. A null allocation returns
+        // null.
         var t = (cc.Width*)@new(64u);
         var flag = false;
         cc.Width* result;
@@ -22,7 +23,7 @@ internal partial class Module1
         {
             if (t != null)
             {
-                result = kum(t, A_0);
+                result = WidthCopyConstruct(t, A_0);
                 flag = true;
             }
             else
@@ -50,48 +51,50 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The kuv overloads forward to tyh, and the kuy overloads forward to tyi.
+    /// The WidthMarshal overloads forward to WidthMarshalCore, and the WidthUnmarshal overloads
+    /// forward to WidthUnmarshalCore.
     /// </summary>
-    internal static unsafe lmx.elmx_error kuv(cc.Width* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error WidthMarshal(cc.Width* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyh(a, ac_file_name, ap_debug_error);
+        return WidthMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuv(cc.Width* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error WidthMarshal(cc.Width* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyh(a, ac_file_name, ap_debug_error);
+        return WidthMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuv(cc.Width* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error WidthMarshal(cc.Width* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return tyh(a, ap_string, ap_debug_error);
+        return WidthMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuv(cc.Width* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error WidthMarshal(cc.Width* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return tyh(a, ar_sos, ap_debug_error);
+        return WidthMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuy(cc.Width* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error WidthUnmarshal(cc.Width* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyi(a, ac_file_name, ap_debug_error);
+        return WidthUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuy(cc.Width* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error WidthUnmarshal(cc.Width* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return tyi(a, ac_file_name, ap_debug_error);
+        return WidthUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kuy(cc.Width* a, lmx.c_any_info* ar_any_info,
+    internal static unsafe lmx.elmx_error WidthUnmarshal(cc.Width* a, lmx.c_any_info* ar_any_info,
         lmx.s_debug_error* ap_debug_error)
     {
-        return tyi(a, ar_any_info, ap_debug_error);
+        return WidthUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error kvb(cc.dc.__l2.Width_unmarshal_helper* a)
     {
-        // Passes the ints at offsets 32 and 36 to kvg and returns its error unchanged.
-        return kvg(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
+        // Passes the ints at offsets 32 and 36 to WidthUnmarshalAttributesCheckCore and returns its
+        // error unchanged.
+        return WidthUnmarshalAttributesCheckCore(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
     }
 
     internal static unsafe void kvk(cc.Length* a)

@@ -63,24 +63,24 @@ partial class Module1
       Module1.jdf((lmx.ls*) ((IntPtr) a + 4), (lmx.ls*) ((IntPtr) ar_rhs + 4));
     }
 
-    internal static unsafe lmx.elmx_error wum(cp.Obj* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjMarshal(cp.Obj* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xfz(a, ac_file_name, ap_debug_error);
+      return Module1.CpObjMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wum(cp.Obj* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjMarshal(cp.Obj* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xfz(a, ac_file_name, ap_debug_error);
+      return Module1.CpObjMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wum(cp.Obj* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjMarshal(cp.Obj* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xfz(a, ap_string, ap_debug_error);
+      return Module1.CpObjMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wum(cp.Obj* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjMarshal(cp.Obj* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xfz(a, ar_sos, ap_debug_error);
+      return Module1.CpObjMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error wuo(cp.Obj* a, lmx.c_xml_writer* ar_writer)
@@ -88,27 +88,27 @@ partial class Module1
       return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error wup(cp.Obj* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjUnmarshal(cp.Obj* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xga(a, ac_file_name, ap_debug_error);
+      return Module1.CpObjUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wup(cp.Obj* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjUnmarshal(cp.Obj* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xga(a, ac_file_name, ap_debug_error);
+      return Module1.CpObjUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wup(cp.Obj* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpObjUnmarshal(cp.Obj* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xga(a, ar_any_info, ap_debug_error);
+      return Module1.CpObjUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
     /// Forwards the two words at offsets 32 and 36 of the helper.
     /// </summary>
-    internal static unsafe lmx.elmx_error wus(cp.de.__l2.Obj_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error CpObjUnmarshalAttributesCheck(cp.de.__l2.Obj_unmarshal_helper* a)
     {
-      return Module1.wux(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+      return Module1.CpObjUnmarshalAttributesCheckCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -164,16 +164,17 @@ partial class Module1
     internal static unsafe cp.Row* wvs(cp.Row* a)
     {
       cp.Row* voidPtr;
-      // Allocate the 64 bytes and copy-construct a Row from the source with wvh. The flag is set
-      // only after wvh returns, so if wvh throws, the finally block frees the raw block. The
-      // exception still propagates, and the block is not leaked.
+      // Allocate the 64 bytes and copy-construct a Row from the source with CpRowCopyConstruct. The
+      // flag is set only after CpRowCopyConstruct returns, so if CpRowCopyConstruct throws, the
+      // finally block frees the raw block. The exception still propagates, and the block is not
+      // leaked.
       cp.Row* a0 = (cp.Row*) Module1.@new((uint) 64);
       bool flag = false;
       try
       {
         if (a0 != null)
         {
-          voidPtr = Module1.wvh(a0, a);
+          voidPtr = Module1.CpRowCopyConstruct(a0, a);
           flag = true;
           return voidPtr;
         }
@@ -220,56 +221,56 @@ partial class Module1
       return false;
     }
 
-    internal static unsafe lmx.elmx_error wvv(cp.Row* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowMarshal(cp.Row* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgb(a, ac_file_name, ap_debug_error);
+      return Module1.CpRowMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wvv(cp.Row* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowMarshal(cp.Row* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgb(a, ac_file_name, ap_debug_error);
+      return Module1.CpRowMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wvv(cp.Row* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowMarshal(cp.Row* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgb(a, ap_string, ap_debug_error);
+      return Module1.CpRowMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wvv(cp.Row* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowMarshal(cp.Row* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgb(a, ar_sos, ap_debug_error);
+      return Module1.CpRowMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wvy(cp.Row* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowUnmarshal(cp.Row* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgc(a, ac_file_name, ap_debug_error);
+      return Module1.CpRowUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wvy(cp.Row* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowUnmarshal(cp.Row* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgc(a, ac_file_name, ap_debug_error);
+      return Module1.CpRowUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wvy(cp.Row* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpRowUnmarshal(cp.Row* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgc(a, ar_any_info, ap_debug_error);
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wwa(cp.dg.__l2.Row_unmarshal_helper* a, lmx.elmx_error* ap_error)
-    {
-      return Module1.wwf(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
-    }
-
-    internal static unsafe lmx.elmx_error wwb(cp.dg.__l2.Row_unmarshal_helper* a)
-    {
-      return Module1.wwg(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+      return Module1.CpRowUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wwc(cp.dg.__l2.Row_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal static unsafe bool CpRowUnmarshalAttribute(cp.dg.__l2.Row_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-      return Module1.wwh(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
+      return Module1.CpRowUnmarshalAttributeCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
+    }
+
+    internal static unsafe lmx.elmx_error CpRowUnmarshalAttributesCheck(cp.dg.__l2.Row_unmarshal_helper* a)
+    {
+      return Module1.CpRowUnmarshalAttributesCheckCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool CpRowUnmarshalBody(cp.dg.__l2.Row_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    {
+      return Module1.CpRowUnmarshalBodyCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
     }
 
     internal static unsafe void wwn(cp.Page* a)
@@ -298,14 +299,14 @@ partial class Module1
     {
       cp.Page* voidPtr;
       // Same pattern as the Row copy. It uses the 64-byte Page layout and copy-constructs with
-      // wwi.
+      // CpPageCopyConstruct.
       cp.Page* a0 = (cp.Page*) Module1.@new((uint) 64);
       bool flag = false;
       try
       {
         if (a0 != null)
         {
-          voidPtr = Module1.wwi(a0, a);
+          voidPtr = Module1.CpPageCopyConstruct(a0, a);
           flag = true;
           return voidPtr;
         }
@@ -342,56 +343,56 @@ partial class Module1
       return false;
     }
 
-    internal static unsafe lmx.elmx_error www(cp.Page* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageMarshal(cp.Page* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgd(a, ac_file_name, ap_debug_error);
+      return Module1.CpPageMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error www(cp.Page* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageMarshal(cp.Page* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgd(a, ac_file_name, ap_debug_error);
+      return Module1.CpPageMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error www(cp.Page* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageMarshal(cp.Page* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgd(a, ap_string, ap_debug_error);
+      return Module1.CpPageMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error www(cp.Page* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageMarshal(cp.Page* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgd(a, ar_sos, ap_debug_error);
+      return Module1.CpPageMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wwz(cp.Page* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageUnmarshal(cp.Page* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xge(a, ac_file_name, ap_debug_error);
+      return Module1.CpPageUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wwz(cp.Page* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageUnmarshal(cp.Page* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xge(a, ac_file_name, ap_debug_error);
+      return Module1.CpPageUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wwz(cp.Page* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpPageUnmarshal(cp.Page* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xge(a, ar_any_info, ap_debug_error);
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wxb(cp.df.__l2.Page_unmarshal_helper* a, lmx.elmx_error* ap_error)
-    {
-      return Module1.wxg(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
-    }
-
-    internal static unsafe lmx.elmx_error wxc(cp.df.__l2.Page_unmarshal_helper* a)
-    {
-      return Module1.wxh(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+      return Module1.CpPageUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wxd(cp.df.__l2.Page_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal static unsafe bool CpPageUnmarshalAttribute(cp.df.__l2.Page_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-      return Module1.wxi(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
+      return Module1.CpPageUnmarshalAttributeCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
+    }
+
+    internal static unsafe lmx.elmx_error CpPageUnmarshalAttributesCheck(cp.df.__l2.Page_unmarshal_helper* a)
+    {
+      return Module1.CpPageUnmarshalAttributesCheckCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool CpPageUnmarshalBody(cp.df.__l2.Page_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    {
+      return Module1.CpPageUnmarshalBodyCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
     }
 
     internal static unsafe void wxo(cp.ColorPage* a)
@@ -432,7 +433,7 @@ partial class Module1
       {
         if (a0 != null)
         {
-          voidPtr = Module1.wxj(a0, a);
+          voidPtr = Module1.CpColorPageCopyConstruct(a0, a);
           flag = true;
           return voidPtr;
         }
@@ -489,56 +490,56 @@ partial class Module1
       return false;
     }
 
-    internal static unsafe lmx.elmx_error wxz(cp.ColorPage* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageMarshal(cp.ColorPage* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgf(a, ac_file_name, ap_debug_error);
+      return Module1.CpColorPageMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wxz(cp.ColorPage* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageMarshal(cp.ColorPage* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgf(a, ac_file_name, ap_debug_error);
+      return Module1.CpColorPageMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wxz(cp.ColorPage* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageMarshal(cp.ColorPage* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgf(a, ap_string, ap_debug_error);
+      return Module1.CpColorPageMarshalCore(a, ap_string, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wxz(cp.ColorPage* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageMarshal(cp.ColorPage* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgf(a, ar_sos, ap_debug_error);
+      return Module1.CpColorPageMarshalCore(a, ar_sos, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wyc(cp.ColorPage* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageUnmarshal(cp.ColorPage* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgg(a, ac_file_name, ap_debug_error);
+      return Module1.CpColorPageUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wyc(cp.ColorPage* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageUnmarshal(cp.ColorPage* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgg(a, ac_file_name, ap_debug_error);
+      return Module1.CpColorPageUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error wyc(cp.ColorPage* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
+    internal static unsafe lmx.elmx_error CpColorPageUnmarshal(cp.ColorPage* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-      return Module1.xgg(a, ar_any_info, ap_debug_error);
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wye(cp.dd.__l2.ColorPage_unmarshal_helper* a, lmx.elmx_error* ap_error)
-    {
-      return Module1.wyj(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
-    }
-
-    internal static unsafe lmx.elmx_error wyf(cp.dd.__l2.ColorPage_unmarshal_helper* a)
-    {
-      return Module1.wyk(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+      return Module1.CpColorPageUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wyg(cp.dd.__l2.ColorPage_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal static unsafe bool CpColorPageUnmarshalAttribute(cp.dd.__l2.ColorPage_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-      return Module1.wyl(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
+      return Module1.CpColorPageUnmarshalAttributeCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
+    }
+
+    internal static unsafe lmx.elmx_error CpColorPageUnmarshalAttributesCheck(cp.dd.__l2.ColorPage_unmarshal_helper* a)
+    {
+      return Module1.CpColorPageUnmarshalAttributesCheckCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)));
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool CpColorPageUnmarshalBody(cp.dd.__l2.ColorPage_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    {
+      return Module1.CpColorPageUnmarshalBodyCore(*((int*) ((IntPtr) a + 32)), *((int*) ((IntPtr) a + 36)), ap_error);
     }
 
     /// <summary>
@@ -592,7 +593,7 @@ partial class Module1
       {
         if (a0 != null)
         {
-          voidPtr = Module1.wwi(a0);
+          voidPtr = Module1.CpPageConstruct(a0);
           flag = true;
         }
         else
@@ -646,14 +647,15 @@ partial class Module1
     internal static unsafe void wze(lmx.bcw* a)
     {
       cp.Row* voidPtr;
-      // Same as the Page append above, but builds a Row with wvh and appends it through xah.
+      // Same as the Page append above, but builds a Row with CpRowConstruct and appends it through
+      // xah.
       cp.Row* a0 = (cp.Row*) Module1.@new((uint) 64);
       bool flag = false;
       try
       {
         if (a0 != null)
         {
-          voidPtr = Module1.wvh(a0);
+          voidPtr = Module1.CpRowConstruct(a0);
           flag = true;
         }
         else

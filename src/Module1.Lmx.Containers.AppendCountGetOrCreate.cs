@@ -2,8 +2,8 @@ internal partial class Module1
 {
 	/// <summary>
 	/// Creates one ImageType and adds it to the list held at offset 4. The item is allocated first
-	/// and then built in place by lyc. Only after that succeeds is the pointer handed to qza, so
-	/// the list never receives a half-built item.
+	/// and then built in place by ImageTypeConstruct. Only after that succeeds is the pointer
+	/// handed to qza, so the list never receives a half-built item.
 	/// </summary>
 	internal unsafe static void AppendImageType(lmx.adc* container)
 	{
@@ -13,13 +13,14 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = lyc(item);
+				constructed = ImageTypeConstruct(item);
 			}
 		}
 		catch
 		{
-			// Runs only when lyc throws. At that point no one else holds the raw block, so it is
-			// released here with the same 88 bytes passed to @new. Change both sizes together.
+			// Runs only when ImageTypeConstruct throws. At that point no one else holds the raw
+			// block, so it is released here with the same 88 bytes passed to @new. Change both
+			// sizes together.
 			delete(item, 88u);
 			throw;
 		}
@@ -96,7 +97,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = kxa(item);
+				constructed = CustomAttributeValueConstruct(item);
 			}
 		}
 		catch
@@ -150,7 +151,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = lfd(item);
+				constructed = CustomAttributeStringConstruct(item);
 			}
 		}
 		catch
@@ -205,7 +206,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = leh(item);
+				constructed = OpacityConstruct(item);
 			}
 		}
 		catch
@@ -258,7 +259,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = ldm(item);
+				constructed = GlossConstruct(item);
 			}
 		}
 		catch
@@ -295,7 +296,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = kwe(item);
+					constructed = ThicknessConstruct(item);
 				}
 			}
 			catch
@@ -353,7 +354,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = kvi(item);
+					constructed = LengthConstruct(item);
 				}
 			}
 			catch
@@ -397,7 +398,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = kum(item);
+					constructed = WidthConstruct(item);
 				}
 			}
 			catch
@@ -441,7 +442,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = mkr(item);
+					constructed = HeightConstruct(item);
 				}
 			}
 			catch
@@ -485,7 +486,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = lcr(item);
+					constructed = QuantityConstruct(item);
 				}
 			}
 			catch
@@ -529,7 +530,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = lag(item);
+					constructed = SubstrateTypeConstruct(item);
 				}
 			}
 			catch
@@ -573,7 +574,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = lbt(item);
+					constructed = FinishTypeConstruct(item);
 				}
 			}
 			catch
@@ -617,7 +618,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = kyl(item);
+					constructed = TargetTypeConstruct(item);
 				}
 			}
 			catch
@@ -645,8 +646,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Observer uses 84 bytes and follows the same rules as GetOrCreateThickness. A throw from mbg
-	/// leaves the slot null.
+	/// Observer uses 84 bytes and follows the same rules as GetOrCreateThickness. A throw from
+	/// ObserverConstruct leaves the slot null.
 	/// </summary>
 	internal unsafe static cc.Observer* GetOrCreateObserver(lmx.aho* optional)
 	{
@@ -659,7 +660,7 @@ internal partial class Module1
 			{
 				if (item != null)
 				{
-					constructed = mbg(item);
+					constructed = ObserverConstruct(item);
 				}
 			}
 			catch
@@ -843,7 +844,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = ksm(item);
+				constructed = BRDFAngleConstruct(item);
 			}
 		}
 		catch
@@ -905,7 +906,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = mvl(item);
+				constructed = ColorantConstruct(item);
 			}
 		}
 		catch
@@ -1056,7 +1057,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// ColorRecipe is the largest item here, at 276 bytes. The same order applies: allocate, build
-	/// with nno, free only on a throw, then append at offset 4.
+	/// with ColorRecipeConstruct, free only on a throw, then append at offset 4.
 	/// </summary>
 	internal unsafe static void AppendColorRecipe(lmx.acc* container)
 	{
@@ -1066,7 +1067,7 @@ internal partial class Module1
 		{
 			if (item != null)
 			{
-				constructed = nno(item);
+				constructed = ColorRecipeConstruct(item);
 			}
 		}
 		catch
@@ -1116,15 +1117,15 @@ internal partial class Module1
 
 	internal unsafe static void AppendColorPantoneHexachrome(lmx.acb* container)
 	{
-		// Uses 248 bytes, both in @new and in the delete below. After nss succeeds, ownership
-		// passes to the list through qoc.
+		// Uses 248 bytes, both in @new and in the delete below. After
+		// ColorPantoneHexachromeConstruct succeeds, ownership passes to the list through qoc.
 		cc.ColorPantoneHexachrome* item = (cc.ColorPantoneHexachrome*)@new(248u);
 		cc.ColorPantoneHexachrome* constructed = null;
 		try
 		{
 			if (item != null)
 			{
-				constructed = nss(item);
+				constructed = ColorPantoneHexachromeConstruct(item);
 			}
 		}
 		catch

@@ -22,15 +22,15 @@ internal unsafe partial class Module1
                 // next call tries again.
                 if (memory != null)
                 {
-                    created = lqd(memory);
+                    created = CustomSpectrumConstruct(memory);
                 }
                 else
                 {
                     created = null;
                 }
-                // This is reached only after construction returns. If lqd throws, the flag stays
-                // false and the finally block frees the raw block before the exception propagates,
-                // so the slot stays null.
+                // This is reached only after construction returns. If CustomSpectrumConstruct
+                // throws, the flag stays false and the finally block frees the raw block before the
+                // exception propagates, so the slot stays null.
                 __return_ok = true;
             }
             finally
@@ -54,8 +54,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same lazy creation as the CustomSpectrum accessor, with a 136-byte block built by lpg and
-    /// freed by the same size if lpg throws.
+    /// Same lazy creation as the CustomSpectrum accessor, with a 136-byte block built by
+    /// EmissiveSpectrumConstruct and freed by the same size if EmissiveSpectrumConstruct throws.
     /// </summary>
     internal static cc.EmissiveSpectrum* Mvalue(lmx.aiv* __this)
     {
@@ -69,7 +69,7 @@ internal unsafe partial class Module1
             {
                 if (memory != null)
                 {
-                    created = lpg(memory);
+                    created = EmissiveSpectrumConstruct(memory);
                 }
                 else
                 {
@@ -96,7 +96,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same lazy creation, with a 136-byte block built by loj.
+    /// Same lazy creation, with a 136-byte block built by TransmittanceSpectrumConstruct.
     /// </summary>
     internal static cc.TransmittanceSpectrum* Mvalue(lmx.aiw* __this)
     {
@@ -110,7 +110,7 @@ internal unsafe partial class Module1
             {
                 if (memory != null)
                 {
-                    created = loj(memory);
+                    created = TransmittanceSpectrumConstruct(memory);
                 }
                 else
                 {
@@ -137,7 +137,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same lazy creation, with a 136-byte block built by lnm.
+    /// Same lazy creation, with a 136-byte block built by ReflectanceSpectrumConstruct.
     /// </summary>
     internal static cc.ReflectanceSpectrum* Mvalue(lmx.aix* __this)
     {
@@ -151,7 +151,7 @@ internal unsafe partial class Module1
             {
                 if (memory != null)
                 {
-                    created = lnm(memory);
+                    created = ReflectanceSpectrumConstruct(memory);
                 }
                 else
                 {
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same lazy creation, with a 40-byte block built by mul.
+    /// Same lazy creation, with a 40-byte block built by DensityConstruct.
     /// </summary>
     internal static cc.Density* Mvalue(lmx.aiy* __this)
     {
@@ -192,7 +192,7 @@ internal unsafe partial class Module1
             {
                 if (memory != null)
                 {
-                    created = mul(memory);
+                    created = DensityConstruct(memory);
                 }
                 else
                 {
@@ -291,7 +291,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same lazy creation, with a 68-byte block built by msi.
+    /// Same lazy creation, with a 68-byte block built by DeviceIlluminationConstruct.
     /// </summary>
     internal static cc.DeviceIllumination* Mvalue(lmx.aja* __this)
     {
@@ -305,7 +305,7 @@ internal unsafe partial class Module1
             {
                 if (memory != null)
                 {
-                    created = msi(memory);
+                    created = DeviceIlluminationConstruct(memory);
                 }
                 else
                 {
@@ -344,7 +344,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same lazy creation, with a 96-byte block built by mpg.
+    /// Same lazy creation, with a 96-byte block built by DeviceFilterTypeConstruct.
     /// </summary>
     internal static cc.DeviceFilterType* Mvalue(lmx.ajb* __this)
     {
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
             {
                 if (memory != null)
                 {
-                    created = mpg(memory);
+                    created = DeviceFilterTypeConstruct(memory);
                 }
                 else
                 {
@@ -436,8 +436,8 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Allocates and constructs one 140-byte ProfileType, then hands it to rhc. If lwh throws, the
-    /// block is freed first and rhc is never reached.
+    /// Allocates and constructs one 140-byte ProfileType, then hands it to rhc. If
+    /// ProfileTypeConstruct throws, the block is freed first and rhc is never reached.
     /// </summary>
     internal static void resize(lmx.abc* __this)
     {
@@ -448,7 +448,7 @@ internal unsafe partial class Module1
         {
             if (__value_init != null)
             {
-                created = lwh(__value_init);
+                created = ProfileTypeConstruct(__value_init);
             }
             else
             {
@@ -648,7 +648,7 @@ internal unsafe partial class Module1
     internal static void resize(lmx.aat* __this)
     {
         // Same construct-or-free sequence as the ProfileType resize, with a 56-byte SpectralPoint
-        // built by krm and handed to rii.
+        // built by SpectralPointConstruct and handed to rii.
         cc.SpectralPoint* __value_init = (cc.SpectralPoint*)@new(56u);
         bool __return_ok = false;
         cc.SpectralPoint* created;
@@ -656,7 +656,7 @@ internal unsafe partial class Module1
         {
             if (__value_init != null)
             {
-                created = krm(__value_init);
+                created = SpectralPointConstruct(__value_init);
             }
             else
             {

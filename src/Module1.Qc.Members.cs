@@ -34,7 +34,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalCustomTolerancesBody(qc.dj.__l2.c_CustomTolerances_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return isn(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcCustomTolerancesUnmarshalBodyCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ internal partial class Module1
         bool constructed = false;
         try
         {
-            qc.c_CIELabTolerances* clone = iso(memory, a);
+            qc.c_CIELabTolerances* clone = QcCIELabTolerancesCopyConstruct(memory, a);
             constructed = true;
             return clone;
         }
@@ -75,52 +75,52 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The four overloads differ only in the destination, and each returns the error code from jvr
-    /// unchanged.
+    /// The four overloads differ only in the destination, and each returns the error code from
+    /// QcCIELabTolerancesMarshalCore unchanged.
     /// </summary>
     internal static unsafe lmx.elmx_error MarshalCIELabTolerances(qc.c_CIELabTolerances* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvr(a, ac_file_name, ap_debug_error);
+        return QcCIELabTolerancesMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCIELabTolerances(qc.c_CIELabTolerances* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvr(a, ac_file_name, ap_debug_error);
+        return QcCIELabTolerancesMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCIELabTolerances(qc.c_CIELabTolerances* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvr(a, ap_string, ap_debug_error);
+        return QcCIELabTolerancesMarshalCore(a, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalCIELabTolerances(qc.c_CIELabTolerances* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvr(a, ar_sos, ap_debug_error);
+        return QcCIELabTolerancesMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     /// <summary>
-    /// The three overloads differ only in the source, and each returns the error code from jvs
-    /// unchanged.
+    /// The three overloads differ only in the source, and each returns the error code from
+    /// QcCIELabTolerancesUnmarshalCore unchanged.
     /// </summary>
     internal static unsafe lmx.elmx_error UnmarshalCIELabTolerances(qc.c_CIELabTolerances* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvs(a, ac_file_name, ap_debug_error);
+        return QcCIELabTolerancesUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCIELabTolerances(qc.c_CIELabTolerances* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvs(a, ac_file_name, ap_debug_error);
+        return QcCIELabTolerancesUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalCIELabTolerances(qc.c_CIELabTolerances* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvs(a, ar_any_info, ap_debug_error);
+        return QcCIELabTolerancesUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalCIELabTolerancesBody(qc.dh.__l2.c_CIELabTolerances_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return ith(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcCIELabTolerancesUnmarshalBodyCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     /// <summary>
@@ -169,7 +169,7 @@ internal partial class Module1
         bool constructed = false;
         try
         {
-            qc.c_ToleranceSet* clone = iti(memory, a);
+            qc.c_ToleranceSet* clone = QcToleranceSetCopyConstruct(memory, a);
             constructed = true;
             return clone;
         }
@@ -184,54 +184,54 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error MarshalToleranceSet(qc.c_ToleranceSet* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvt(a, ac_file_name, ap_debug_error);
+        return QcToleranceSetMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalToleranceSet(qc.c_ToleranceSet* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvt(a, ac_file_name, ap_debug_error);
+        return QcToleranceSetMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalToleranceSet(qc.c_ToleranceSet* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvt(a, ap_string, ap_debug_error);
+        return QcToleranceSetMarshalCore(a, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalToleranceSet(qc.c_ToleranceSet* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvt(a, ar_sos, ap_debug_error);
+        return QcToleranceSetMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalToleranceSet(qc.c_ToleranceSet* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvu(a, ac_file_name, ap_debug_error);
+        return QcToleranceSetUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalToleranceSet(qc.c_ToleranceSet* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvu(a, ac_file_name, ap_debug_error);
+        return QcToleranceSetUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalToleranceSet(qc.c_ToleranceSet* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvu(a, ar_any_info, ap_debug_error);
+        return QcToleranceSetUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalToleranceSetAttribute(qc.dr.__l2.c_ToleranceSet_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return iuh(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcToleranceSetUnmarshalAttributeCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalToleranceSetAttributeValue(qc.dr.__l2.c_ToleranceSet_unmarshal_helper* a)
     {
-        return iui(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36));
+        return QcToleranceSetUnmarshalAttributesCheckCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalToleranceSetBody(qc.dr.__l2.c_ToleranceSet_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return iuj(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcToleranceSetUnmarshalBodyCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     /// <summary>
@@ -278,7 +278,7 @@ internal partial class Module1
         bool constructed = false;
         try
         {
-            qc.c_QCSet* clone = iuk(memory, a);
+            qc.c_QCSet* clone = QcQCSetCopyConstruct(memory, a);
             constructed = true;
             return clone;
         }
@@ -310,54 +310,54 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error MarshalQCSet(qc.c_QCSet* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvv(a, ac_file_name, ap_debug_error);
+        return QcQCSetMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQCSet(qc.c_QCSet* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvv(a, ac_file_name, ap_debug_error);
+        return QcQCSetMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQCSet(qc.c_QCSet* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvv(a, ap_string, ap_debug_error);
+        return QcQCSetMarshalCore(a, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQCSet(qc.c_QCSet* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvv(a, ar_sos, ap_debug_error);
+        return QcQCSetMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQCSet(qc.c_QCSet* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvw(a, ac_file_name, ap_debug_error);
+        return QcQCSetUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQCSet(qc.c_QCSet* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvw(a, ac_file_name, ap_debug_error);
+        return QcQCSetUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQCSet(qc.c_QCSet* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvw(a, ar_any_info, ap_debug_error);
+        return QcQCSetUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalQCSetAttribute(qc.dl.__l2.c_QCSet_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return ivj(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcQCSetUnmarshalAttributeCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQCSetAttributeValue(qc.dl.__l2.c_QCSet_unmarshal_helper* a)
     {
-        return ivk(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36));
+        return QcQCSetUnmarshalAttributesCheckCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalQCSetBody(qc.dl.__l2.c_QCSet_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return ivl(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcQCSetUnmarshalBodyCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     /// <summary>
@@ -391,7 +391,7 @@ internal partial class Module1
         bool constructed = false;
         try
         {
-            qc.c_QualityControl* clone = ivm(memory, a);
+            qc.c_QualityControl* clone = QcQualityControlCopyConstruct(memory, a);
             constructed = true;
             return clone;
         }
@@ -406,48 +406,48 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error MarshalQualityControl(qc.c_QualityControl* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvx(a, ac_file_name, ap_debug_error);
+        return QcQualityControlMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQualityControl(qc.c_QualityControl* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvx(a, ac_file_name, ap_debug_error);
+        return QcQualityControlMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQualityControl(qc.c_QualityControl* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvx(a, ap_string, ap_debug_error);
+        return QcQualityControlMarshalCore(a, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQualityControl(qc.c_QualityControl* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvx(a, ar_sos, ap_debug_error);
+        return QcQualityControlMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQualityControl(qc.c_QualityControl* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvy(a, ac_file_name, ap_debug_error);
+        return QcQualityControlUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQualityControl(qc.c_QualityControl* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvy(a, ac_file_name, ap_debug_error);
+        return QcQualityControlUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQualityControl(qc.c_QualityControl* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvy(a, ar_any_info, ap_debug_error);
+        return QcQualityControlUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQualityControlAttributeValue(qc.dm.__l2.c_QualityControl_unmarshal_helper* a)
     {
-        return iwj(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36));
+        return QcQualityControlUnmarshalAttributesCheckCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool UnmarshalQualityControlBody(qc.dm.__l2.c_QualityControl_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        return iwk(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
+        return QcQualityControlUnmarshalBodyCore(*(int*)((byte*)a + 32), *(int*)((byte*)a + 36), ap_error);
     }
 
     /// <summary>
@@ -475,7 +475,7 @@ internal partial class Module1
         bool constructed = false;
         try
         {
-            qc.c_qc* clone = iwl(memory, a);
+            qc.c_qc* clone = QcQcCopyConstruct(memory, a);
             constructed = true;
             return clone;
         }
@@ -710,22 +710,22 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error MarshalQc(qc.c_qc* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jwb(a, ac_file_name, ap_debug_error);
+        return QcQcMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQc(qc.c_qc* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jwb(a, ac_file_name, ap_debug_error);
+        return QcQcMarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQc(qc.c_qc* a, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jwb(a, ap_string, ap_debug_error);
+        return QcQcMarshalCore(a, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error MarshalQc(qc.c_qc* a, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jwb(a, ar_sos, ap_debug_error);
+        return QcQcMarshalCore(a, ar_sos, ap_debug_error);
     }
 
     /// <summary>
@@ -738,17 +738,17 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error UnmarshalQc(qc.c_qc* a, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jwc(a, ac_file_name, ap_debug_error);
+        return QcQcUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQc(qc.c_qc* a, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jwc(a, ac_file_name, ap_debug_error);
+        return QcQcUnmarshalCore(a, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error UnmarshalQc(qc.c_qc* a, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jwc(a, ar_any_info, ap_debug_error);
+        return QcQcUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
     /// <summary>
@@ -866,7 +866,7 @@ internal partial class Module1
                 bool constructed = false;
                 try
                 {
-                    created = iti(memory);
+                    created = QcToleranceSetConstruct(memory);
                     constructed = true;
                 }
                 finally
@@ -896,7 +896,7 @@ internal partial class Module1
                 bool constructed = false;
                 try
                 {
-                    created = imw(memory);
+                    created = QcObjConstruct(memory);
                     constructed = true;
                 }
                 finally
@@ -926,7 +926,7 @@ internal partial class Module1
                 bool constructed = false;
                 try
                 {
-                    created = iuk(memory);
+                    created = QcQCSetConstruct(memory);
                     constructed = true;
                 }
                 finally
@@ -982,7 +982,7 @@ internal partial class Module1
 
     internal static unsafe void AppendNewQCSet(lmx.jl* a)
     {
-        // If iuk throws, the block is freed and jgu is never reached.
+        // If QcQCSetConstruct throws, the block is freed and jgu is never reached.
         qc.c_QCSet* memory = (qc.c_QCSet*)@new(100u);
         qc.c_QCSet* created = null;
         if (memory != null)
@@ -990,7 +990,7 @@ internal partial class Module1
             bool constructed = false;
             try
             {
-                created = iuk(memory);
+                created = QcQCSetConstruct(memory);
                 constructed = true;
             }
             finally

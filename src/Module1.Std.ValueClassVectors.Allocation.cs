@@ -27,12 +27,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one recipe at _Ptr from source through nno. The allocator argument is not
-    /// read.
+    /// Copy-constructs one recipe at _Ptr from source through ColorRecipeCopyConstruct. The
+    /// allocator argument is not read.
     /// </summary>
     internal static unsafe void xyb(std.bev* allocator, cc.ColorRecipe* _Ptr, cc.ColorRecipe* source)
     {
-        nno(_Ptr, source);
+        ColorRecipeCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bev* xyd(std.bev* _Arg)
@@ -65,12 +65,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one record at _Ptr from source through nss. The allocator argument is not
-    /// read.
+    /// Copy-constructs one record at _Ptr from source through ColorPantoneHexachromeCopyConstruct.
+    /// The allocator argument is not read.
     /// </summary>
     internal static unsafe void xyi(std.bex* allocator, cc.ColorPantoneHexachrome* _Ptr, cc.ColorPantoneHexachrome* source)
     {
-        nss(_Ptr, source);
+        ColorPantoneHexachromeCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bex* xyk(std.bex* _Arg)
@@ -103,12 +103,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one record at _Ptr from source through oqx. The allocator argument is not
-    /// read.
+    /// Copy-constructs one record at _Ptr from source through ColorCMYKPlusNCopyConstruct. The
+    /// allocator argument is not read.
     /// </summary>
     internal static unsafe void xyp(std.bez* allocator, cc.ColorCMYKPlusN* _Ptr, cc.ColorCMYKPlusN* source)
     {
-        oqx(_Ptr, source);
+        ColorCMYKPlusNCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bez* xyr(std.bez* _Arg)
@@ -141,12 +141,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one device value at _Ptr from source through ncn. The allocator argument is
-    /// not read.
+    /// Copy-constructs one device value at _Ptr from source through
+    /// InnerDeviceColorValuesCopyConstruct. The allocator argument is not read.
     /// </summary>
     internal static unsafe void xyw(std.bfl* allocator, cc.inner_DeviceColorValues* _Ptr, cc.inner_DeviceColorValues* source)
     {
-        ncn(_Ptr, source);
+        InnerDeviceColorValuesCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bfl* xyy(std.bfl* _Arg)
@@ -179,11 +179,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one CMYK record through nqo. The allocator argument is not read.
+    /// Copy-constructs one CMYK record through ColorCMYKCopyConstruct. The allocator argument is
+    /// not read.
     /// </summary>
     internal static unsafe void xzd(std.bfb* allocator, cc.ColorCMYK* _Ptr, cc.ColorCMYK* source)
     {
-        nqo(_Ptr, source);
+        ColorCMYKCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bfb* xzf(std.bfb* _Arg)
@@ -216,11 +217,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one HSL record through oap. The allocator argument is not read.
+    /// Copy-constructs one HSL record through ColorHSLCopyConstruct. The allocator argument is not
+    /// read.
     /// </summary>
     internal static unsafe void xzk(std.bfd* allocator, cc.ColorHSL* _Ptr, cc.ColorHSL* source)
     {
-        oap(_Ptr, source);
+        ColorHSLCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bfd* xzm(std.bfd* _Arg)
@@ -253,11 +255,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one RGB record through nlo. The allocator argument is not read.
+    /// Copy-constructs one RGB record through ColorRGBCopyConstruct. The allocator argument is not
+    /// read.
     /// </summary>
     internal static unsafe void xzr(std.bff* allocator, cc.ColorRGB* _Ptr, cc.ColorRGB* source)
     {
-        nlo(_Ptr, source);
+        ColorRGBCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bff* xzt(std.bff* _Arg)
@@ -290,11 +293,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one notation record through nos. The allocator argument is not read.
+    /// Copy-constructs one notation record through ColorNotationCopyConstruct. The allocator
+    /// argument is not read.
     /// </summary>
     internal static unsafe void xzy(std.bfh* allocator, cc.ColorNotation* _Ptr, cc.ColorNotation* source)
     {
-        nos(_Ptr, source);
+        ColorNotationCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bfh* yaa(std.bfh* _Arg)
@@ -327,11 +331,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copy-constructs one HTML record through npp. The allocator argument is not read.
+    /// Copy-constructs one HTML record through ColorHTMLCopyConstruct. The allocator argument is
+    /// not read.
     /// </summary>
     internal static unsafe void yaf(std.bfj* allocator, cc.ColorHTML* _Ptr, cc.ColorHTML* source)
     {
-        npp(_Ptr, source);
+        ColorHTMLCopyConstruct(_Ptr, source);
     }
 
     internal static unsafe std.bfj* yah(std.bfj* _Arg)

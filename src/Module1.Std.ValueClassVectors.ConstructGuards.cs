@@ -601,26 +601,26 @@ internal partial class Module1
 
     /// <summary>
     /// Builds one element in place at the guard's next-free slot, then moves that slot on by the
-    /// 160-byte element size. The slot moves only after lmn returns, so if construction throws, the
-    /// half-built slot is not counted among the built elements.
+    /// 160-byte element size. The slot moves only after PrivateColorValuesCopyConstruct returns, so
+    /// if construction throws, the half-built slot is not counted among the built elements.
     /// </summary>
     internal static unsafe void ymv(std.bgz* a, cc.PrivateColorValues* b) {
-        lmn((cc.PrivateColorValues*)*((int*)a + 1), b);
+        PrivateColorValuesCopyConstruct((cc.PrivateColorValues*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 160;
     }
 
     internal static unsafe void ymw(std.bgy* a, cc.ColorRecipe* b) {
-        nno((cc.ColorRecipe*)*((int*)a + 1), b);
+        ColorRecipeCopyConstruct((cc.ColorRecipe*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 276;
     }
 
     internal static unsafe void ymx(std.bgx* a, cc.ColorPantoneHexachrome* b) {
-        nss((cc.ColorPantoneHexachrome*)*((int*)a + 1), b);
+        ColorPantoneHexachromeCopyConstruct((cc.ColorPantoneHexachrome*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 248;
     }
 
     internal static unsafe void ymy(std.bgw* a, cc.ColorCMYKPlusN* b) {
-        oqx((cc.ColorCMYKPlusN*)*((int*)a + 1), b);
+        ColorCMYKPlusNCopyConstruct((cc.ColorCMYKPlusN*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 224;
     }
 
@@ -629,32 +629,32 @@ internal partial class Module1
     /// at element boundaries.
     /// </summary>
     internal static unsafe void ymz(std.bgv* a, cc.inner_DeviceColorValues* b) {
-        ncn((cc.inner_DeviceColorValues*)*((int*)a + 1), b);
+        InnerDeviceColorValuesCopyConstruct((cc.inner_DeviceColorValues*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 12;
     }
 
     internal static unsafe void yna(std.bgu* a, cc.ColorCMYK* b) {
-        nqo((cc.ColorCMYK*)*((int*)a + 1), b);
+        ColorCMYKCopyConstruct((cc.ColorCMYK*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 200;
     }
 
     internal static unsafe void ynb(std.bgt* a, cc.ColorHSL* b) {
-        oap((cc.ColorHSL*)*((int*)a + 1), b);
+        ColorHSLCopyConstruct((cc.ColorHSL*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 144;
     }
 
     internal static unsafe void ync(std.bgs* a, cc.ColorRGB* b) {
-        nlo((cc.ColorRGB*)*((int*)a + 1), b);
+        ColorRGBCopyConstruct((cc.ColorRGB*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 132;
     }
 
     internal static unsafe void ynd(std.bgr* a, cc.ColorNotation* b) {
-        nos((cc.ColorNotation*)*((int*)a + 1), b);
+        ColorNotationCopyConstruct((cc.ColorNotation*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
     internal static unsafe void yne(std.bgq* a, cc.ColorHTML* b) {
-        npp((cc.ColorHTML*)*((int*)a + 1), b);
+        ColorHTMLCopyConstruct((cc.ColorHTML*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
@@ -662,52 +662,52 @@ internal partial class Module1
     /// Same behaviour as ymv, with the same 160-byte stride.
     /// </summary>
     internal static unsafe void ynf(std.bgz* a, cc.PrivateColorValues* b) {
-        lmn((cc.PrivateColorValues*)*((int*)a + 1), b);
+        PrivateColorValuesCopyConstruct((cc.PrivateColorValues*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 160;
     }
 
     internal static unsafe void yng(std.bgy* a, cc.ColorRecipe* b) {
-        nno((cc.ColorRecipe*)*((int*)a + 1), b);
+        ColorRecipeCopyConstruct((cc.ColorRecipe*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 276;
     }
 
     internal static unsafe void ynh(std.bgx* a, cc.ColorPantoneHexachrome* b) {
-        nss((cc.ColorPantoneHexachrome*)*((int*)a + 1), b);
+        ColorPantoneHexachromeCopyConstruct((cc.ColorPantoneHexachrome*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 248;
     }
 
     internal static unsafe void yni(std.bgw* a, cc.ColorCMYKPlusN* b) {
-        oqx((cc.ColorCMYKPlusN*)*((int*)a + 1), b);
+        ColorCMYKPlusNCopyConstruct((cc.ColorCMYKPlusN*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 224;
     }
 
     internal static unsafe void ynj(std.bgv* a, cc.inner_DeviceColorValues* b) {
-        ncn((cc.inner_DeviceColorValues*)*((int*)a + 1), b);
+        InnerDeviceColorValuesCopyConstruct((cc.inner_DeviceColorValues*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 12;
     }
 
     internal static unsafe void ynk(std.bgu* a, cc.ColorCMYK* b) {
-        nqo((cc.ColorCMYK*)*((int*)a + 1), b);
+        ColorCMYKCopyConstruct((cc.ColorCMYK*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 200;
     }
 
     internal static unsafe void ynl(std.bgt* a, cc.ColorHSL* b) {
-        oap((cc.ColorHSL*)*((int*)a + 1), b);
+        ColorHSLCopyConstruct((cc.ColorHSL*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 144;
     }
 
     internal static unsafe void ynm(std.bgs* a, cc.ColorRGB* b) {
-        nlo((cc.ColorRGB*)*((int*)a + 1), b);
+        ColorRGBCopyConstruct((cc.ColorRGB*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 132;
     }
 
     internal static unsafe void ynn(std.bgr* a, cc.ColorNotation* b) {
-        nos((cc.ColorNotation*)*((int*)a + 1), b);
+        ColorNotationCopyConstruct((cc.ColorNotation*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
     internal static unsafe void yno(std.bgq* a, cc.ColorHTML* b) {
-        npp((cc.ColorHTML*)*((int*)a + 1), b);
+        ColorHTMLCopyConstruct((cc.ColorHTML*)*((int*)a + 1), b);
         *((int*)a + 1) = *((int*)a + 1) + 100;
     }
 
@@ -715,125 +715,125 @@ internal partial class Module1
         => _Arg;
 
     /// <summary>
-    /// Builds an element in place at _Ptr from a, using the same lmn call as ymv. The allocator
-    /// argument is not read and no guard slot moves.
+    /// Builds an element in place at _Ptr from a, using the same PrivateColorValuesCopyConstruct
+    /// call as ymv. The allocator argument is not read and no guard slot moves.
     /// </summary>
     internal static unsafe void ynq(std.bet* __unnamed000, cc.PrivateColorValues* _Ptr, cc.PrivateColorValues* a)
-        => lmn(_Ptr, a);
+        => PrivateColorValuesCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorRecipe* ynr(cc.ColorRecipe* _Arg)
         => _Arg;
 
     internal static unsafe void yns(std.bev* __unnamed000, cc.ColorRecipe* _Ptr, cc.ColorRecipe* a)
-        => nno(_Ptr, a);
+        => ColorRecipeCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorPantoneHexachrome* ynt(cc.ColorPantoneHexachrome* _Arg)
         => _Arg;
 
     internal static unsafe void ynu(std.bex* __unnamed000, cc.ColorPantoneHexachrome* _Ptr, cc.ColorPantoneHexachrome* a)
-        => nss(_Ptr, a);
+        => ColorPantoneHexachromeCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorCMYKPlusN* ynv(cc.ColorCMYKPlusN* _Arg)
         => _Arg;
 
     internal static unsafe void ynw(std.bez* __unnamed000, cc.ColorCMYKPlusN* _Ptr, cc.ColorCMYKPlusN* a)
-        => oqx(_Ptr, a);
+        => ColorCMYKPlusNCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.inner_DeviceColorValues* ynx(cc.inner_DeviceColorValues* _Arg)
         => _Arg;
 
     internal static unsafe void yny(std.bfl* __unnamed000, cc.inner_DeviceColorValues* _Ptr, cc.inner_DeviceColorValues* a)
-        => ncn(_Ptr, a);
+        => InnerDeviceColorValuesCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorCMYK* ynz(cc.ColorCMYK* _Arg)
         => _Arg;
 
     internal static unsafe void yoa(std.bfb* __unnamed000, cc.ColorCMYK* _Ptr, cc.ColorCMYK* a)
-        => nqo(_Ptr, a);
+        => ColorCMYKCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorHSL* yob(cc.ColorHSL* _Arg)
         => _Arg;
 
     internal static unsafe void yoc(std.bfd* __unnamed000, cc.ColorHSL* _Ptr, cc.ColorHSL* a)
-        => oap(_Ptr, a);
+        => ColorHSLCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorRGB* yod(cc.ColorRGB* _Arg)
         => _Arg;
 
     internal static unsafe void yoe(std.bff* __unnamed000, cc.ColorRGB* _Ptr, cc.ColorRGB* a)
-        => nlo(_Ptr, a);
+        => ColorRGBCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorNotation* yof(cc.ColorNotation* _Arg)
         => _Arg;
 
     internal static unsafe void yog(std.bfh* __unnamed000, cc.ColorNotation* _Ptr, cc.ColorNotation* a)
-        => nos(_Ptr, a);
+        => ColorNotationCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorHTML* yoh(cc.ColorHTML* _Arg)
         => _Arg;
 
     internal static unsafe void yoi(std.bfj* __unnamed000, cc.ColorHTML* _Ptr, cc.ColorHTML* a)
-        => npp(_Ptr, a);
+        => ColorHTMLCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.PrivateColorValues* yoj(cc.PrivateColorValues* _Arg)
         => _Arg;
 
     internal static unsafe void yok(std.bet* __unnamed000, cc.PrivateColorValues* _Ptr, cc.PrivateColorValues* a)
-        => lmn(_Ptr, a);
+        => PrivateColorValuesCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorRecipe* yol(cc.ColorRecipe* _Arg)
         => _Arg;
 
     internal static unsafe void yom(std.bev* __unnamed000, cc.ColorRecipe* _Ptr, cc.ColorRecipe* a)
-        => nno(_Ptr, a);
+        => ColorRecipeCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorPantoneHexachrome* yon(cc.ColorPantoneHexachrome* _Arg)
         => _Arg;
 
     internal static unsafe void yoo(std.bex* __unnamed000, cc.ColorPantoneHexachrome* _Ptr, cc.ColorPantoneHexachrome* a)
-        => nss(_Ptr, a);
+        => ColorPantoneHexachromeCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorCMYKPlusN* yop(cc.ColorCMYKPlusN* _Arg)
         => _Arg;
 
     internal static unsafe void yoq(std.bez* __unnamed000, cc.ColorCMYKPlusN* _Ptr, cc.ColorCMYKPlusN* a)
-        => oqx(_Ptr, a);
+        => ColorCMYKPlusNCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.inner_DeviceColorValues* yor(cc.inner_DeviceColorValues* _Arg)
         => _Arg;
 
     internal static unsafe void yos(std.bfl* __unnamed000, cc.inner_DeviceColorValues* _Ptr, cc.inner_DeviceColorValues* a)
-        => ncn(_Ptr, a);
+        => InnerDeviceColorValuesCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorCMYK* yot(cc.ColorCMYK* _Arg)
         => _Arg;
 
     internal static unsafe void you(std.bfb* __unnamed000, cc.ColorCMYK* _Ptr, cc.ColorCMYK* a)
-        => nqo(_Ptr, a);
+        => ColorCMYKCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorHSL* yov(cc.ColorHSL* _Arg)
         => _Arg;
 
     internal static unsafe void yow(std.bfd* __unnamed000, cc.ColorHSL* _Ptr, cc.ColorHSL* a)
-        => oap(_Ptr, a);
+        => ColorHSLCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorRGB* yox(cc.ColorRGB* _Arg)
         => _Arg;
 
     internal static unsafe void yoy(std.bff* __unnamed000, cc.ColorRGB* _Ptr, cc.ColorRGB* a)
-        => nlo(_Ptr, a);
+        => ColorRGBCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorNotation* yoz(cc.ColorNotation* _Arg)
         => _Arg;
 
     internal static unsafe void ypa(std.bfh* __unnamed000, cc.ColorNotation* _Ptr, cc.ColorNotation* a)
-        => nos(_Ptr, a);
+        => ColorNotationCopyConstruct(_Ptr, a);
 
     internal static unsafe cc.ColorHTML* ypb(cc.ColorHTML* _Arg)
         => _Arg;
 
     internal static unsafe void ypc(std.bfj* __unnamed000, cc.ColorHTML* _Ptr, cc.ColorHTML* a)
-        => npp(_Ptr, a);
+        => ColorHTMLCopyConstruct(_Ptr, a);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ypd(lmx.c_binary* ar_binary)

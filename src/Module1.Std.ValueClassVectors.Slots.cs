@@ -945,7 +945,7 @@ internal partial class Module1
 
     internal static unsafe void xxu(bet* __unnamed000, PrivateColorValues* _Ptr, PrivateColorValues* _Val)
     {
-        lmn(_Ptr, _Val);
+        PrivateColorValuesCopyConstruct(_Ptr, _Val);
     }
 
     internal static unsafe bet* xxw(bet* _Arg)

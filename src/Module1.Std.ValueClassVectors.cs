@@ -1,9 +1,10 @@
 /// <summary>
 /// std::vector of the object model's value classes (the colour value lists of CxF3 objects):
 /// push_back on a full vector and destruction. A new element is built by the class's copy
-/// constructor (lmn, nno, ...); when the storage grows, the elements already there move bytewise,
-/// which holds for these classes: their members are numbers, strings, vectors and pointers to
-/// objects they own, none of which points back into the object itself.
+/// constructor (PrivateColorValuesCopyConstruct, ColorRecipeCopyConstruct, ...); when the storage
+/// grows, the elements already there move bytewise, which holds for these classes: their members
+/// are numbers, strings, vectors and pointers to objects they own, none of which points back into
+/// the object itself.
 /// </summary>
 internal partial class Module1
 {
@@ -39,7 +40,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 160, out uint capacity);
         try
         {
-            lmn((cc.PrivateColorValues*)(block + index * 160), _Val);
+            PrivateColorValuesCopyConstruct((cc.PrivateColorValues*)(block + index * 160), _Val);
         }
         catch
         {
@@ -70,7 +71,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 276, out uint capacity);
         try
         {
-            nno((cc.ColorRecipe*)(block + index * 276), _Val);
+            ColorRecipeCopyConstruct((cc.ColorRecipe*)(block + index * 276), _Val);
         }
         catch
         {
@@ -101,7 +102,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 248, out uint capacity);
         try
         {
-            nss((cc.ColorPantoneHexachrome*)(block + index * 248), _Val);
+            ColorPantoneHexachromeCopyConstruct((cc.ColorPantoneHexachrome*)(block + index * 248), _Val);
         }
         catch
         {
@@ -132,7 +133,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 224, out uint capacity);
         try
         {
-            oqx((cc.ColorCMYKPlusN*)(block + index * 224), _Val);
+            ColorCMYKPlusNCopyConstruct((cc.ColorCMYKPlusN*)(block + index * 224), _Val);
         }
         catch
         {
@@ -162,7 +163,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 12, out uint capacity);
         try
         {
-            ncn((cc.inner_DeviceColorValues*)(block + index * 12), _Val);
+            InnerDeviceColorValuesCopyConstruct((cc.inner_DeviceColorValues*)(block + index * 12), _Val);
         }
         catch
         {
@@ -193,7 +194,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 200, out uint capacity);
         try
         {
-            nqo((cc.ColorCMYK*)(block + index * 200), _Val);
+            ColorCMYKCopyConstruct((cc.ColorCMYK*)(block + index * 200), _Val);
         }
         catch
         {
@@ -224,7 +225,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 144, out uint capacity);
         try
         {
-            oap((cc.ColorHSL*)(block + index * 144), _Val);
+            ColorHSLCopyConstruct((cc.ColorHSL*)(block + index * 144), _Val);
         }
         catch
         {
@@ -255,7 +256,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 132, out uint capacity);
         try
         {
-            nlo((cc.ColorRGB*)(block + index * 132), _Val);
+            ColorRGBCopyConstruct((cc.ColorRGB*)(block + index * 132), _Val);
         }
         catch
         {
@@ -285,7 +286,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 100, out uint capacity);
         try
         {
-            nos((cc.ColorNotation*)(block + index * 100), _Val);
+            ColorNotationCopyConstruct((cc.ColorNotation*)(block + index * 100), _Val);
         }
         catch
         {
@@ -316,7 +317,7 @@ internal partial class Module1
         byte* block = ValueVectorGrowBlock(self, 100, out uint capacity);
         try
         {
-            npp((cc.ColorHTML*)(block + index * 100), _Val);
+            ColorHTMLCopyConstruct((cc.ColorHTML*)(block + index * 100), _Val);
         }
         catch
         {

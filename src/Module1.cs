@@ -672,22 +672,22 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvj(self, ac_file_name, ap_debug_error);
+        return QcObjMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvj(self, ac_file_name, ap_debug_error);
+        return QcObjMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvj(self, ap_string, ap_debug_error);
+        return QcObjMarshalCore(self, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvj(self, ar_sos, ap_debug_error);
+        return QcObjMarshalCore(self, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_Obj* self, lmx.c_xml_writer* ar_writer)
@@ -697,22 +697,22 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvk(self, ac_file_name, ap_debug_error);
+        return QcObjUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvk(self, ac_file_name, ap_debug_error);
+        return QcObjUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_Obj* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvk(self, ar_any_info, ap_debug_error);
+        return QcObjUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error GetError(qc.dk.__l2.c_Obj_unmarshal_helper* self)
     {
-        return inu(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
+        return QcObjUnmarshalAttributesCheckCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
     }
 
     internal static unsafe bool IsDone(qc.dk.__l2.c_Obj_unmarshal_helper* self, lmx.elmx_error* ap_error)
@@ -769,7 +769,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                copy = iob(memory, self);
+                copy = QcRangeToleranceTypeCopyConstruct(memory, self);
             }
             else
             {
@@ -810,7 +810,7 @@ internal partial class Module1
 
     internal static unsafe bool CheckDone(qc.dn.__l2.c_RangeToleranceType_unmarshal_helper* self, lmx.elmx_error* ap_error)
     {
-        return iov(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+        return QcRangeToleranceTypeUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
     }
 
     internal static unsafe bool ReadElements(qc.c_RangeToleranceType* self, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
@@ -850,7 +850,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                copy = iow(memory, self);
+                copy = QcSingleDEToleranceTypeCopyConstruct(memory, self);
             }
             else
             {
@@ -910,7 +910,7 @@ internal partial class Module1
         {
             if (memory != null)
             {
-                copy = ipu(memory, self);
+                copy = QcCustomRangeToleranceTypeCopyConstruct(memory, self);
             }
             else
             {
@@ -940,12 +940,12 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error GetError(qc.di.__l2.c_CustomRangeToleranceType_unmarshal_helper* self)
     {
-        return iqo(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
+        return QcCustomRangeToleranceTypeUnmarshalAttributesCheckCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36));
     }
 
     internal static unsafe bool CheckDone(qc.di.__l2.c_CustomRangeToleranceType_unmarshal_helper* self, lmx.elmx_error* ap_error)
     {
-        return iqp(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+        return QcCustomRangeToleranceTypeUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
     }
 
     internal static unsafe void Destroy(qc.c_SampleSet* self)
@@ -971,37 +971,37 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvn(self, ac_file_name, ap_debug_error);
+        return QcSampleSetMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvn(self, ac_file_name, ap_debug_error);
+        return QcSampleSetMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvn(self, ap_string, ap_debug_error);
+        return QcSampleSetMarshalCore(self, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_SampleSet* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvn(self, ar_sos, ap_debug_error);
+        return QcSampleSetMarshalCore(self, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvo(self, ac_file_name, ap_debug_error);
+        return QcSampleSetUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvo(self, ac_file_name, ap_debug_error);
+        return QcSampleSetUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_SampleSet* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvo(self, ar_any_info, ap_debug_error);
+        return QcSampleSetUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 
     internal static unsafe bool IsDone(qc.dp.__l2.c_SampleSet_unmarshal_helper* self, lmx.elmx_error* ap_error)
@@ -1016,7 +1016,7 @@ internal partial class Module1
 
     internal static unsafe bool CheckDone(qc.dp.__l2.c_SampleSet_unmarshal_helper* self, lmx.elmx_error* ap_error)
     {
-        return irp(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
+        return QcSampleSetUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error);
     }
 
     internal static unsafe bool ReadElements(qc.c_SampleSet* self, lmx.c_xml_reader* ar_reader, lmx.elmx_error* ap_error)
@@ -1047,36 +1047,36 @@ internal partial class Module1
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvp(self, ac_file_name, ap_debug_error);
+        return QcCustomTolerancesMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvp(self, ac_file_name, ap_debug_error);
+        return QcCustomTolerancesMarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, std.ig* ap_string, lmx.s_debug_error* ap_debug_error)
     {
-        return jvp(self, ap_string, ap_debug_error);
+        return QcCustomTolerancesMarshalCore(self, ap_string, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Marshal(qc.c_CustomTolerances* self, std.ir* ar_sos, lmx.s_debug_error* ap_debug_error)
     {
-        return jvp(self, ar_sos, ap_debug_error);
+        return QcCustomTolerancesMarshalCore(self, ar_sos, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, sbyte* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvq(self, ac_file_name, ap_debug_error);
+        return QcCustomTolerancesUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, char* ac_file_name, lmx.s_debug_error* ap_debug_error)
     {
-        return jvq(self, ac_file_name, ap_debug_error);
+        return QcCustomTolerancesUnmarshalCore(self, ac_file_name, ap_debug_error);
     }
 
     internal static unsafe lmx.elmx_error Unmarshal(qc.c_CustomTolerances* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error)
     {
-        return jvq(self, ar_any_info, ap_debug_error);
+        return QcCustomTolerancesUnmarshalCore(self, ar_any_info, ap_debug_error);
     }
 }

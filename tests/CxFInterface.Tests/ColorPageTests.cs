@@ -3,9 +3,9 @@ using System.Text;
 using Xunit;
 
 // The ColorPage extension (cp): a ColorPage of Pages of Rows of Objs, read, written and copied
-// through the first commit's members (wyc/wxz read and write a ColorPage, www writes a Page, wwt
-// clones one; wyr, wzc and wzn count pages, rows and objects; wwu sets a page's number, wze
-// appends a row).
+// through the first commit's members (CpColorPageUnmarshal/CpColorPageMarshal read and write a
+// ColorPage, CpPageMarshal writes a Page, wwt clones one; wyr, wzc and wzn count pages, rows and
+// objects; wwu sets a page's number, wze appends a row).
 public unsafe class ColorPageTests
 {
     internal const string Document =
@@ -24,8 +24,8 @@ public unsafe class ColorPageTests
     {
         string path = Path.GetTempFileName();
         File.WriteAllText(path, xml);
-        cp.ColorPage* page = Module1.wxj((cp.ColorPage*)Module1.@new(80));
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.wyc(page, LowHeap.CopyString(path), null));
+        cp.ColorPage* page = Module1.CpColorPageConstruct((cp.ColorPage*)Module1.@new(80));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CpColorPageUnmarshal(page, LowHeap.CopyString(path), null));
         File.Delete(path);
         return page;
     }
@@ -45,14 +45,14 @@ public unsafe class ColorPageTests
     static string Write(cp.ColorPage* colorPage)
     {
         std.ig* s = NewString();
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.wxz(colorPage, s, null));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CpColorPageMarshal(colorPage, s, null));
         return Text(s);
     }
 
     static string Write(cp.Page* page)
     {
         std.ig* s = NewString();
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.www(page, s, null));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CpPageMarshal(page, s, null));
         return Text(s);
     }
 
@@ -88,8 +88,8 @@ public unsafe class ColorPageTests
     public void AColorPageInCustomResourcesReadsFromItsAnyInfoAsFromAFile()
     {
         cc.CxF* document = CxfTests.ReadText(CxfTests.Extended, lmx.elmx_error.ELMX_OK, null);
-        cp.ColorPage* colorPage = Module1.wxj((cp.ColorPage*)Module1.@new(80));
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.wyc(colorPage, CxfTests.CustomResource(document, 1), null));
+        cp.ColorPage* colorPage = Module1.CpColorPageConstruct((cp.ColorPage*)Module1.@new(80));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CpColorPageUnmarshal(colorPage, CxfTests.CustomResource(document, 1), null));
         Assert.Equal(2u, Module1.wyr((lmx.bcy*)((byte*)colorPage + 60)));
         Assert.Equal(Write(Read(Document)), Write(colorPage));
     }

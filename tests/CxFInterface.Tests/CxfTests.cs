@@ -224,7 +224,7 @@ public unsafe class CxfTests
     {
         cc.Object* read = ObjectAt(Read(Sample), 0);
         Assert.True(Module1.ObjectIsOccursOk(read));
-        cc.Object* bare = Module1.ony((cc.Object*)Module1.@new(272));
+        cc.Object* bare = Module1.ObjectConstruct((cc.Object*)Module1.@new(272));
         Assert.False(Module1.ObjectIsOccursOk(bare));
 
         var s = (std.ig*)Module1.@new(24);

@@ -96,13 +96,13 @@ internal partial class Module1
         return BRDFAngleUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ktb(cc.e.__l2.BRDFAngle_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error BRDFAngleUnmarshalAttributesCheck(cc.e.__l2.BRDFAngle_unmarshal_helper* a)
     {
         // Passes the ints at offsets 32 and 36 to BRDFAngleUnmarshalAttributesCheckCore.
         return BRDFAngleUnmarshalAttributesCheckCore(*(int*)((nint)a + 32), *(int*)((nint)a + 36));
     }
 
-    internal static unsafe bool ktc(cc.e.__l2.BRDFAngle_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
+    internal static unsafe bool BRDFAngleUnmarshalBody(cc.e.__l2.BRDFAngle_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
     {
         // Passes the same pair of ints to BRDFAngleUnmarshalBodyCore together with the error
         // output.
@@ -176,16 +176,17 @@ internal partial class Module1
         return SingleAngleConfigurationUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
-    internal static unsafe bool kue(cc.cn.__l2.SingleAngleConfiguration_unmarshal_helper* A_0,
+    internal static unsafe bool SingleAngleConfigurationUnmarshalAttribute(cc.cn.__l2.SingleAngleConfiguration_unmarshal_helper* A_0,
         lmx.elmx_error* ap_error)
     {
-        // kue and kuj always return false and never set ap_error.
+        // SingleAngleConfigurationUnmarshalAttribute and kuj always return false and never set
+        // ap_error.
         return false;
     }
 
-    internal static unsafe lmx.elmx_error kuf(cc.cn.__l2.SingleAngleConfiguration_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error SingleAngleConfigurationUnmarshalAttributesCheck(cc.cn.__l2.SingleAngleConfiguration_unmarshal_helper* a)
     {
-        // kuf and kuk always return success.
+        // SingleAngleConfigurationUnmarshalAttributesCheck and kuk always return success.
         return 0;
     }
 

@@ -345,15 +345,15 @@ partial class Module1
     /// Always false, and ap_error is not written.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool naf(cc.af.__l2.ColorValues_unmarshal_helper* self, lmx.elmx_error* ap_error) { return false; }
+    static internal unsafe bool ColorValuesUnmarshalAttribute(cc.af.__l2.ColorValues_unmarshal_helper* self, lmx.elmx_error* ap_error) { return false; }
 
-    static internal unsafe lmx.elmx_error nag(cc.af.__l2.ColorValues_unmarshal_helper* self) { return 0; }
+    static internal unsafe lmx.elmx_error ColorValuesUnmarshalAttributesCheck(cc.af.__l2.ColorValues_unmarshal_helper* self) { return 0; }
 
     /// <summary>
     /// Forwards the two ints at offsets 32 and 36 of the helper to ColorValuesUnmarshalBodyCore.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool nah(cc.af.__l2.ColorValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
+    static internal unsafe bool ColorValuesUnmarshalBody(cc.af.__l2.ColorValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
     { return ColorValuesUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error); }
 
     /// <summary>
@@ -486,17 +486,17 @@ partial class Module1
     { return ColorDifferenceValuesUnmarshalCore(self, ar_any_info, ap_debug_error); }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool ncf(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
+    static internal unsafe bool ColorDifferenceValuesUnmarshalAttribute(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
     { return false; }
 
-    static internal unsafe lmx.elmx_error ncg(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self) { return 0; }
+    static internal unsafe lmx.elmx_error ColorDifferenceValuesUnmarshalAttributesCheck(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self) { return 0; }
 
     /// <summary>
     /// Forwards the two ints at offsets 32 and 36 of the helper to
     /// ColorDifferenceValuesUnmarshalBodyCore.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    static internal unsafe bool nch(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
+    static internal unsafe bool ColorDifferenceValuesUnmarshalBody(cc.r.__l2.ColorDifferenceValues_unmarshal_helper* self, lmx.elmx_error* ap_error)
     { return ColorDifferenceValuesUnmarshalBodyCore(*(int*)((nint)self + 32), *(int*)((nint)self + 36), ap_error); }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

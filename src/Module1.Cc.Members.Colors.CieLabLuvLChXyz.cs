@@ -43,11 +43,12 @@ internal partial class Module1
     /// The bool crosses to native callers as one byte (U1).
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nsk(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal unsafe static bool ColorAdobeRGBUnmarshalAttribute(cc.f.__l2.ColorAdobeRGB_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
-        // Passes the two 32-bit ints at helper bytes 0x20 and 0x24, in that order. nsk,
-        // ColorAdobeRGBUnmarshalAttributesCheck and ColorAdobeRGBUnmarshalBody all read the same
-        // pair, so a change to the helper layout must touch all three.
+        // Passes the two 32-bit ints at helper bytes 0x20 and 0x24, in that order.
+        // ColorAdobeRGBUnmarshalAttribute, ColorAdobeRGBUnmarshalAttributesCheck and
+        // ColorAdobeRGBUnmarshalBody all read the same pair, so a change to the helper layout must
+        // touch all three.
         return ColorAdobeRGBUnmarshalAttributeCore(*(int*)(((Byte*)a) + 0x20), *(int*)(((Byte*)a) + 0x24), ap_error);
     }
 
@@ -285,7 +286,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as nsk: the ints at 0x20 and 0x24 go to
+    /// Same pattern as ColorAdobeRGBUnmarshalAttribute: the ints at 0x20 and 0x24 go to
     /// ColorPantoneHexachromeUnmarshalAttributeCore,
     /// ColorPantoneHexachromeUnmarshalAttributesCheckCore and
     /// ColorPantoneHexachromeUnmarshalBodyCore respectively.

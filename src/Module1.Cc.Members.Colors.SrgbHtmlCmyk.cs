@@ -293,7 +293,7 @@ internal partial class Module1 {
         return ColorNotationUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool npj(cc.y.__l2.ColorNotation_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+    internal unsafe static bool ColorNotationUnmarshalBody(cc.y.__l2.ColorNotation_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
         return true;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -370,7 +370,7 @@ internal partial class Module1 {
         return ColorHTMLUnmarshalAttributesCheckCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool nqf(cc.w.__l2.ColorHTML_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
+    internal unsafe static bool ColorHTMLUnmarshalBody(cc.w.__l2.ColorHTML_unmarshal_helper* helper, lmx.elmx_error* ap_error) {
         return true;
     }
     [return: MarshalAs(UnmanagedType.U1)]

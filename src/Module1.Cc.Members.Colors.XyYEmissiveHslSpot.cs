@@ -655,7 +655,7 @@ internal partial class Module1
     /// Always returns false and neither reads helper nor writes ap_error.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ocd(cc.cr.__l2.SpotColorType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool SpotColorTypeUnmarshalAttribute(cc.cr.__l2.SpotColorType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return false;
     }
@@ -663,7 +663,7 @@ internal partial class Module1
     /// <summary>
     /// Always returns ELMX_OK without reading helper.
     /// </summary>
-    internal static unsafe lmx.elmx_error oce(cc.cr.__l2.SpotColorType_unmarshal_helper* helper)
+    internal static unsafe lmx.elmx_error SpotColorTypeUnmarshalAttributesCheck(cc.cr.__l2.SpotColorType_unmarshal_helper* helper)
     {
         return lmx.elmx_error.ELMX_OK;
     }
@@ -806,12 +806,12 @@ internal partial class Module1
     /// forwards to SingleAngleTypeUnmarshalBodyCore.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool odi(cc.co.__l2.SingleAngleType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static unsafe bool SingleAngleTypeUnmarshalAttribute(cc.co.__l2.SingleAngleType_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return false;
     }
 
-    internal static unsafe lmx.elmx_error odj(cc.co.__l2.SingleAngleType_unmarshal_helper* helper)
+    internal static unsafe lmx.elmx_error SingleAngleTypeUnmarshalAttributesCheck(cc.co.__l2.SingleAngleType_unmarshal_helper* helper)
     {
         return lmx.elmx_error.ELMX_OK;
     }

@@ -109,15 +109,15 @@ internal partial class Module1
         return CreationDateUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
-    internal static unsafe bool kra(cc.ah.__l2.CreationDate_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
+    internal static unsafe bool CreationDateUnmarshalAttribute(cc.ah.__l2.CreationDate_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
     {
         // Always false, so this helper never sets ap_error.
         return false;
     }
 
-    internal static unsafe lmx.elmx_error krb(cc.ah.__l2.CreationDate_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error CreationDateUnmarshalAttributesCheck(cc.ah.__l2.CreationDate_unmarshal_helper* a)
     {
-        // krb and krg always return success.
+        // CreationDateUnmarshalAttributesCheck and krg always return success.
         return (lmx.elmx_error)0;
     }
 

@@ -143,12 +143,12 @@ internal partial class Module1
     /// <summary>
     /// Always reports success without checking anything.
     /// </summary>
-    internal static unsafe lmx.elmx_error kpx(cc.aq.__l2.CustomResources_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error CustomResourcesUnmarshalAttributesCheck(cc.aq.__l2.CustomResources_unmarshal_helper* a)
     {
         return (lmx.elmx_error)0;
     }
 
-    internal static unsafe bool kpy(cc.aq.__l2.CustomResources_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
+    internal static unsafe bool CustomResourcesUnmarshalBody(cc.aq.__l2.CustomResources_unmarshal_helper* A_0, lmx.elmx_error* ap_error)
     {
         // Passes the ints at offsets 32 and 36 to CustomResourcesUnmarshalBodyCore and lets
         // CustomResourcesUnmarshalBodyCore set the error output.

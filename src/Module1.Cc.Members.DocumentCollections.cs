@@ -355,12 +355,12 @@ internal partial class Module1
 	/// Always returns false and never writes ap_error.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool owk(cc.bv.__l2.ObjectCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool ObjectCollectionUnmarshalAttribute(cc.bv.__l2.ObjectCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error owl(cc.bv.__l2.ObjectCollection_unmarshal_helper* self)
+	internal static unsafe lmx.elmx_error ObjectCollectionUnmarshalAttributesCheck(cc.bv.__l2.ObjectCollection_unmarshal_helper* self)
 	{
 		return lmx.elmx_error.ELMX_OK;
 	}
@@ -436,12 +436,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oxi(cc.ae.__l2.ColorSpecificationCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool ColorSpecificationCollectionUnmarshalAttribute(cc.ae.__l2.ColorSpecificationCollection_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error oxj(cc.ae.__l2.ColorSpecificationCollection_unmarshal_helper* self)
+	internal static unsafe lmx.elmx_error ColorSpecificationCollectionUnmarshalAttributesCheck(cc.ae.__l2.ColorSpecificationCollection_unmarshal_helper* self)
 	{
 		return lmx.elmx_error.ELMX_OK;
 	}
@@ -551,12 +551,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oyc(cc.cl.__l2.Resources_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool ResourcesUnmarshalAttribute(cc.cl.__l2.Resources_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error oyd(cc.cl.__l2.Resources_unmarshal_helper* self)
+	internal static unsafe lmx.elmx_error ResourcesUnmarshalAttributesCheck(cc.cl.__l2.Resources_unmarshal_helper* self)
 	{
 		return lmx.elmx_error.ELMX_OK;
 	}
@@ -665,12 +665,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool oyw(cc.at.__l2.CxF_unmarshal_helper* self, lmx.elmx_error* ap_error)
+	internal static unsafe bool CxFUnmarshalAttribute(cc.at.__l2.CxF_unmarshal_helper* self, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error oyx(cc.at.__l2.CxF_unmarshal_helper* self)
+	internal static unsafe lmx.elmx_error CxFUnmarshalAttributesCheck(cc.at.__l2.CxF_unmarshal_helper* self)
 	{
 		return lmx.elmx_error.ELMX_OK;
 	}

@@ -345,7 +345,7 @@ internal partial class Module1
 	/// <summary>
 	/// This always reports success without reading the helper.
 	/// </summary>
-	internal static unsafe lmx.elmx_error lru(cc.ch.__l2.ProfileFile_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ProfileFileUnmarshalAttributesCheck(cc.ch.__l2.ProfileFile_unmarshal_helper* a)
 	{
 		return (lmx.elmx_error) 0;
 	}
@@ -497,12 +497,12 @@ internal partial class Module1
 	/// It never handles anything and leaves ap_error untouched.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lsz(cc.cf.__l2.ProfileChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ProfileChoiceUnmarshalAttribute(cc.cf.__l2.ProfileChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error lta(cc.cf.__l2.ProfileChoice_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ProfileChoiceUnmarshalAttributesCheck(cc.cf.__l2.ProfileChoice_unmarshal_helper* a)
 	{
 		return (lmx.elmx_error) 0;
 	}
@@ -610,12 +610,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lun(cc.da.__l2.ValueChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ValueChoiceUnmarshalAttribute(cc.da.__l2.ValueChoice_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error luo(cc.da.__l2.ValueChoice_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ValueChoiceUnmarshalAttributesCheck(cc.da.__l2.ValueChoice_unmarshal_helper* a)
 	{
 		return (lmx.elmx_error) 0;
 	}
@@ -816,12 +816,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lvq(cc.bz.__l2.Parameters_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ParametersUnmarshalAttribute(cc.bz.__l2.Parameters_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error lvr(cc.bz.__l2.Parameters_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ParametersUnmarshalAttributesCheck(cc.bz.__l2.Parameters_unmarshal_helper* a)
 	{
 		return (lmx.elmx_error) 0;
 	}
@@ -1369,12 +1369,12 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lzv(cc.cg.__l2.ProfileCollection_unmarshal_helper* a, lmx.elmx_error* ap_error)
+	internal static unsafe bool ProfileCollectionUnmarshalAttribute(cc.cg.__l2.ProfileCollection_unmarshal_helper* a, lmx.elmx_error* ap_error)
 	{
 		return false;
 	}
 
-	internal static unsafe lmx.elmx_error lzw(cc.cg.__l2.ProfileCollection_unmarshal_helper* a)
+	internal static unsafe lmx.elmx_error ProfileCollectionUnmarshalAttributesCheck(cc.cg.__l2.ProfileCollection_unmarshal_helper* a)
 	{
 		return (lmx.elmx_error) 0;
 	}

@@ -87,7 +87,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lhj(cc.db.__l2.WavelengthRange_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool WavelengthRangeUnmarshalBody(cc.db.__l2.WavelengthRange_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return true;
     }
@@ -421,7 +421,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ljd(cc.cu.__l2.Tag_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool TagUnmarshalBody(cc.cu.__l2.Tag_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return true;
     }
@@ -486,12 +486,12 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ljv(cc.cs.__l2.Substrate_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool SubstrateUnmarshalAttribute(cc.cs.__l2.Substrate_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return false;
     }
 
-    internal static lmx.elmx_error ljw(cc.cs.__l2.Substrate_unmarshal_helper* helper)
+    internal static lmx.elmx_error SubstrateUnmarshalAttributesCheck(cc.cs.__l2.Substrate_unmarshal_helper* helper)
     {
         return 0;
     }
@@ -562,18 +562,18 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lkp(cc.cm.__l2.SerialNumber_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool SerialNumberUnmarshalAttribute(cc.cm.__l2.SerialNumber_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return false;
     }
 
-    internal static lmx.elmx_error lkq(cc.cm.__l2.SerialNumber_unmarshal_helper* helper)
+    internal static lmx.elmx_error SerialNumberUnmarshalAttributesCheck(cc.cm.__l2.SerialNumber_unmarshal_helper* helper)
     {
         return 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool lkr(cc.cm.__l2.SerialNumber_unmarshal_helper* helper, lmx.elmx_error* ap_error)
+    internal static bool SerialNumberUnmarshalBody(cc.cm.__l2.SerialNumber_unmarshal_helper* helper, lmx.elmx_error* ap_error)
     {
         return true;
     }

@@ -113,7 +113,7 @@ internal partial class Module1
         return SpectralPointUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error ksb(cc.cq.__l2.SpectralPoint_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error SpectralPointUnmarshalAttributesCheck(cc.cq.__l2.SpectralPoint_unmarshal_helper* a)
     {
         // Passes the ints at offsets 32 and 36 to SpectralPointUnmarshalAttributesCheckCore and
         // returns its error unchanged.

@@ -90,7 +90,7 @@ internal partial class Module1
         return WidthUnmarshalCore(a, ar_any_info, ap_debug_error);
     }
 
-    internal static unsafe lmx.elmx_error kvb(cc.dc.__l2.Width_unmarshal_helper* a)
+    internal static unsafe lmx.elmx_error WidthUnmarshalAttributesCheck(cc.dc.__l2.Width_unmarshal_helper* a)
     {
         // Passes the ints at offsets 32 and 36 to WidthUnmarshalAttributesCheckCore and returns its
         // error unchanged.

@@ -8,11 +8,11 @@
 /// occurrence checks wxy, wwv, wvu and wtu show what is required (the string and the first short;
 /// the lists may be empty). The simple members are attributes and the lists child elements: the
 /// unmarshal helpers of ColorPage, Page and Row have an attribute member, and Obj's has an
-/// attributes check (CpObjUnmarshalAttributesCheckCore) while its body and content members (wut,
-/// wuy, wuo) read and write nothing. The element names are the class names; the attribute names are
-/// derived from what the members hold: Name (the string each class has), Number (the position of a
-/// page or row), Pages, Rows and Columns (the ColorPage's three shorts, one for each level below
-/// it) and ObjectId (the Id of the cc Object that an Obj stands for).
+/// attributes check (CpObjUnmarshalAttributesCheckCore) while its body and content members
+/// (CpObjUnmarshalBody, wuy, wuo) read and write nothing. The element names are the class names;
+/// the attribute names are derived from what the members hold: Name (the string each class has),
+/// Number (the position of a page or row), Pages, Rows and Columns (the ColorPage's three shorts,
+/// one for each level below it) and ObjectId (the Id of the cc Object that an Obj stands for).
 /// </summary>
 internal partial class Module1
 {

@@ -59,13 +59,13 @@ internal partial class Module1
     internal static unsafe lmx.elmx_error CpColorPageUnmarshalCore(cp.ColorPage* self, lmx.c_any_info* ar_any_info, lmx.s_debug_error* ap_debug_error) => CcUnmarshalFromAnyInfo(CpColorPageClass, self, ar_any_info, ap_debug_error);
 
     /// <summary>
-    /// Registers the first commit's unmarshal-helper wrappers of the cp classes (Module1.Cp.Members.cs):
-    /// the attribute member, the attributes check and the complex body. Obj's helper has no
-    /// attribute member wrapper, so the engine's is used for it.
+    /// Registers the first commit's unmarshal-helper wrappers of the cp classes
+    /// (Module1.Cp.Members.cs): the attribute member, the attributes check and the complex body.
+    /// Obj's helper has no attribute member wrapper, so the engine's is used for it.
     /// </summary>
     internal static unsafe void SetCpHelpers()
     {
-        SetHelpers(CpObjClass, null, (delegate*<void*, lmx.elmx_error>)(void*)(delegate*<cp.de.__l2.Obj_unmarshal_helper*, lmx.elmx_error>)&CpObjUnmarshalAttributesCheck, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.de.__l2.Obj_unmarshal_helper*, lmx.elmx_error*, bool>)&wut);
+        SetHelpers(CpObjClass, null, (delegate*<void*, lmx.elmx_error>)(void*)(delegate*<cp.de.__l2.Obj_unmarshal_helper*, lmx.elmx_error>)&CpObjUnmarshalAttributesCheck, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.de.__l2.Obj_unmarshal_helper*, lmx.elmx_error*, bool>)&CpObjUnmarshalBody);
         SetHelpers(CpRowClass, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.dg.__l2.Row_unmarshal_helper*, lmx.elmx_error*, bool>)&CpRowUnmarshalAttribute, (delegate*<void*, lmx.elmx_error>)(void*)(delegate*<cp.dg.__l2.Row_unmarshal_helper*, lmx.elmx_error>)&CpRowUnmarshalAttributesCheck, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.dg.__l2.Row_unmarshal_helper*, lmx.elmx_error*, bool>)&CpRowUnmarshalBody);
         SetHelpers(CpPageClass, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.df.__l2.Page_unmarshal_helper*, lmx.elmx_error*, bool>)&CpPageUnmarshalAttribute, (delegate*<void*, lmx.elmx_error>)(void*)(delegate*<cp.df.__l2.Page_unmarshal_helper*, lmx.elmx_error>)&CpPageUnmarshalAttributesCheck, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.df.__l2.Page_unmarshal_helper*, lmx.elmx_error*, bool>)&CpPageUnmarshalBody);
         SetHelpers(CpColorPageClass, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.dd.__l2.ColorPage_unmarshal_helper*, lmx.elmx_error*, bool>)&CpColorPageUnmarshalAttribute, (delegate*<void*, lmx.elmx_error>)(void*)(delegate*<cp.dd.__l2.ColorPage_unmarshal_helper*, lmx.elmx_error>)&CpColorPageUnmarshalAttributesCheck, (delegate*<void*, lmx.elmx_error*, bool>)(void*)(delegate*<cp.dd.__l2.ColorPage_unmarshal_helper*, lmx.elmx_error*, bool>)&CpColorPageUnmarshalBody);

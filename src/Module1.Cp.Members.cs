@@ -112,7 +112,7 @@ partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wut(cp.de.__l2.Obj_unmarshal_helper* a, lmx.elmx_error* ap_error)
+    internal static unsafe bool CpObjUnmarshalBody(cp.de.__l2.Obj_unmarshal_helper* a, lmx.elmx_error* ap_error)
     {
       return true;
     }

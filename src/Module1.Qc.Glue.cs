@@ -110,8 +110,9 @@ internal partial class Module1
 
     /// <summary>
     /// Registers the first commit's unmarshal-helper wrappers of the qc classes
-    /// (Module1.Qc.Members.cs and Module1.cs): the attribute member, the attributes check and the complex body, where the
-    /// class's helper has them; the engine's member stands in for a role that has no wrapper.
+    /// (Module1.Qc.Members.cs and Module1.cs): the attribute member, the attributes check and the
+    /// complex body, where the class's helper has them; the engine's member stands in for a role
+    /// that has no wrapper.
     /// </summary>
     internal static unsafe void SetQcHelpers()
     {

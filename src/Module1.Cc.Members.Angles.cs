@@ -17,7 +17,7 @@ internal partial class Module1
         jcr((lmx.lq*)((nint)dt0_ + 88), (lmx.lq*)((nint)dt1_ + 88));
     }
 
-    internal static unsafe cc.BRDFAngle* kst(cc.BRDFAngle* A_0)
+    internal static unsafe cc.BRDFAngle* BRDFAngleClone(cc.BRDFAngle* A_0)
     {
         // The 112-byte block is freed only when BRDFAngleCopyConstruct throws. A null allocation
         // returns null.

@@ -118,7 +118,7 @@ internal partial class Module1
         jcr(((lmx.lq*)(((Byte*)a) + 0xe0)), ((lmx.lq*)(((Byte*)ar_rhs) + 0xe0)));
     }
 
-    internal unsafe static cc.ColorPantoneHexachrome* nsz(cc.ColorPantoneHexachrome* a)
+    internal unsafe static cc.ColorPantoneHexachrome* ColorPantoneHexachromeClone(cc.ColorPantoneHexachrome* a)
     {
         cc.ColorPantoneHexachrome* copy;
         cc.ColorPantoneHexachrome* result;
@@ -367,7 +367,7 @@ internal partial class Module1
     /// <summary>
     /// 144 = 120 + 0x18, the end of the field at 120. It must match the size passed to delete.
     /// </summary>
-    internal unsafe static cc.ColorCIELab* nue(cc.ColorCIELab* a)
+    internal unsafe static cc.ColorCIELab* ColorCIELabClone(cc.ColorCIELab* a)
     {
         cc.ColorCIELab* copy;
         cc.ColorCIELab* result;
@@ -550,7 +550,7 @@ internal partial class Module1
     /// <summary>
     /// 144 bytes as for ColorCIELab. The copy is freed only if ColorCIELChCopyConstruct throws.
     /// </summary>
-    internal unsafe static cc.ColorCIELCh* nve(cc.ColorCIELCh* a)
+    internal unsafe static cc.ColorCIELCh* ColorCIELChClone(cc.ColorCIELCh* a)
     {
         cc.ColorCIELCh* copy;
         cc.ColorCIELCh* result;
@@ -724,7 +724,7 @@ internal partial class Module1
     /// <summary>
     /// 144 bytes; the allocation is freed only if ColorCIELuvCopyConstruct throws.
     /// </summary>
-    internal unsafe static cc.ColorCIELuv* nwd(cc.ColorCIELuv* a)
+    internal unsafe static cc.ColorCIELuv* ColorCIELuvClone(cc.ColorCIELuv* a)
     {
         cc.ColorCIELuv* copy;
         cc.ColorCIELuv* result;
@@ -879,7 +879,7 @@ internal partial class Module1
     /// <summary>
     /// 144 bytes; the allocation is freed only if ColorCIEXYZCopyConstruct throws.
     /// </summary>
-    internal unsafe static cc.ColorCIEXYZ* nxa(cc.ColorCIEXYZ* a)
+    internal unsafe static cc.ColorCIEXYZ* ColorCIEXYZClone(cc.ColorCIEXYZ* a)
     {
         cc.ColorCIEXYZ* copy;
         cc.ColorCIEXYZ* result;

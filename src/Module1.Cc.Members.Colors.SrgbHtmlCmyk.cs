@@ -50,7 +50,7 @@ internal partial class Module1 {
         qeo((lmx.ajn*)((byte*)color + 84), (lmx.ajn*)((byte*)ar_rhs + 84));
         qeo((lmx.ajn*)((byte*)color + 92), (lmx.ajn*)((byte*)ar_rhs + 92));
     }
-    internal unsafe static cc.ColorSRGB* nmv(cc.ColorSRGB* color) {
+    internal unsafe static cc.ColorSRGB* ColorSRGBClone(cc.ColorSRGB* color) {
         cc.ColorSRGB* memory = (cc.ColorSRGB*)@new(100u);
         bool constructed = false;
         cc.ColorSRGB* r_p = null;
@@ -157,9 +157,9 @@ internal partial class Module1 {
         return target;
     }
     /// <summary>
-    /// Same allocate-then-construct pattern as nmv, using a 276-byte block.
+    /// Same allocate-then-construct pattern as ColorSRGBClone, using a 276-byte block.
     /// </summary>
-    internal unsafe static cc.ColorRecipe* nod(cc.ColorRecipe* recipe) {
+    internal unsafe static cc.ColorRecipe* ColorRecipeClone(cc.ColorRecipe* recipe) {
         cc.ColorRecipe* memory = (cc.ColorRecipe*)@new(276u);
         bool constructed = false;
         cc.ColorRecipe* r_p = null;
@@ -236,7 +236,7 @@ internal partial class Module1 {
         jdf((lmx.ls*)((byte*)notation + 36), (lmx.ls*)((byte*)ar_rhs + 36));
         jdf((lmx.ls*)((byte*)notation + 68), (lmx.ls*)((byte*)ar_rhs + 68));
     }
-    internal unsafe static cc.ColorNotation* npa(cc.ColorNotation* notation) {
+    internal unsafe static cc.ColorNotation* ColorNotationClone(cc.ColorNotation* notation) {
         cc.ColorNotation* memory = (cc.ColorNotation*)@new(100u);
         bool constructed = false;
         cc.ColorNotation* r_p = null;
@@ -313,7 +313,7 @@ internal partial class Module1 {
         jdf((lmx.ls*)((byte*)color + 36), (lmx.ls*)((byte*)ar_rhs + 36));
         jdf((lmx.ls*)((byte*)color + 68), (lmx.ls*)((byte*)ar_rhs + 68));
     }
-    internal unsafe static cc.ColorHTML* npw(cc.ColorHTML* color) {
+    internal unsafe static cc.ColorHTML* ColorHTMLClone(cc.ColorHTML* color) {
         cc.ColorHTML* memory = (cc.ColorHTML*)@new(100u);
         bool constructed = false;
         cc.ColorHTML* r_p = null;
@@ -441,7 +441,7 @@ internal partial class Module1 {
     /// Same pattern with a 200-byte block. The size must stay in step with the CMYK field offsets,
     /// whose last flag is at 192.
     /// </summary>
-    internal unsafe static cc.ColorCMYK* nqv(cc.ColorCMYK* color) {
+    internal unsafe static cc.ColorCMYK* ColorCMYKClone(cc.ColorCMYK* color) {
         cc.ColorCMYK* memory = (cc.ColorCMYK*)@new(200u);
         bool constructed = false;
         cc.ColorCMYK* r_p = null;
@@ -584,7 +584,7 @@ internal partial class Module1 {
     /// Same pattern with a 160-byte block. The last field used is the double at 136+8, with its
     /// flag at 136+16.
     /// </summary>
-    internal unsafe static cc.ColorAdobeRGB* nry(cc.ColorAdobeRGB* color) {
+    internal unsafe static cc.ColorAdobeRGB* ColorAdobeRGBClone(cc.ColorAdobeRGB* color) {
         cc.ColorAdobeRGB* memory = (cc.ColorAdobeRGB*)@new(160u);
         bool constructed = false;
         cc.ColorAdobeRGB* r_p = null;

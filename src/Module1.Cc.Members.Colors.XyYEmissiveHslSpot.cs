@@ -43,7 +43,7 @@ internal partial class Module1
         jcr((lmx.lq*)((nint)self + 120), (lmx.lq*)((nint)ar_rhs + 120));
     }
 
-    internal static unsafe cc.ColorEmissiveCIEXYZ* nxz(cc.ColorEmissiveCIEXYZ* source)
+    internal static unsafe cc.ColorEmissiveCIEXYZ* ColorEmissiveCIEXYZClone(cc.ColorEmissiveCIEXYZ* source)
     {
         cc.ColorEmissiveCIEXYZ* memory = (cc.ColorEmissiveCIEXYZ*)@new(144u);
         var constructed = false;
@@ -206,7 +206,7 @@ internal partial class Module1
     /// Same 144-byte allocate-then-build pattern, with ColorCIExyYCopyConstruct building the copy.
     /// The block is freed only if ColorCIExyYCopyConstruct throws.
     /// </summary>
-    internal static unsafe cc.ColorCIExyY* nyy(cc.ColorCIExyY* source)
+    internal static unsafe cc.ColorCIExyY* ColorCIExyYClone(cc.ColorCIExyY* source)
     {
         cc.ColorCIExyY* memory = (cc.ColorCIExyY*)@new(144u);
         var constructed = false;
@@ -337,7 +337,7 @@ internal partial class Module1
         jcr((lmx.lq*)((nint)self + 120), (lmx.lq*)((nint)ar_rhs + 120));
     }
 
-    internal static unsafe cc.ColorEmissiveCIExyY* nzx(cc.ColorEmissiveCIExyY* source)
+    internal static unsafe cc.ColorEmissiveCIExyY* ColorEmissiveCIExyYClone(cc.ColorEmissiveCIExyY* source)
     {
         cc.ColorEmissiveCIExyY* memory = (cc.ColorEmissiveCIExyY*)@new(144u);
         var constructed = false;
@@ -474,7 +474,7 @@ internal partial class Module1
     /// 144-byte block built by ColorHSLCopyConstruct, released only when ColorHSLCopyConstruct
     /// throws.
     /// </summary>
-    internal static unsafe cc.ColorHSL* oaw(cc.ColorHSL* source)
+    internal static unsafe cc.ColorHSL* ColorHSLClone(cc.ColorHSL* source)
     {
         cc.ColorHSL* memory = (cc.ColorHSL*)@new(144u);
         var constructed = false;
@@ -597,7 +597,7 @@ internal partial class Module1
     /// 64-byte block: the value field at 40 ends with its flag at 56, padded to 64. It is released
     /// with the same size only if SpotColorTypeCopyConstruct throws.
     /// </summary>
-    internal static unsafe cc.SpotColorType* obv(cc.SpotColorType* source)
+    internal static unsafe cc.SpotColorType* SpotColorTypeClone(cc.SpotColorType* source)
     {
         cc.SpotColorType* memory = (cc.SpotColorType*)@new(64u);
         var constructed = false;
@@ -757,7 +757,7 @@ internal partial class Module1
     /// 88-byte block: the last flag sits at 80 (64 + 16), padded to 88. It is released only if
     /// SingleAngleTypeCopyConstruct throws.
     /// </summary>
-    internal static unsafe cc.SingleAngleType* ocz(cc.SingleAngleType* source)
+    internal static unsafe cc.SingleAngleType* SingleAngleTypeClone(cc.SingleAngleType* source)
     {
         cc.SingleAngleType* memory = (cc.SingleAngleType*)@new(88u);
         var constructed = false;

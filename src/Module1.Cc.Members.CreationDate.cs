@@ -35,7 +35,7 @@ internal partial class Module1
         return dt0_;
     }
 
-    internal static unsafe cc.CreationDate* kqv(cc.CreationDate* A_0)
+    internal static unsafe cc.CreationDate* CreationDateClone(cc.CreationDate* A_0)
     {
         // The 44-byte block is freed only when CreationDateCopyConstruct throws. A null allocation
         // returns null.

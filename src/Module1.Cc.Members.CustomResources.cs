@@ -18,9 +18,9 @@ internal partial class Module1
         srm((std.apk*)((nint)dt0_ + (nint)24), (std.apk*)((nint)dt1_ + (nint)24));
     }
 
-    internal static unsafe cc.CustomResources* kph(cc.CustomResources* A_0)
+    internal static unsafe cc.CustomResources* CustomResourcesClone(cc.CustomResources* A_0)
     {
-        // Same pattern as koq with 36 bytes: the block is freed only when
+        // Same pattern as InnerCustomResourcesClone with 36 bytes: the block is freed only when
         // CustomResourcesCopyConstruct throws, and a null allocation returns null.
         var t = (cc.CustomResources*)@new(36u);
         var flag = false;

@@ -52,7 +52,7 @@ internal partial class Module1
 		*(int*)((nint)ar_rhs + 280) = (int)value3;
 	}
 
-	internal static unsafe cc.DeltaCIELab* oue(cc.DeltaCIELab* self)
+	internal static unsafe cc.DeltaCIELab* DeltaCIELabClone(cc.DeltaCIELab* self)
 	{
 		cc.DeltaCIELab* ptr = (cc.DeltaCIELab*)@new(288u);
 		bool flag = false;
@@ -194,7 +194,7 @@ internal partial class Module1
 	/// Clones into a fresh 88-byte block. If CustomColorSpaceCopyConstruct throws, that block is
 	/// freed and the exception propagates.
 	/// </summary>
-	internal static unsafe cc.CustomColorSpace* ovf(cc.CustomColorSpace* self)
+	internal static unsafe cc.CustomColorSpace* CustomColorSpaceClone(cc.CustomColorSpace* self)
 	{
 		cc.CustomColorSpace* ptr = (cc.CustomColorSpace*)@new(88u);
 		bool flag = false;
@@ -488,7 +488,7 @@ internal partial class Module1
 	/// Clones into a fresh 40-byte block. If ResourcesCopyConstruct throws, that block is freed and
 	/// the exception propagates.
 	/// </summary>
-	internal static unsafe cc.Resources* oxx(cc.Resources* self)
+	internal static unsafe cc.Resources* ResourcesClone(cc.Resources* self)
 	{
 		cc.Resources* ptr = (cc.Resources*)@new(40u);
 		bool flag = false;

@@ -20,7 +20,7 @@ internal partial class Module1
         *(byte*)((nint)dt1_ + (nint)4 + 88) = flag ? (byte)1 : (byte)0;
     }
 
-    internal static unsafe cc.inner_CustomResources* koq(cc.inner_CustomResources* A_0)
+    internal static unsafe cc.inner_CustomResources* InnerCustomResourcesClone(cc.inner_CustomResources* A_0)
     {
         // If InnerCustomResourcesCopyConstruct throws, flag stays false and the finally block frees
         // the 96 bytes before the exception moves on. A null allocation returns null.

@@ -86,7 +86,7 @@ internal partial class Module1
 	/// Heap copy of a CustomSpectrum in a 128-byte block. A null allocation yields null rather than
 	/// throwing.
 	/// </summary>
-	internal static unsafe cc.CustomSpectrum* lqo(cc.CustomSpectrum* a)
+	internal static unsafe cc.CustomSpectrum* CustomSpectrumClone(cc.CustomSpectrum* a)
 	{
 		cc.CustomSpectrum* b = (cc.CustomSpectrum*) @new(
 			128u
@@ -271,7 +271,7 @@ internal partial class Module1
 	/// Same allocate-then-construct pattern for a 56-byte ProfileFile. If the constructor throws,
 	/// the block is freed and the exception continues.
 	/// </summary>
-	internal static unsafe cc.ProfileFile* lrk(cc.ProfileFile* a)
+	internal static unsafe cc.ProfileFile* ProfileFileClone(cc.ProfileFile* a)
 	{
 		cc.ProfileFile* b = (cc.ProfileFile*) @new(
 			56u
@@ -382,7 +382,7 @@ internal partial class Module1
 	/// The 12-byte ProfileChoice copy follows the same rule: the block is freed only if
 	/// construction fails.
 	/// </summary>
-	internal static unsafe cc.ProfileChoice* lsp(cc.ProfileChoice* a)
+	internal static unsafe cc.ProfileChoice* ProfileChoiceClone(cc.ProfileChoice* a)
 	{
 		cc.ProfileChoice* b = (cc.ProfileChoice*) @new(
 			12u
@@ -545,7 +545,7 @@ internal partial class Module1
 	/// <summary>
 	/// The 12-byte ValueChoice copy frees its block only when the copy constructor throws.
 	/// </summary>
-	internal static unsafe cc.ValueChoice* lud(cc.ValueChoice* a)
+	internal static unsafe cc.ValueChoice* ValueChoiceClone(cc.ValueChoice* a)
 	{
 		cc.ValueChoice* b = (cc.ValueChoice*) @new(
 			12u
@@ -715,7 +715,7 @@ internal partial class Module1
 	/// <summary>
 	/// The 48-byte Parameters copy frees its block only when the copy constructor throws.
 	/// </summary>
-	internal static unsafe cc.Parameters* lvh(cc.Parameters* a)
+	internal static unsafe cc.Parameters* ParametersClone(cc.Parameters* a)
 	{
 		cc.Parameters* b = (cc.Parameters*) @new(
 			48u
@@ -878,7 +878,7 @@ internal partial class Module1
 	/// <summary>
 	/// The 140-byte ProfileType copy frees its block only when the copy constructor throws.
 	/// </summary>
-	internal static unsafe cc.ProfileType* lwt(cc.ProfileType* a)
+	internal static unsafe cc.ProfileType* ProfileTypeClone(cc.ProfileType* a)
 	{
 		cc.ProfileType* b = (cc.ProfileType*) @new(
 			140u
@@ -1150,7 +1150,7 @@ internal partial class Module1
 	/// <summary>
 	/// The 88-byte ImageType copy frees its block only when the copy constructor throws.
 	/// </summary>
-	internal static unsafe cc.ImageType* lyj(cc.ImageType* a)
+	internal static unsafe cc.ImageType* ImageTypeClone(cc.ImageType* a)
 	{
 		cc.ImageType* b = (cc.ImageType*) @new(
 			88u

@@ -108,7 +108,7 @@ internal unsafe partial class Module1
         *((int*)((byte*)illuminant + 4)) = 2;
     }
 
-    internal static cc.anon_Illuminant* lib(cc.anon_Illuminant* source)
+    internal static cc.anon_Illuminant* Anon_IlluminantClone(cc.anon_Illuminant* source)
     {
         cc.anon_Illuminant* memory;
         bool constructed;
@@ -311,7 +311,7 @@ internal unsafe partial class Module1
         jdf(((lmx.ls*)((byte*)tag + 36)), ((lmx.ls*)((byte*)ar_rhs + 36)));
     }
 
-    internal static cc.Tag* liu(cc.Tag* source)
+    internal static cc.Tag* TagClone(cc.Tag* source)
     {
         cc.Tag* memory;
         bool constructed;
@@ -328,8 +328,8 @@ internal unsafe partial class Module1
             {
                 copy = null;
             }
-            // Same guard as lib, for the 68-byte Tag block: a throw from TagCopyConstruct frees the
-            // block.
+            // Same guard as Anon_IlluminantClone, for the 68-byte Tag block: a throw from
+            // TagCopyConstruct frees the block.
             constructed = true;
         }
         finally
@@ -660,7 +660,7 @@ internal unsafe partial class Module1
         return target;
     }
 
-    internal static cc.PrivateSpectrum* llx(cc.PrivateSpectrum* source)
+    internal static cc.PrivateSpectrum* PrivateSpectrumClone(cc.PrivateSpectrum* source)
     {
         cc.PrivateSpectrum* memory;
         bool constructed;
@@ -678,7 +678,7 @@ internal unsafe partial class Module1
                 copy = null;
             }
             // Same guard for the 168-byte block: a throw from PrivateSpectrumCopyConstruct frees it
-            // before the exception leaves llx.
+            // before the exception leaves PrivateSpectrumClone.
             constructed = true;
         }
         finally
@@ -783,7 +783,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static cc.PrivateColorValues* lmu(cc.PrivateColorValues* source)
+    internal static cc.PrivateColorValues* PrivateColorValuesClone(cc.PrivateColorValues* source)
     {
         cc.PrivateColorValues* memory;
         bool constructed;
@@ -893,7 +893,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static cc.ReflectanceSpectrum* lnt(cc.ReflectanceSpectrum* source)
+    internal static cc.ReflectanceSpectrum* ReflectanceSpectrumClone(cc.ReflectanceSpectrum* source)
     {
         cc.ReflectanceSpectrum* memory;
         bool constructed;
@@ -995,7 +995,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static cc.TransmittanceSpectrum* loq(cc.TransmittanceSpectrum* source)
+    internal static cc.TransmittanceSpectrum* TransmittanceSpectrumClone(cc.TransmittanceSpectrum* source)
     {
         cc.TransmittanceSpectrum* memory;
         bool constructed;
@@ -1097,7 +1097,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static cc.EmissiveSpectrum* lpn(cc.EmissiveSpectrum* source)
+    internal static cc.EmissiveSpectrum* EmissiveSpectrumClone(cc.EmissiveSpectrum* source)
     {
         cc.EmissiveSpectrum* memory;
         bool constructed;

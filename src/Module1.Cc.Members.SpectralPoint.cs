@@ -33,7 +33,7 @@ internal partial class Module1
         jcr((lmx.lq*)((nint)dt0_ + 32), (lmx.lq*)((nint)dt1_ + 32));
     }
 
-    internal static unsafe cc.SpectralPoint* krt(cc.SpectralPoint* A_0)
+    internal static unsafe cc.SpectralPoint* SpectralPointClone(cc.SpectralPoint* A_0)
     {
         // The 56-byte block is freed only when SpectralPointCopyConstruct throws. A null allocation
         // returns null.

@@ -12,7 +12,7 @@ internal partial class Module1
         jcr((lmx.lq*)((nint)dt0_ + 40), (lmx.lq*)((nint)dt1_ + 40));
     }
 
-    internal static unsafe cc.Width* kut(cc.Width* A_0)
+    internal static unsafe cc.Width* WidthClone(cc.Width* A_0)
     {
         // The 64-byte block is freed only when WidthCopyConstruct throws. A null allocation returns
         // null.

@@ -161,7 +161,7 @@ partial class Module1
       Module1.xcz((std.bdi*) ((IntPtr) a + 52), (std.bdi*) ((IntPtr) ar_rhs + 52));
     }
 
-    internal static unsafe cp.Row* wvs(cp.Row* a)
+    internal static unsafe cp.Row* CpRowClone(cp.Row* a)
     {
       cp.Row* voidPtr;
       // Allocate the 64 bytes and copy-construct a Row from the source with CpRowCopyConstruct. The
@@ -295,7 +295,7 @@ partial class Module1
       Module1.xcg((std.bdh*) ((IntPtr) a + 52), (std.bdh*) ((IntPtr) ar_rhs + 52));
     }
 
-    internal static unsafe cp.Page* wwt(cp.Page* a)
+    internal static unsafe cp.Page* CpPageClone(cp.Page* a)
     {
       cp.Page* voidPtr;
       // Same pattern as the Row copy. It uses the 64-byte Page layout and copy-constructs with
@@ -423,7 +423,7 @@ partial class Module1
       Module1.xbn((std.bdg*) ((IntPtr) a + 68), (std.bdg*) ((IntPtr) ar_rhs + 68));
     }
 
-    internal static unsafe cp.ColorPage* wxu(cp.ColorPage* a)
+    internal static unsafe cp.ColorPage* CpColorPageClone(cp.ColorPage* a)
     {
       cp.ColorPage* voidPtr;
       // ColorPage records take 80 bytes, not 64, and the delete below must use the same 80.

@@ -4,8 +4,8 @@ using Xunit;
 
 // The ColorPage extension (cp): a ColorPage of Pages of Rows of Objs, read, written and copied
 // through the first commit's members (CpColorPageUnmarshal/CpColorPageMarshal read and write a
-// ColorPage, CpPageMarshal writes a Page, wwt clones one; wyr, wzc and wzn count pages, rows and
-// objects; wwu sets a page's number, wze appends a row).
+// ColorPage, CpPageMarshal writes a Page, CpPageClone clones one; wyr, wzc and wzn count pages,
+// rows and objects; wwu sets a page's number, wze appends a row).
 public unsafe class ColorPageTests
 {
     internal const string Document =
@@ -98,7 +98,7 @@ public unsafe class ColorPageTests
     public void ACopyOfAPageIsEqualToItsSourceAndIndependentOfIt()
     {
         cp.Page* source = PageAt(Read(Document), 0);
-        cp.Page* copy = Module1.wwt(source);
+        cp.Page* copy = Module1.CpPageClone(source);
         string before = Write(source);
 
         Assert.Equal(before, Write(copy));

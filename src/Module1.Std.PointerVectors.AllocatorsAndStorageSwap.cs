@@ -687,7 +687,7 @@ unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool vrm(std.iq* _Left, std.iq* _Right)
     {
-        return vzu(_Left, _Right);
+        return WideStringEquals(_Left, _Right);
     }
 
     internal static cc.anon_Illuminant.u_anon_Illuminant* vrp(cc.anon_Illuminant.u_anon_Illuminant* _Arg)

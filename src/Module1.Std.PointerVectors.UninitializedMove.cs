@@ -243,7 +243,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool vzu(std.iq* _Left, std.iq* _Right)
+	internal static unsafe bool WideStringEquals(std.iq* _Left, std.iq* _Right)
 	{
 		sbyte* ptr = (sbyte*)(void*)_Right;
 		// When the word at offset 20 is 8 or more, the first word of the object holds the address
@@ -261,12 +261,13 @@ internal partial class Module1
 			ptr2 = (sbyte*)*(int*)(void*)_Left;
 		}
 		// The word at offset 16 serves as the character count, both for the length check and for
-		// the call to wie.
+		// the call to WideCharCompare.
 		uint num = (uint)(*(int*)((byte*)(void*)_Left + 16));
 		bool result;
-		// The && stops early, so wie is never called when the counts differ. Equal counts plus wie
-		// returning 0 give true. Two strings with count 0 still reach wie, with a count of 0.
-		if (num == (uint)(*(int*)((byte*)(void*)_Right + 16)) && wie((sbyte*)(void*)ptr2, (sbyte*)(void*)ptr, num) == 0)
+		// The && stops early, so WideCharCompare is never called when the counts differ. Equal
+		// counts plus WideCharCompare returning 0 give true. Two strings with count 0 still reach
+		// WideCharCompare, with a count of 0.
+		if (num == (uint)(*(int*)((byte*)(void*)_Right + 16)) && WideCharCompare((sbyte*)(void*)ptr2, (sbyte*)(void*)ptr, num) == 0)
 		{
 			result = true;
 		}

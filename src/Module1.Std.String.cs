@@ -151,7 +151,7 @@ internal partial class Module1
     /// CharCompare does for narrow ones: -1, 0 or 1. The pointers are typed as bytes by the
     /// callers, which hand over the characters of a std::wstring.
     /// </summary>
-    internal static unsafe int wie(sbyte* _First1, sbyte* _First2, uint _Count)
+    internal static unsafe int WideCharCompare(sbyte* _First1, sbyte* _First2, uint _Count)
     {
         char* left = (char*)_First1, right = (char*)_First2;
         for (uint i = 0; i < _Count; i++)

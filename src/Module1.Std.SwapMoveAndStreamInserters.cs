@@ -433,7 +433,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool tye(std.iq* ar_string1, std.iq* ar_string2)
     {
-        return Module1.vzu(ar_string1, ar_string2);
+        return Module1.WideStringEquals(ar_string1, ar_string2);
     }
 
     internal unsafe static std.ir* tzd(std.ir* ar_os, ushort* ar_v)

@@ -132,7 +132,7 @@ internal partial class Module1
         return (std.iq*)((nint)self + 88);
     }
 
-    internal static unsafe uint xkj(cc.ReflectanceSpectrum* self)
+    internal static unsafe uint ReflectanceSpectrumValueCount(cc.ReflectanceSpectrum* self)
     {
         // The element count is (end - begin) / 8, read from the begin and end words at offsets 120
         // and 124. For example, 40 bytes give 5 elements. An empty list gives 0.
@@ -174,9 +174,9 @@ internal partial class Module1
 
     /// <summary>
     /// The tag at offset 4 tells which alternative the pointer at offset 8 holds. Read it before
-    /// using xku, xkv, xkw or xkx.
+    /// using InnerColorValuesGetReflectanceSpectrum, xkv, xkw or xkx.
     /// </summary>
-    internal static unsafe cc.inner_ColorValues.elmx_chosen xkt(cc.inner_ColorValues* self)
+    internal static unsafe cc.inner_ColorValues.elmx_chosen InnerColorValuesChosen(cc.inner_ColorValues* self)
     {
         return (cc.inner_ColorValues.elmx_chosen)(*(int*)((nint)self + 4));
     }
@@ -185,7 +185,7 @@ internal partial class Module1
     /// mxd runs before the shared pointer at offset 8 is read and converted. The sibling accessors
     /// below keep the same order with their own check call.
     /// </summary>
-    internal static unsafe cc.ReflectanceSpectrum* xku(cc.inner_ColorValues* self)
+    internal static unsafe cc.ReflectanceSpectrum* InnerColorValuesGetReflectanceSpectrum(cc.inner_ColorValues* self)
     {
         mxd(self);
         return pym(*(int*)((nint)self + 8));
@@ -271,17 +271,17 @@ internal partial class Module1
     /// The three components of each Cartesian colour type below are doubles 24 bytes apart, at
     /// offsets 80, 104 and 128.
     /// </summary>
-    internal static unsafe double xli(cc.ColorCIELab* self)
+    internal static unsafe double ColorCIELabGetL(cc.ColorCIELab* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xlj(cc.ColorCIELab* self)
+    internal static unsafe double ColorCIELabGetA(cc.ColorCIELab* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xlk(cc.ColorCIELab* self)
+    internal static unsafe double ColorCIELabGetB(cc.ColorCIELab* self)
     {
         return *(double*)((nint)self + 128);
     }
@@ -1189,7 +1189,7 @@ internal partial class Module1
     /// inline starting at self. For example, capacity 7 reads in place, while capacity 8 follows
     /// the pointer.
     /// </summary>
-    internal static unsafe char* xqr(std.iq* self)
+    internal static unsafe char* WideStringChars(std.iq* self)
     {
         char* result = (char*)self;
         int isHeapBuffer;

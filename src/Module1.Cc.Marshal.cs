@@ -208,11 +208,11 @@ internal partial class Module1
                 std.ir* os = StreamConstruct((std.ir*)@new(StreamSize), null);
                 if (m.Kind == CcKind.DateTime)
                 {
-                    kmc(os, (lmx.c_datetime*)(f + 4));
+                    StreamWriteValue(os, (lmx.c_datetime*)(f + 4));
                 }
                 else
                 {
-                    wnw(os, (lmx.c_binary*)(f + 4));
+                    BinaryWriteBase64(os, (lmx.c_binary*)(f + 4));
                 }
                 jdu(ap_out, (std.ig*)os);
                 StreamDestroy(os);

@@ -59,15 +59,16 @@ partial class Module1
     {
         rfv(*(int*)((nint)self + 8) + 4, a_index);
         std.aos* list = (std.aos*)(*(int*)((nint)self + 8) + 8);
-        // Removing the last entry clears the variant through mwq, as in myx.
+        // Removing the last entry clears the variant through mwq, as in
+        // InnerColorValuesEraseCustomColorSpace.
         if (*(int*)list == *(int*)((nint)list + 4))
             mwq(self);
     }
 
     static internal unsafe void myo(cc.inner_ColorValues* self)
     {
-        // Same select pattern as mzb, for tag 14. mwq runs before the pointer is replaced, and
-        // nothing changes if 14 is already active.
+        // Same select pattern as InnerColorValuesChooseCustomColorSpace, for tag 14. mwq runs
+        // before the pointer is replaced, and nothing changes if 14 is already active.
         if (*(int*)((nint)self + 4) != 14)
         {
             mwq(self);
@@ -96,14 +97,15 @@ partial class Module1
     {
         rfe(*(int*)((nint)self + 8) + 4, a_index);
         std.aor* list = (std.aor*)(*(int*)((nint)self + 8) + 8);
-        // Removing the last entry clears the variant through mwq, as in myx.
+        // Removing the last entry clears the variant through mwq, as in
+        // InnerColorValuesEraseCustomColorSpace.
         if (*(int*)list == *(int*)((nint)list + 4))
             mwq(self);
     }
 
     static internal unsafe void mys(cc.inner_ColorValues* self)
     {
-        // Same select pattern as mzb, for tag 15.
+        // Same select pattern as InnerColorValuesChooseCustomColorSpace, for tag 15.
         if (*(int*)((nint)self + 4) != 15)
         {
             mwq(self);
@@ -131,13 +133,14 @@ partial class Module1
     /// <summary>
     /// The tag is not checked; aatc is the form that selects tag 16 before reading.
     /// </summary>
-    static internal unsafe cc.CustomColorSpace* myt(cc.inner_ColorValues* self, uint a_index)
+    static internal unsafe cc.CustomColorSpace* InnerColorValuesGetCustomColorSpace(cc.inner_ColorValues* self, uint a_index)
     { return pvj(*(int*)((nint)self + 8), a_index); }
 
-    static internal unsafe lmx.elmx_error myu(cc.inner_ColorValues* self)
+    static internal unsafe lmx.elmx_error InnerColorValuesAppendCustomColorSpace(cc.inner_ColorValues* self)
     {
-        // An 88-byte default element is built and handed to the two-argument myu overload. If @new
-        // returns null, null is what gets passed on.
+        // An 88-byte default element is built and handed to the two-argument
+        // InnerColorValuesAppendCustomColorSpace overload. If @new returns null, null is what gets
+        // passed on.
         cc.CustomColorSpace* buffer = (cc.CustomColorSpace*)(@new(88));
         bool constructed = false;
         cc.CustomColorSpace* created;
@@ -154,11 +157,12 @@ partial class Module1
             if (!constructed)
                 delete(buffer, 88);
         }
-        return myu(self, created);
+        return InnerColorValuesAppendCustomColorSpace(self, created);
     }
 
     /// <summary>
-    /// Same as myu, but the new default element goes to the overload that also takes a_index.
+    /// Same as InnerColorValuesAppendCustomColorSpace, but the new default element goes to the
+    /// overload that also takes a_index.
     /// </summary>
     static internal unsafe lmx.elmx_error myw(cc.inner_ColorValues* self, uint a_index)
     {
@@ -183,25 +187,25 @@ partial class Module1
 
     static internal unsafe cc.CustomColorSpace* aatc(cc.inner_ColorValues* self, uint a_index)
     {
-        mzb(self);
+        InnerColorValuesChooseCustomColorSpace(self);
         return pvj(*(int*)((nint)self + 8), a_index);
     }
 
-    static internal unsafe void myx(cc.inner_ColorValues* self, uint a_index)
+    static internal unsafe void InnerColorValuesEraseCustomColorSpace(cc.inner_ColorValues* self, uint a_index)
     {
         qtp(*(int*)((nint)self + 8) + 4, a_index);
         std.amg* list = (std.amg*)(*(int*)((nint)self + 8) + 8);
         // Begin equal to end means this removal emptied the list. The variant is then cleared with
-        // mwq, the same step myy takes after a full clear.
+        // mwq, the same step InnerColorValuesClearCustomColorSpaces takes after a full clear.
         if (*(int*)list == *(int*)((nint)list + 4))
             mwq(self);
     }
 
-    static internal unsafe void myy(cc.inner_ColorValues* self)
+    static internal unsafe void InnerColorValuesClearCustomColorSpaces(cc.inner_ColorValues* self)
     {
         qto(*(int*)((nint)self + 8) + 4);
-        // mwq runs unconditionally after the clear, whereas myx calls it only once the list has
-        // become empty.
+        // mwq runs unconditionally after the clear, whereas InnerColorValuesEraseCustomColorSpace
+        // calls it only once the list has become empty.
         mwq(self);
     }
 
@@ -209,14 +213,14 @@ partial class Module1
     {
         // Selecting first means that, if another variant is active, it is replaced by an empty
         // list before qts runs with a_index.
-        mzb(self);
+        InnerColorValuesChooseCustomColorSpace(self);
         return qts(*(int*)((nint)self + 8) + 4, a_index, p);
     }
 
-    static internal unsafe uint mza(cc.inner_ColorValues* self)
+    static internal unsafe uint InnerColorValuesCountCustomColorSpaces(cc.inner_ColorValues* self)
     {
         // The count is 0 whenever tag 16 is not the active choice, even if another variant holds
-        // entries. Nothing is allocated here, unlike mzb.
+        // entries. Nothing is allocated here, unlike InnerColorValuesChooseCustomColorSpace.
         if (*(int*)((nint)self + 4) != 16)
             return 0;
         std.amg* list = (std.amg*)(*(int*)((nint)self + 8) + 8);
@@ -225,7 +229,7 @@ partial class Module1
         return (uint)(*(int*)((nint)list + 4) - *(int*)list >> 2);
     }
 
-    static internal unsafe void mzb(cc.inner_ColorValues* self)
+    static internal unsafe void InnerColorValuesChooseCustomColorSpace(cc.inner_ColorValues* self)
     {
         // A new list is built only when the tag changes. When tag 16 is already active, the
         // existing list and its entries stay as they are.
@@ -634,8 +638,8 @@ partial class Module1
 
     static internal unsafe void nef(cc.inner_DeviceColorValues* self)
     {
-        // Same select pattern as mzb, for tag 0. ncs runs while offset 8 still holds the old
-        // pointer.
+        // Same select pattern as InnerColorValuesChooseCustomColorSpace, for tag 0. ncs runs while
+        // offset 8 still holds the old pointer.
         if (*(int*)((nint)self + 4) != 0)
         {
             ncs(self);
@@ -877,7 +881,7 @@ partial class Module1
     }
 
     static internal unsafe cc.ColorHSL* nez(cc.inner_DeviceColorValues* self, uint a_index)
-    { return pry(*(int*)((nint)self + 8), a_index); }
+    { return HSLColorsItem(*(int*)((nint)self + 8), a_index); }
 
     static internal unsafe lmx.elmx_error nfa(cc.inner_DeviceColorValues* self)
     {
@@ -924,7 +928,7 @@ partial class Module1
     static internal unsafe cc.ColorHSL* aats(cc.inner_DeviceColorValues* self, uint a_index)
     {
         nfh(self);
-        return pry(*(int*)((nint)self + 8), a_index);
+        return HSLColorsItem(*(int*)((nint)self + 8), a_index);
     }
 
     static internal unsafe void nfd(cc.inner_DeviceColorValues* self, uint a_index)
@@ -969,7 +973,7 @@ partial class Module1
             try
             {
                 if (buffer != null)
-                    created = ncw(buffer);
+                    created = HSLColorsConstruct(buffer);
                 else
                     created = null;
                 constructed = true;

@@ -1,12 +1,12 @@
 internal partial class Module1
 {
     /// <summary>
-    /// When wlq rejects the value, code 35 goes through ikr. Only a non-zero result from ikr stops
-    /// the read; otherwise the value is accepted and success is returned.
+    /// When DateTimeIsValid rejects the value, code 35 goes through ikr. Only a non-zero result
+    /// from ikr stops the read; otherwise the value is accepted and success is returned.
     /// </summary>
     internal static unsafe lmx.elmx_error kqf(lmx.c_xml_reader* ar_reader, std.ig* ar_v)
     {
-        if (!wlq(ar_v))
+        if (!DateTimeIsValid(ar_v))
         {
             var a = ikr(ar_reader, (lmx.elmx_error)35);
             if (a != 0)

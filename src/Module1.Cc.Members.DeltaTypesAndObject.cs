@@ -758,7 +758,7 @@ internal partial class Module1
 		sfm((std.anz*)((byte*)self + 108), (std.anz*)((byte*)ar_rhs + 108));
 		ses((std.any*)((byte*)self + 128), (std.any*)((byte*)ar_rhs + 128));
 		sdz((std.anx*)((byte*)self + 148), (std.anx*)((byte*)ar_rhs + 148));
-		sdg((std.anw*)((byte*)self + 168), (std.anw*)((byte*)ar_rhs + 168));
+		CustomAttributeValueVectorSwap((std.anw*)((byte*)self + 168), (std.anw*)((byte*)ar_rhs + 168));
 		scn((std.anv*)((byte*)self + 188), (std.anv*)((byte*)ar_rhs + 188));
 	}
 

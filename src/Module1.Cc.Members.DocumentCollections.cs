@@ -585,7 +585,7 @@ internal partial class Module1
 	/// <summary>
 	/// Exchanges only the three child pointers, with the same ownership rule as oxv.
 	/// </summary>
-	internal static unsafe void oyp(cc.CxF* self, cc.CxF* ar_rhs)
+	internal static unsafe void CxFSwap(cc.CxF* self, cc.CxF* ar_rhs)
 	{
 		cc.FileInformation* value = (cc.FileInformation*)*(int*)((nint)self + 12);
 		*(int*)((nint)self + 12) = *(int*)((nint)ar_rhs + 12);

@@ -596,18 +596,19 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Checks a value that has already been read. Error code 35 goes to ikr only when wmz rejects
-    /// ar_v; an accepted value returns 0 without calling ikr.
+    /// Checks a value that has already been read. Error code 35 goes to ikr only when
+    /// Base64BinaryIsValid rejects ar_v; an accepted value returns 0 without calling ikr.
     /// </summary>
     internal static lmx.elmx_error lkx(lmx.c_xml_reader* ar_reader, std.ig* ar_v)
     {
         bool isValid;
         lmx.elmx_error error;
-        isValid = wmz(ar_v);
+        isValid = Base64BinaryIsValid(ar_v);
         if (!(isValid))
         {
             // ikr decides whether the failed check stops reading. A nonzero result is passed back,
-            // while zero lets this function report success even though wmz rejected the value.
+            // while zero lets this function report success even though Base64BinaryIsValid rejected
+            // the value.
             error = ikr(ar_reader, (lmx.elmx_error)35);
             if ((error != 0))
             {

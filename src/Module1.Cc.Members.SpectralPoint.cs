@@ -2,9 +2,9 @@ internal partial class Module1
 {
     internal static unsafe lmx.elmx_error kri(lmx.c_xml_reader* ar_reader, std.ig* ar_v)
     {
-        // Same rule as kqf but checked with wjo: a rejected value fails only if ikr returns
-        // non-zero for code 35.
-        if (!wjo(ar_v))
+        // Same rule as kqf but checked with DoubleIsValid: a rejected value fails only if ikr
+        // returns non-zero for code 35.
+        if (!DoubleIsValid(ar_v))
         {
             var a = ikr(ar_reader, (lmx.elmx_error)35);
             if (a != 0)

@@ -37,7 +37,7 @@ internal partial class Module1
     internal static unsafe void myk(cc.inner_ColorValues* self) => ChoiceEnsure(inner_ColorValuesClass, self, 13);
 
     /// <summary>Appends a CustomColorSpace to the chosen list (the alternative is chosen first).</summary>
-    internal static unsafe lmx.elmx_error myu(cc.inner_ColorValues* self, cc.CustomColorSpace* ap_v)
+    internal static unsafe lmx.elmx_error InnerColorValuesAppendCustomColorSpace(cc.inner_ColorValues* self, cc.CustomColorSpace* ap_v)
     {
         ChoiceEnsure(inner_ColorValuesClass, self, 16);
         ContainerAppend(ChoiceList(self), ap_v);

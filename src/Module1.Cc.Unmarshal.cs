@@ -573,12 +573,12 @@ internal partial class Module1
                 }
                 return lmx.elmx_error.ELMX_OK;
             case CcKind.Dbl:
-                if (!wjo(text))
+                if (!DoubleIsValid(text))
                 {
                     return ReportValueError(r, lmx.elmx_error.ELMX_VALUE_BAD_FORMAT, item);
                 }
                 double v;
-                v = iiw(text);
+                v = DoubleParse(text);
                 *(double*)(f + 8) = v;
                 f[16] = 1;
                 if (m.DoubleCheck != null && (error = m.DoubleCheck(r, &v)) != lmx.elmx_error.ELMX_OK)
@@ -627,7 +627,7 @@ internal partial class Module1
                 f[5] = 1;
                 return lmx.elmx_error.ELMX_OK;
             case CcKind.DateTime:
-                if (!wlq(text))
+                if (!DateTimeIsValid(text))
                 {
                     return ReportValueError(r, lmx.elmx_error.ELMX_VALUE_BAD_FORMAT, item);
                 }
@@ -635,11 +635,11 @@ internal partial class Module1
                 f[36] = 1;
                 return lmx.elmx_error.ELMX_OK;
             case CcKind.Binary:
-                if (!wmz(text))
+                if (!Base64BinaryIsValid(text))
                 {
                     return ReportValueError(r, lmx.elmx_error.ELMX_VALUE_BAD_FORMAT, item);
                 }
-                klz((lmx.c_binary*)(f + 4), text);
+                BinaryFromBase64((lmx.c_binary*)(f + 4), text);
                 f[16] = 1;
                 return lmx.elmx_error.ELMX_OK;
             case CcKind.DblList:
@@ -673,12 +673,12 @@ internal partial class Module1
                     break;
                 }
                 StringAssign(token, chars + start, i - start, 1);
-                if (!wjo(token))
+                if (!DoubleIsValid(token))
                 {
                     return ReportValueError(r, lmx.elmx_error.ELMX_VALUE_BAD_FORMAT, item);
                 }
                 double v;
-                v = iiw(token);
+                v = DoubleParse(token);
                 VectorPushDouble(f + 4, v);
             }
             f[16] = 1;

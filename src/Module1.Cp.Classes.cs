@@ -5,10 +5,10 @@
 /// schema. The layouts come from the first commit: the swaps wxs, wwr, wvq and wuj list every
 /// member (a string at +4, shorts at +36/+44/+52, a list whose vector is at +52 or +68), the clones
 /// give the sizes (ColorPage 80, Page 64, Row 64; an Obj is its marker and the string: 36), and the
-/// occurrence checks wxy, wwv, wvu and wtu show what is required (the string and the first short;
-/// the lists may be empty). The simple members are attributes and the lists child elements: the
-/// unmarshal helpers of ColorPage, Page and Row have an attribute member, and Obj's has an
-/// attributes check (CpObjUnmarshalAttributesCheckCore) while its body and content members
+/// occurrence checks wxy, wwv, wvu and CpObjIsOccursOk show what is required (the string and the
+/// first short; the lists may be empty). The simple members are attributes and the lists child
+/// elements: the unmarshal helpers of ColorPage, Page and Row have an attribute member, and Obj's
+/// has an attributes check (CpObjUnmarshalAttributesCheckCore) while its body and content members
 /// (CpObjUnmarshalBody, wuy, wuo) read and write nothing. The element names are the class names;
 /// the attribute names are derived from what the members hold: Name (the string each class has),
 /// Number (the position of a page or row), Pages, Rows and Columns (the ColorPage's three shorts,

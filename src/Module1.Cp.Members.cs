@@ -31,7 +31,7 @@ partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool wtu(cp.Obj* a)
+    internal static unsafe bool CpObjIsOccursOk(cp.Obj* a)
     {
       // Byte 32 of the Obj acts as a flag, and any nonzero value counts as true.
       int num = *(sbyte*) ((IntPtr) a + 32) != 0 ? 1 : 0;
@@ -326,7 +326,7 @@ partial class Module1
       return voidPtr;
     }
 
-    internal static unsafe lmx.elmx_error wwu(cp.Page* b, short a)
+    internal static unsafe lmx.elmx_error CpPageSetNumber(cp.Page* b, short a)
     {
       *((short*) ((IntPtr) b + 36 + 4)) = a;
       *(sbyte*) ((IntPtr) b + 36 + 6) = 1;
@@ -576,7 +576,7 @@ partial class Module1
     /// Element count is (last - first) / 4, because each slot is a 4-byte pointer. For first 0x2000
     /// and last 0x200C the count is 3. Here the vector starts at offset 8.
     /// </summary>
-    internal static unsafe uint wyr(lmx.bcy* a)
+    internal static unsafe uint CpPageListCount(lmx.bcy* a)
     {
       return (uint) ((*((int*) ((IntPtr) a + 8 + 4)) - *((int*) ((IntPtr) a + 8))) / 4);
     }
@@ -639,12 +639,12 @@ partial class Module1
       return a;
     }
 
-    internal static unsafe uint wzc(lmx.bcw* a)
+    internal static unsafe uint CpRowListCount(lmx.bcw* a)
     {
       return (uint) ((*((int*) ((IntPtr) a + 8 + 4)) - *((int*) ((IntPtr) a + 8))) / 4);
     }
 
-    internal static unsafe void wze(lmx.bcw* a)
+    internal static unsafe void CpRowListAppendNew(lmx.bcw* a)
     {
       cp.Row* voidPtr;
       // Same as the Page append above, but builds a Row with CpRowConstruct and appends it through
@@ -701,7 +701,7 @@ partial class Module1
       return a;
     }
 
-    internal static unsafe uint wzn(lmx.bcu* a)
+    internal static unsafe uint CpObjListCount(lmx.bcu* a)
     {
       return (uint) ((*((int*) ((IntPtr) a + 8 + 4)) - *((int*) ((IntPtr) a + 8))) / 4);
     }
@@ -890,7 +890,7 @@ partial class Module1
     /// Bounds-checked element address. Any _Pos from the current size upward goes to xdu before the
     /// address is formed. With 3 elements, _Pos 3 or more takes that path.
     /// </summary>
-    internal static unsafe cp.Page** xbj(std.bdg* a, uint _Pos)
+    internal static unsafe cp.Page** CpPageVectorAt(std.bdg* a, uint _Pos)
     {
       int num = *((int*) a);
       if ((uint) ((*((int*) ((IntPtr) a + 4)) - num) / 4) <= _Pos)
@@ -1029,7 +1029,7 @@ partial class Module1
     /// <summary>
     /// Same bounds check for the Row pointer list, with xeo handling indexes past the end.
     /// </summary>
-    internal static unsafe cp.Row** xcc(std.bdh* a, uint _Pos)
+    internal static unsafe cp.Row** CpRowVectorAt(std.bdh* a, uint _Pos)
     {
       int num = *((int*) a);
       if ((uint) ((*((int*) ((IntPtr) a + 4)) - num) / 4) <= _Pos)

@@ -45,7 +45,7 @@ internal partial class Module1
     }
 
     /// <summary>Writes ar_v as base64 text.</summary>
-    internal static unsafe std.ir* wnw(std.ir* ar_os, lmx.c_binary* ar_v)
+    internal static unsafe std.ir* BinaryWriteBase64(std.ir* ar_os, lmx.c_binary* ar_v)
     {
         byte* data = (byte*)*(int*)ar_v;
         uint length = (uint)(*(int*)((byte*)ar_v + 4) - *(int*)ar_v);
@@ -65,7 +65,7 @@ internal partial class Module1
     }
 
     /// <summary>The c_binary copy constructor.</summary>
-    internal static unsafe lmx.c_binary* klh(lmx.c_binary* self, lmx.c_binary* ar_v)
+    internal static unsafe lmx.c_binary* BinaryConstruct(lmx.c_binary* self, lmx.c_binary* ar_v)
     {
         return ConstructBinary(self, ar_v);
     }
@@ -77,14 +77,14 @@ internal partial class Module1
     }
 
     /// <summary>c_binary::empty: no bytes (the vector's first and last words are equal).</summary>
-    internal static unsafe bool wnk(lmx.c_binary* ar_v)
+    internal static unsafe bool BinaryIsEmpty(lmx.c_binary* ar_v)
     {
         return *(int*)ar_v == *(int*)((byte*)ar_v + 4);
     }
 
     /// <summary>Writes the binary value whose address a wrapper such as lmx.vt holds.</summary>
-    internal static unsafe std.ir* wnw(std.ir* ar_os, int ap_binary)
+    internal static unsafe std.ir* BinaryWriteBase64(std.ir* ar_os, int ap_binary)
     {
-        return wnw(ar_os, (lmx.c_binary*)ap_binary);
+        return BinaryWriteBase64(ar_os, (lmx.c_binary*)ap_binary);
     }
 }

@@ -110,7 +110,7 @@ internal partial class Module1
 
 	internal unsafe static void SwapCustomAttributeValues(lmx.adb* container, lmx.adb* ar_rhs)
 	{
-		sdg((std.anw*)((byte*)container + 8), (std.anw*)((byte*)ar_rhs + 8));
+		CustomAttributeValueVectorSwap((std.anw*)((byte*)container + 8), (std.anw*)((byte*)ar_rhs + 8));
 	}
 
 	internal unsafe static std.aha* InitCustomAttributeStringIterator(std.aha* iterator, cc.CustomAttributeString* _Ptr)

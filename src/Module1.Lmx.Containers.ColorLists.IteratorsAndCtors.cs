@@ -410,7 +410,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe lmx.alr* qmv(lmx.alr* a, lmx.alr* A_0) {
-        klh((lmx.c_binary*)a, (lmx.c_binary*)A_0);
+        BinaryConstruct((lmx.c_binary*)a, (lmx.c_binary*)A_0);
         return a;
     }
     

@@ -242,7 +242,7 @@ return (uint)(*(int*)((nint)self + 4 + 4) - *(int*)((nint)self + 4) >> 2);
 
 internal static unsafe void qzm(lmx.agz* self, lmx.agz* ar_rhs)
 {
-sdg((std.anw*)((nint)self + 4), (std.anw*)((nint)ar_rhs + 4));
+CustomAttributeValueVectorSwap((std.anw*)((nint)self + 4), (std.anw*)((nint)ar_rhs + 4));
 }
 
 internal static unsafe lmx.agz* qzn(lmx.agz* self)
@@ -257,7 +257,7 @@ return self;
 
 internal static unsafe void qzp(std.anw* self)
 {
-sda(self);
+CustomAttributeValueVectorTidy(self);
 }
 
 internal static unsafe uint qzq(lmx.ahb* self)
@@ -530,7 +530,7 @@ return self;
 
 internal static unsafe void rei(std.aop* self)
 {
-skj(self);
+ColorDifferenceValuesVectorTidy(self);
 }
 
 internal static unsafe uint rej(lmx.aif* self)

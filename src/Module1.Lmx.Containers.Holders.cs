@@ -208,7 +208,7 @@ internal partial class Module1
         return (cc.ColorCMYK*)ChoiceItem(choice, a_index, ColorCMYKClass);
     }
 
-    internal static unsafe cc.ColorHSL* pry(int choice, uint a_index)
+    internal static unsafe cc.ColorHSL* HSLColorsItem(int choice, uint a_index)
     {
         return (cc.ColorHSL*)ChoiceItem(choice, a_index, ColorHSLClass);
     }
@@ -301,7 +301,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe lmx.abx* ncw(lmx.abx* a)
+    internal static unsafe lmx.abx* HSLColorsConstruct(lmx.abx* a)
     {
         WrapperConstruct(a, hof);
         return a;

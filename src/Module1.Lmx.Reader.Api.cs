@@ -145,7 +145,7 @@ internal partial class Module1
     /// <summary>Gives a namespace URI its id in this reader (the first id given to a URI stays).</summary>
     internal static unsafe void ReaderRegisterNamespace(lmx.c_xml_reader* r, sbyte* ap_namespace_uri, int a_id)
     {
-        yws(&(*r).__xml, ap_namespace_uri, a_id);
+        XmlAddNamespace(&(*r).__xml, ap_namespace_uri, a_id);
     }
 
     /// <summary>The reader's current XML line.</summary>

@@ -345,7 +345,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ysm(lmx.c_xml_writer* w, lmx.c_binary* ar_v, lmx.yn* __)
     {
-        return wnk(ar_v);
+        return BinaryIsEmpty(ar_v);
     }
 
     internal static unsafe lmx.c_xml_writer_local* ysn(lmx.c_xml_writer* w)
@@ -1015,7 +1015,7 @@ internal partial class Module1
     internal static unsafe void ywb(lmx.c_enumerated_namespaces* s, sbyte* ap_namespace_uri, int a_value)
     {
         lmx.iy* v = (lmx.iy*)(&(*s).v);
-        if (!zcs(v, ap_namespace_uri))
+        if (!RepositoryContains(v, ap_namespace_uri))
         {
             zcv(v, ap_namespace_uri, a_value);
         }

@@ -277,7 +277,7 @@ internal partial class Module1
         if (full_name != ar_name) { jdu(full_name, ar_name); }
         var prefix = &(*self).ag_namespace_prefix;
         ywy(full_name, prefix);
-        ywx(full_name, (std.ig*)((byte*)self + 32));
+        XmlLocalName(full_name, (std.ig*)((byte*)self + 32));
         (*self).has_namespace_prefix = wpe(full_name, 58, 0u) != uint.MaxValue;
         (*self).enumerated_namespace_uri = ywc(ap_reader_local, prefix);
     }

@@ -509,12 +509,12 @@ internal partial class Module1
   /// one serialising routine and returns nothing, so any error reporting is left to that routine.
   /// As on the reader side, the pointer types alone pick the target.
   /// </summary>
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ko* ar_v, lmx.abi* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ko* ar_v, lmx.abi* ar_item_spec)
   {
     znf(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afr* ar_v, lmx.abi* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afr* ar_v, lmx.abi* ar_item_spec)
   {
     znh(a, ac_name, ar_v, ar_item_spec);
   }
@@ -529,7 +529,7 @@ internal partial class Module1
     znj(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ko* ar_v, lmx.abi* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ko* ar_v, lmx.abi* ar_item_spec)
   {
     znl(a, ac_name, ar_v, ar_item_spec);
   }
@@ -539,21 +539,22 @@ internal partial class Module1
     znm(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afr* ar_v, lmx.abi* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afr* ar_v, lmx.abi* ar_item_spec)
   {
     zno(a, ac_name, ar_v, ar_item_spec);
   }
 
   /// <summary>
-  /// The same six-method writer pattern repeats for each item-spec type. zam, zaq and zas take one
-  /// value type, and zao, zat and zav take the paired one.
+  /// The same six-method writer pattern repeats for each item-spec type. WriterMarshalAttribute,
+  /// zaq and WriterMarshalElement take one value type, and WriterMarshalAttributeList, zat and
+  /// WriterMarshalElementList take the paired one.
   /// </summary>
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kn* ar_v, lmx.aaw* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kn* ar_v, lmx.aaw* ar_item_spec)
   {
     znp(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afq* ar_v, lmx.aaw* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afq* ar_v, lmx.aaw* ar_item_spec)
   {
     znr(a, ac_name, ar_v, ar_item_spec);
   }
@@ -563,7 +564,7 @@ internal partial class Module1
     znt(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kn* ar_v, lmx.aaw* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kn* ar_v, lmx.aaw* ar_item_spec)
   {
     znv(a, ac_name, ar_v, ar_item_spec);
   }
@@ -573,17 +574,17 @@ internal partial class Module1
     znw(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afq* ar_v, lmx.aaw* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afq* ar_v, lmx.aaw* ar_item_spec)
   {
     zny(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.km* ar_v, lmx.bhr* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.km* ar_v, lmx.bhr* ar_item_spec)
   {
     znz(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afp* ar_v, lmx.bhr* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afp* ar_v, lmx.bhr* ar_item_spec)
   {
     zob(a, ac_name, ar_v, ar_item_spec);
   }
@@ -593,7 +594,7 @@ internal partial class Module1
     zod(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.km* ar_v, lmx.bhr* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.km* ar_v, lmx.bhr* ar_item_spec)
   {
     zof(a, ac_name, ar_v, ar_item_spec);
   }
@@ -603,17 +604,17 @@ internal partial class Module1
     zog(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afp* ar_v, lmx.bhr* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afp* ar_v, lmx.bhr* ar_item_spec)
   {
     zoi(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kl* ar_v, lmx.aal* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kl* ar_v, lmx.aal* ar_item_spec)
   {
     zoj(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afo* ar_v, lmx.aal* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afo* ar_v, lmx.aal* ar_item_spec)
   {
     zol(a, ac_name, ar_v, ar_item_spec);
   }
@@ -623,7 +624,7 @@ internal partial class Module1
     zon(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kl* ar_v, lmx.aal* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kl* ar_v, lmx.aal* ar_item_spec)
   {
     zop(a, ac_name, ar_v, ar_item_spec);
   }
@@ -633,17 +634,17 @@ internal partial class Module1
     zoq(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afo* ar_v, lmx.aal* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afo* ar_v, lmx.aal* ar_item_spec)
   {
     zos(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kk* ar_v, lmx.aak* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kk* ar_v, lmx.aak* ar_item_spec)
   {
     zot(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afn* ar_v, lmx.aak* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afn* ar_v, lmx.aak* ar_item_spec)
   {
     zov(a, ac_name, ar_v, ar_item_spec);
   }
@@ -653,7 +654,7 @@ internal partial class Module1
     zox(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kk* ar_v, lmx.aak* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kk* ar_v, lmx.aak* ar_item_spec)
   {
     zoz(a, ac_name, ar_v, ar_item_spec);
   }
@@ -663,17 +664,17 @@ internal partial class Module1
     zpa(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afn* ar_v, lmx.aak* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afn* ar_v, lmx.aak* ar_item_spec)
   {
     zpc(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kj* ar_v, lmx.bhs* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kj* ar_v, lmx.bhs* ar_item_spec)
   {
     zpd(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afm* ar_v, lmx.bhs* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afm* ar_v, lmx.bhs* ar_item_spec)
   {
     zpf(a, ac_name, ar_v, ar_item_spec);
   }
@@ -683,7 +684,7 @@ internal partial class Module1
     zph(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kj* ar_v, lmx.bhs* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kj* ar_v, lmx.bhs* ar_item_spec)
   {
     zpj(a, ac_name, ar_v, ar_item_spec);
   }
@@ -693,17 +694,17 @@ internal partial class Module1
     zpk(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afm* ar_v, lmx.bhs* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afm* ar_v, lmx.bhs* ar_item_spec)
   {
     zpm(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ki* ar_v, lmx.bht* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ki* ar_v, lmx.bht* ar_item_spec)
   {
     zpn(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zao(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afl* ar_v, lmx.bht* ar_item_spec)
+  internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afl* ar_v, lmx.bht* ar_item_spec)
   {
     zpp(a, ac_name, ar_v, ar_item_spec);
   }
@@ -713,7 +714,7 @@ internal partial class Module1
     zpr(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zas(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ki* ar_v, lmx.bht* ar_item_spec)
+  internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* a, sbyte* ac_name, lmx.ki* ar_v, lmx.bht* ar_item_spec)
   {
     zpt(a, ac_name, ar_v, ar_item_spec);
   }
@@ -723,12 +724,12 @@ internal partial class Module1
     zpu(a, ac_name, ar_v, ar_item_spec, ap_ns_map_writer);
   }
 
-  internal static unsafe void zav(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afl* ar_v, lmx.bht* ar_item_spec)
+  internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* a, sbyte* ac_name, lmx.afl* ar_v, lmx.bht* ar_item_spec)
   {
     zpw(a, ac_name, ar_v, ar_item_spec);
   }
 
-  internal static unsafe void zam(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kh* ar_v, lmx.bhu* ar_item_spec)
+  internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* a, sbyte* ac_name, lmx.kh* ar_v, lmx.bhu* ar_item_spec)
   {
     zpx(a, ac_name, ar_v, ar_item_spec);
   }

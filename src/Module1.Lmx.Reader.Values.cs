@@ -253,7 +253,7 @@ internal partial class Module1
                 jdu((std.ig*)ap_slot, ap_text);
                 return lmx.elmx_error.ELMX_OK;
             case ReaderValueKind.WString:
-                wjj((std.iq*)ap_slot, ap_text);
+                WideStringAssignUtf8((std.iq*)ap_slot, ap_text);
                 return lmx.elmx_error.ELMX_OK;
             case ReaderValueKind.Binary:
                 wnd((lmx.c_binary*)ap_slot, ap_text);

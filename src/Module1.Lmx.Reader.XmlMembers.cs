@@ -7,20 +7,20 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void ywm(lmx.c_xml* self) { yvy((lmx.c_enumerated_namespaces*)((long)self + 192)); *(sbyte*)((long)self + 212) = 0; *(sbyte*)((long)self + 213) = 0; *(int*)((long)self + 140) = 0; *(sbyte*)((long)self + 144) = 0; yqj((lmx.c_get_with_entities*)self); }
     internal static unsafe bool ywn(lmx.c_xml* self, lmx.c_entity_name_reader* ar_tag_reader, std.ig* ap_value) { return yuu((lmx.c_get_with_entities*)self, ar_tag_reader, ap_value); }
-    internal static unsafe void yws(lmx.c_xml* self, sbyte* ap_namespace_uri, int a_value)
+    internal static unsafe void XmlAddNamespace(lmx.c_xml* self, sbyte* ap_namespace_uri, int a_value)
     {
         var namespaces = (lmx.c_enumerated_namespaces*)((long)self + 192);
         var uri_map = (lmx.iy*)((long)namespaces + 4);
         // The first id registered for a URI is kept. Registering the same URI again with another
         // id does not change it.
-        if (!zcs(uri_map, ap_namespace_uri)) { zcv(uri_map, ap_namespace_uri, a_value); }
+        if (!RepositoryContains(uri_map, ap_namespace_uri)) { zcv(uri_map, ap_namespace_uri, a_value); }
         // The counter at offset 0 stays one above the highest id seen. For example, registering id
         // 3 makes it 4, and a later id 2 leaves it at 4.
         if (a_value >= *(int*)namespaces) { *(int*)namespaces = a_value + 1; }
     }
-    internal static unsafe int yws(lmx.c_xml* self, sbyte* ap_namespace_uri) { return ywb((lmx.c_enumerated_namespaces*)((long)self + 192), ap_namespace_uri); }
+    internal static unsafe int XmlAddNamespace(lmx.c_xml* self, sbyte* ap_namespace_uri) { return ywb((lmx.c_enumerated_namespaces*)((long)self + 192), ap_namespace_uri); }
     internal static unsafe int ywt(lmx.c_xml* self, std.ig* ar_namespace) { return yvz((lmx.c_enumerated_namespaces*)((long)self + 192), ar_namespace); }
-    internal static unsafe std.ig* ywx(std.ig* ar_name, std.ig* ap_local_name_out)
+    internal static unsafe std.ig* XmlLocalName(std.ig* ar_name, std.ig* ap_local_name_out)
     {
         jdu(ap_local_name_out, ar_name);
         // 58 is ':'. uint.MaxValue is the not-found result, so a name without a prefix is returned
@@ -170,7 +170,7 @@ internal partial class Module1
                 else
                 {
                     ywy(ap_value, prefix);
-                    if (ywc(ap_xml_local, prefix) == a_ns_id && kdc(ywx(ap_value, ap_value), ar_local_name)) { break; }
+                    if (ywc(ap_xml_local, prefix) == a_ns_id && kdc(XmlLocalName(ap_value, ap_value), ar_local_name)) { break; }
                 }
                 // On a mismatch, yri runs twice to step past both the name and its value. On a
                 // match it runs once, so the value entry is next for yxq.
@@ -200,7 +200,7 @@ internal partial class Module1
         *(int*)((long)self + 32) = a_prog_line;
         *(int*)((long)self + 36) = a_xml_line;
     }
-    internal static unsafe std.ir* kmc(std.ir* ar_os, lmx.s_debug_error* ar_debug_error) { return yyb(ar_debug_error, ar_os); }
+    internal static unsafe std.ir* StreamWriteValue(std.ir* ar_os, lmx.s_debug_error* ar_debug_error) { return yyb(ar_debug_error, ar_os); }
     internal static unsafe void yyd(lmx.c_xml_reader_local* self, lmx.c_xml_reader* ap_reader) { *(int*)((long)self + 24) = (int)ap_reader; }
     internal static unsafe void yyg(lmx.c_cracked_name* self, lmx.c_xml_local* ap_reader_local, std.ig* ar_name)
     {

@@ -287,7 +287,7 @@ internal partial class Module1
     }
 
     /// <summary>c_datetime::is_valid: whether ar_v is an xs:dateTime lexical form.</summary>
-    internal static unsafe bool wlq(std.ig* ar_v)
+    internal static unsafe bool DateTimeIsValid(std.ig* ar_v)
     {
         byte* scratch = stackalloc byte[32];
         return ParseDateTimeValue((lmx.c_datetime_base*)scratch, StringChars(ar_v, 1), StringSize(ar_v), DateTimeForm);
@@ -321,7 +321,7 @@ internal partial class Module1
     }
 
     /// <summary>Writes the c_datetime in its xs:dateTime form, e.g. 2024-05-01T12:30:05.5+02:00.</summary>
-    internal static unsafe std.ir* kmc(std.ir* ar_os, lmx.c_datetime* ar_v)
+    internal static unsafe std.ir* StreamWriteValue(std.ir* ar_os, lmx.c_datetime* ar_v)
     {
         int* f = (int*)ar_v;
         CultureInfo c = CultureInfo.InvariantCulture;
@@ -334,8 +334,8 @@ internal partial class Module1
     }
 
     /// <summary>Writes the c_datetime whose address a wrapper such as lmx.bar holds.</summary>
-    internal static unsafe std.ir* kmc(std.ir* ar_os, int ap_datetime)
+    internal static unsafe std.ir* StreamWriteValue(std.ir* ar_os, int ap_datetime)
     {
-        return kmc(ar_os, (lmx.c_datetime*)ap_datetime);
+        return StreamWriteValue(ar_os, (lmx.c_datetime*)ap_datetime);
     }
 }

@@ -259,7 +259,7 @@ internal partial class Module1
             *(sbyte*) a = 0;
         }
 
-        wkc((c_big_int*) ((byte*) a + 4), a_v);
+        BigIntAssignInt((c_big_int*) ((byte*) a + 4), a_v);
     }
 
     /// <summary>

@@ -73,7 +73,7 @@ internal partial class Module1
     }
 
     /// <summary>c_big_int = a_value: its text becomes the decimal digits of a_value.</summary>
-    internal static unsafe void wkc(lmx.c_big_int* a, int a_value)
+    internal static unsafe void BigIntAssignInt(lmx.c_big_int* a, int a_value)
     {
         ValueAssignText(a, ((long)a_value).ToString(CultureInfo.InvariantCulture));
     }

@@ -2,8 +2,9 @@ using System.Globalization;
 
 /// <summary>
 /// The XML runtime's checks and conversions of lexical forms held in a std::string (std.ig):
-/// xs:double (wjo, iiw, and jvg which writes one), the length facet (wjm), xs:base64Binary
-/// (wmz), UTF-8 to UTF-16 (wjj), and std::string::compare on a part of a string (wpd).
+/// xs:double (DoubleIsValid, DoubleParse, and StreamWriteDouble which writes one), the length facet
+/// (wjm), xs:base64Binary (Base64BinaryIsValid), UTF-8 to UTF-16 (WideStringAssignUtf8), and
+/// std::string::compare on a part of a string (wpd).
 /// </summary>
 internal partial class Module1
 {
@@ -143,7 +144,7 @@ internal partial class Module1
     }
 
     /// <summary>UTF-8 text to UTF-16: the value conversion of a wide string member.</summary>
-    internal static unsafe void wjj(std.iq* ar_out, std.ig* ar_in)
+    internal static unsafe void WideStringAssignUtf8(std.iq* ar_out, std.ig* ar_in)
     {
         ConvertString(ar_out, ar_in);
     }
@@ -155,13 +156,13 @@ internal partial class Module1
     }
 
     /// <summary>Whether ar_v is an xs:double lexical form (white space around it allowed).</summary>
-    internal static unsafe bool wjo(std.ig* ar_v)
+    internal static unsafe bool DoubleIsValid(std.ig* ar_v)
     {
         return IsDoubleText(ValueText(ar_v));
     }
 
     /// <summary>Whether ar_v is an xs:base64Binary lexical form.</summary>
-    internal static unsafe bool wmz(std.ig* ar_v)
+    internal static unsafe bool Base64BinaryIsValid(std.ig* ar_v)
     {
         return IsValidBase64(ar_v);
     }
@@ -171,7 +172,7 @@ internal partial class Module1
     /// strtod, the longest start that is a number is read and anything after it is ignored (no
     /// number at all gives 0).
     /// </summary>
-    internal static unsafe double iiw(std.ig* ar_in)
+    internal static unsafe double DoubleParse(std.ig* ar_in)
     {
         string text = ValueText(ar_in);
         if (text == "INF" || text == "+INF") { return double.PositiveInfinity; }
@@ -221,7 +222,7 @@ internal partial class Module1
     /// non-scientific float formatter, keeps the double at offset 0) in xs:double form without an
     /// exponent.
     /// </summary>
-    internal static unsafe std.ir* jvg(std.ir* ar_os, int ap_value)
+    internal static unsafe std.ir* StreamWriteDouble(std.ir* ar_os, int ap_value)
     {
         return StreamWrite(ar_os, DoubleLexical(*(double*)ap_value));
     }

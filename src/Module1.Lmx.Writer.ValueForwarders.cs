@@ -1,5 +1,5 @@
 internal partial class Module1 {
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afk* ar_v
                                                        , lmx.bhu* ar_item_spec)
 { zpz(writer, ac_name, ar_v, ar_item_spec); }
@@ -8,7 +8,7 @@ internal partial class Module1 {
                                                        , lmx.bhu* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zqb(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kh* ar_v
                                                        , lmx.bhu* ar_item_spec)
 { zqd(writer, ac_name, ar_v, ar_item_spec); }
@@ -17,15 +17,15 @@ internal partial class Module1 {
                                                        , lmx.bhu* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zqe(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afk* ar_v
                                                        , lmx.bhu* ar_item_spec)
 { zqg(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.lp* ar_v
                                                        , lmx.jb* ar_item_spec)
 { zqh(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ajk* ar_v
                                                        , lmx.jb* ar_item_spec)
 { zqj(writer, ac_name, ar_v, ar_item_spec); }
@@ -34,7 +34,7 @@ internal partial class Module1 {
                                                        , lmx.jb* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zql(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.lp* ar_v
                                                        , lmx.jb* ar_item_spec)
 { zqn(writer, ac_name, ar_v, ar_item_spec); }
@@ -43,15 +43,15 @@ internal partial class Module1 {
                                                        , lmx.jb* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zqo(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ajk* ar_v
                                                        , lmx.jb* ar_item_spec)
 { zqq(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kg* ar_v
                                                        , lmx.yh* ar_item_spec)
 { zqr(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afj* ar_v
                                                        , lmx.yh* ar_item_spec)
 { zqt(writer, ac_name, ar_v, ar_item_spec); }
@@ -60,7 +60,7 @@ internal partial class Module1 {
                                                        , lmx.yh* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zqv(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kg* ar_v
                                                        , lmx.yh* ar_item_spec)
 { zqx(writer, ac_name, ar_v, ar_item_spec); }
@@ -69,15 +69,15 @@ internal partial class Module1 {
                                                        , lmx.yh* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zqy(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afj* ar_v
                                                        , lmx.yh* ar_item_spec)
 { zra(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.lr* ar_v
                                                        , lmx.iz* ar_item_spec)
 { zrb(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afi* ar_v
                                                        , lmx.iz* ar_item_spec)
 { zrd(writer, ac_name, ar_v, ar_item_spec); }
@@ -86,7 +86,7 @@ internal partial class Module1 {
                                                        , lmx.iz* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zrf(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.lr* ar_v
                                                        , lmx.iz* ar_item_spec)
 { zrh(writer, ac_name, ar_v, ar_item_spec); }
@@ -95,15 +95,15 @@ internal partial class Module1 {
                                                        , lmx.iz* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zri(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afi* ar_v
                                                        , lmx.iz* ar_item_spec)
 { zrk(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kf* ar_v
                                                        , lmx.bhv* ar_item_spec)
 { zrl(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afh* ar_v
                                                        , lmx.bhv* ar_item_spec)
 { zrn(writer, ac_name, ar_v, ar_item_spec); }
@@ -112,7 +112,7 @@ internal partial class Module1 {
                                                        , lmx.bhv* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zrp(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kf* ar_v
                                                        , lmx.bhv* ar_item_spec)
 { zrr(writer, ac_name, ar_v, ar_item_spec); }
@@ -121,15 +121,15 @@ internal partial class Module1 {
                                                        , lmx.bhv* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zrs(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afh* ar_v
                                                        , lmx.bhv* ar_item_spec)
 { zru(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ke* ar_v
                                                        , lmx.bhw* ar_item_spec)
 { zrv(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afg* ar_v
                                                        , lmx.bhw* ar_item_spec)
 { zrx(writer, ac_name, ar_v, ar_item_spec); }
@@ -138,7 +138,7 @@ internal partial class Module1 {
                                                        , lmx.bhw* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zrz(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ke* ar_v
                                                        , lmx.bhw* ar_item_spec)
 { zsb(writer, ac_name, ar_v, ar_item_spec); }
@@ -147,15 +147,15 @@ internal partial class Module1 {
                                                        , lmx.bhw* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zsc(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afg* ar_v
                                                        , lmx.bhw* ar_item_spec)
 { zse(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kd* ar_v
                                                        , lmx.bhx* ar_item_spec)
 { zsf(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aff* ar_v
                                                        , lmx.bhx* ar_item_spec)
 { zsh(writer, ac_name, ar_v, ar_item_spec); }
@@ -164,7 +164,7 @@ internal partial class Module1 {
                                                        , lmx.bhx* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zsj(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kd* ar_v
                                                        , lmx.bhx* ar_item_spec)
 { zsl(writer, ac_name, ar_v, ar_item_spec); }
@@ -173,15 +173,15 @@ internal partial class Module1 {
                                                        , lmx.bhx* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zsm(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aff* ar_v
                                                        , lmx.bhx* ar_item_spec)
 { zso(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kc* ar_v
                                                        , lmx.aai* ar_item_spec)
 { zsp(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afe* ar_v
                                                        , lmx.aai* ar_item_spec)
 { zsr(writer, ac_name, ar_v, ar_item_spec); }
@@ -190,7 +190,7 @@ internal partial class Module1 {
                                                        , lmx.aai* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zst(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kc* ar_v
                                                        , lmx.aai* ar_item_spec)
 { zsv(writer, ac_name, ar_v, ar_item_spec); }
@@ -199,15 +199,15 @@ internal partial class Module1 {
                                                        , lmx.aai* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zsw(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afe* ar_v
                                                        , lmx.aai* ar_item_spec)
 { zsy(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kb* ar_v
                                                        , lmx.bhy* ar_item_spec)
 { zsz(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afd* ar_v
                                                        , lmx.bhy* ar_item_spec)
 { ztb(writer, ac_name, ar_v, ar_item_spec); }
@@ -216,7 +216,7 @@ internal partial class Module1 {
                                                        , lmx.bhy* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { ztd(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.kb* ar_v
                                                        , lmx.bhy* ar_item_spec)
 { ztf(writer, ac_name, ar_v, ar_item_spec); }
@@ -225,15 +225,15 @@ internal partial class Module1 {
                                                        , lmx.bhy* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { ztg(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afd* ar_v
                                                        , lmx.bhy* ar_item_spec)
 { zti(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ka* ar_v
                                                        , lmx.bhz* ar_item_spec)
 { ztj(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afc* ar_v
                                                        , lmx.bhz* ar_item_spec)
 { ztl(writer, ac_name, ar_v, ar_item_spec); }
@@ -242,7 +242,7 @@ internal partial class Module1 {
                                                        , lmx.bhz* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { ztn(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ka* ar_v
                                                        , lmx.bhz* ar_item_spec)
 { ztp(writer, ac_name, ar_v, ar_item_spec); }
@@ -251,15 +251,15 @@ internal partial class Module1 {
                                                        , lmx.bhz* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { ztq(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afc* ar_v
                                                        , lmx.bhz* ar_item_spec)
 { zts(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jz* ar_v
                                                        , lmx.bia* ar_item_spec)
 { ztt(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afb* ar_v
                                                        , lmx.bia* ar_item_spec)
 { ztv(writer, ac_name, ar_v, ar_item_spec); }
@@ -268,7 +268,7 @@ internal partial class Module1 {
                                                        , lmx.bia* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { ztx(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jz* ar_v
                                                        , lmx.bia* ar_item_spec)
 { ztz(writer, ac_name, ar_v, ar_item_spec); }
@@ -277,15 +277,15 @@ internal partial class Module1 {
                                                        , lmx.bia* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zua(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afb* ar_v
                                                        , lmx.bia* ar_item_spec)
 { zuc(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jy* ar_v
                                                        , lmx.bib* ar_item_spec)
 { zud(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afa* ar_v
                                                        , lmx.bib* ar_item_spec)
 { zuf(writer, ac_name, ar_v, ar_item_spec); }
@@ -294,7 +294,7 @@ internal partial class Module1 {
                                                        , lmx.bib* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zuh(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jy* ar_v
                                                        , lmx.bib* ar_item_spec)
 { zuj(writer, ac_name, ar_v, ar_item_spec); }
@@ -303,15 +303,15 @@ internal partial class Module1 {
                                                        , lmx.bib* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zuk(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.afa* ar_v
                                                        , lmx.bib* ar_item_spec)
 { zum(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jx* ar_v
                                                        , lmx.bic* ar_item_spec)
 { zun(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aez* ar_v
                                                        , lmx.bic* ar_item_spec)
 { zup(writer, ac_name, ar_v, ar_item_spec); }
@@ -320,7 +320,7 @@ internal partial class Module1 {
                                                        , lmx.bic* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zur(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jx* ar_v
                                                        , lmx.bic* ar_item_spec)
 { zut(writer, ac_name, ar_v, ar_item_spec); }
@@ -329,15 +329,15 @@ internal partial class Module1 {
                                                        , lmx.bic* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zuu(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aez* ar_v
                                                        , lmx.bic* ar_item_spec)
 { zuw(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jw* ar_v
                                                        , lmx.bid* ar_item_spec)
 { zux(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aey* ar_v
                                                        , lmx.bid* ar_item_spec)
 { zuz(writer, ac_name, ar_v, ar_item_spec); }
@@ -346,7 +346,7 @@ internal partial class Module1 {
                                                        , lmx.bid* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zvb(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jw* ar_v
                                                        , lmx.bid* ar_item_spec)
 { zvd(writer, ac_name, ar_v, ar_item_spec); }
@@ -355,15 +355,15 @@ internal partial class Module1 {
                                                        , lmx.bid* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zve(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aey* ar_v
                                                        , lmx.bid* ar_item_spec)
 { zvg(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jv* ar_v
                                                        , lmx.bie* ar_item_spec)
 { zvh(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aex* ar_v
                                                        , lmx.bie* ar_item_spec)
 { zvj(writer, ac_name, ar_v, ar_item_spec); }
@@ -372,7 +372,7 @@ internal partial class Module1 {
                                                        , lmx.bie* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zvl(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.jv* ar_v
                                                        , lmx.bie* ar_item_spec)
 { zvn(writer, ac_name, ar_v, ar_item_spec); }
@@ -381,15 +381,15 @@ internal partial class Module1 {
                                                        , lmx.bie* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zvo(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aex* ar_v
                                                        , lmx.bie* ar_item_spec)
 { zvq(writer, ac_name, ar_v, ar_item_spec); }
-/*zam*/internal static unsafe void zam(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttribute*/internal static unsafe void WriterMarshalAttribute(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ju* ar_v
                                                        , lmx.aao* ar_item_spec)
 { zvr(writer, ac_name, ar_v, ar_item_spec); }
-/*zao*/internal static unsafe void zao(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalAttributeList*/internal static unsafe void WriterMarshalAttributeList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aew* ar_v
                                                        , lmx.aao* ar_item_spec)
 { zvt(writer, ac_name, ar_v, ar_item_spec); }
@@ -398,7 +398,7 @@ internal partial class Module1 {
                                                        , lmx.aao* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zvv(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zas*/internal static unsafe void zas(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElement*/internal static unsafe void WriterMarshalElement(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.ju* ar_v
                                                        , lmx.aao* ar_item_spec)
 { zvx(writer, ac_name, ar_v, ar_item_spec); }
@@ -407,7 +407,7 @@ internal partial class Module1 {
                                                        , lmx.aao* ar_item_spec
                                                        , lmx.s_ns_map* ap_ns_map_writer)
 { zvy(writer, ac_name, ar_v, ar_item_spec, ap_ns_map_writer); }
-/*zav*/internal static unsafe void zav(lmx.c_xml_writer* writer, sbyte* ac_name
+/*WriterMarshalElementList*/internal static unsafe void WriterMarshalElementList(lmx.c_xml_writer* writer, sbyte* ac_name
                                                        , lmx.aew* ar_v
                                                        , lmx.aao* ar_item_spec)
 { zwa(writer, ac_name, ar_v, ar_item_spec); }

@@ -1,15 +1,16 @@
 using System.Globalization;
 
 /// <summary>
-/// The typed value writers of c_xml_writer (znf..zwa, reached through zam..zav): LMX's
-/// marshal_attribute / marshal_element for one value type each, the mirror of the readers in
+/// The typed value writers of c_xml_writer (znf..zwa, reached through WriterMarshalAttribute..zav):
+/// LMX's marshal_attribute / marshal_element for one value type each, the mirror of the readers in
 /// Module1.Lmx.Reader.Values.cs, whose item spec and target layouts they share. A value whose
-/// is-set byte is 0 is not written (no is-set byte: always written). The value's text is the
-/// spec's writer converter's (hook id at +40, a WriterConverterHook) or else the type's XML Schema
-/// canonical lexical form; a list value is its items' texts joined by one space.
-/// The six forms per type: zam an attribute, zao an attribute with a list value, zaq / zas a child
-/// element holding the value (zaq first selects its namespace map on the writer through zaj),
-/// zat / zav the same with a list value. Names are written as given.
+/// is-set byte is 0 is not written (no is-set byte: always written). The value's text is the spec's
+/// writer converter's (hook id at +40, a WriterConverterHook) or else the type's XML Schema
+/// canonical lexical form; a list value is its items' texts joined by one space. The six forms per
+/// type: WriterMarshalAttribute an attribute, WriterMarshalAttributeList an attribute with a list
+/// value, zaq / WriterMarshalElement a child element holding the value (zaq first selects its
+/// namespace map on the writer through zaj), zat / WriterMarshalElementList the same with a list
+/// value. Names are written as given.
 /// </summary>
 internal partial class Module1
 {
@@ -87,11 +88,11 @@ internal partial class Module1
                 std.ir* os = StreamConstruct((std.ir*)@new(StreamSize), null);
                 if (a_kind == ReaderValueKind.DateTime)
                 {
-                    kmc(os, (lmx.c_datetime*)ap_value);
+                    StreamWriteValue(os, (lmx.c_datetime*)ap_value);
                 }
                 else
                 {
-                    wnw(os, (lmx.c_binary*)ap_value);
+                    BinaryWriteBase64(os, (lmx.c_binary*)ap_value);
                 }
                 // The stream's text is the std::string at its start.
                 StringAppend(ap_out, StringChars(os, 1), StringSize(os), 1);
@@ -182,9 +183,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The date and time kinds other than c_datetime (written by kmc): time hh:mm:ss(.fff),
-    /// date YYYY-MM-DD, gYearMonth YYYY-MM, gYear YYYY, gMonthDay --MM-DD, gDay ---DD, gMonth --MM,
-    /// each followed by its time zone (fields: see Module1.Lmx.Values.DateTime.cs).
+    /// The date and time kinds other than c_datetime (written by StreamWriteValue): time
+    /// hh:mm:ss(.fff), date YYYY-MM-DD, gYearMonth YYYY-MM, gYear YYYY, gMonthDay --MM-DD, gDay
+    /// ---DD, gMonth --MM, each followed by its time zone (fields: see
+    /// Module1.Lmx.Values.DateTime.cs).
     /// </summary>
     internal static unsafe string DateValueText(lmx.c_datetime_base* a, ReaderValueKind a_kind)
     {

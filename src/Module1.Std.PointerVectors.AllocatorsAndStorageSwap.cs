@@ -677,7 +677,7 @@ unsafe partial class Module1
     {
         // Passes only the first 4 bytes of ar_v, read as an int, and returns the same stream
         // pointer for chaining.
-        kmc(ar_os, *(int*)ar_v);
+        StreamWriteValue(ar_os, *(int*)ar_v);
         return ar_os;
     }
 
@@ -744,9 +744,9 @@ unsafe partial class Module1
 
     internal static std.ir* vrz(std.ir* ar_os, lmx.bas* ar_v)
     {
-        // Reads the leading 4-byte int of ar_v, hands it to jvg, and returns ar_os so calls can be
-        // chained.
-        jvg(ar_os, *(int*)ar_v);
+        // Reads the leading 4-byte int of ar_v, hands it to StreamWriteDouble, and returns ar_os so
+        // calls can be chained.
+        StreamWriteDouble(ar_os, *(int*)ar_v);
         return ar_os;
     }
 

@@ -31,7 +31,7 @@ internal partial class Module1
     /// of capacity. If the first word is zero the list owns nothing, so nothing is freed and the
     /// words are left as they are.
     /// </summary>
-    internal static unsafe void skj(std.aop* _This)
+    internal static unsafe void ColorDifferenceValuesVectorTidy(std.aop* _This)
     {
         var _First = *(uint*)_This;
         if (_First is not 0u)
@@ -55,7 +55,7 @@ internal partial class Module1
     /// Checked element address. The count is (last - first) / 4, so with 12 bytes in use, positions
     /// 0 to 2 pass and 3 or more go to tml before the address is formed.
     /// </summary>
-    internal static unsafe cc.inner_ColorDifferenceValues** skl(std.aop* _This, uint _Pos)
+    internal static unsafe cc.inner_ColorDifferenceValues** ColorDifferenceValuesVectorAt(std.aop* _This, uint _Pos)
     {
         var _First = *(int*)_This;
         if ((uint)(((int*)_This)[1] - _First >> 2) <= _Pos)
@@ -65,14 +65,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Unchecked form of skl: there is no bound test, so callers must keep _Pos below the count.
+    /// Unchecked form of ColorDifferenceValuesVectorAt: there is no bound test, so callers must
+    /// keep _Pos below the count.
     /// </summary>
     internal static unsafe cc.inner_ColorDifferenceValues** skm(std.aop* _This, uint _Pos) => (cc.inner_ColorDifferenceValues**)((int)(_Pos * 4u) + *(int*)_This);
 
     /// <summary>
     /// Element count is used bytes divided by 4. For example, 0x100C - 0x1000 = 12 bytes gives 3.
     /// </summary>
-    internal static unsafe uint skn(std.aop* _This) => (uint)(((int*)_This)[1] - *(int*)_This >> 2);
+    internal static unsafe uint ColorDifferenceValuesVectorSize(std.aop* _This) => (uint)(((int*)_This)[1] - *(int*)_This >> 2);
 
     /// <summary>
     /// End position, one past the last element.
@@ -86,7 +87,7 @@ internal partial class Module1
     /// <summary>
     /// Begin position. It equals the end position when the list is empty.
     /// </summary>
-    internal static unsafe std.atw* skp(std.aop* _This, std.atw* _Ret)
+    internal static unsafe std.atw* ColorDifferenceValuesVectorBegin(std.aop* _This, std.atw* _Ret)
     {
         *(int*)_Ret = *(int*)_This;
         return _Ret;
@@ -122,7 +123,7 @@ internal partial class Module1
     /// <summary>
     /// Inserts before _Where. ure does the work and writes the resulting position to _Ret.
     /// </summary>
-    internal static unsafe std.atw* skt(std.aop* _This, std.atw* _Ret, std.zv _Where, cc.inner_ColorDifferenceValues** _Val)
+    internal static unsafe std.atw* ColorDifferenceValuesVectorInsert(std.aop* _This, std.atw* _Ret, std.zv _Where, cc.inner_ColorDifferenceValues** _Val)
     {
         ure(_This, _Ret, _Where, _Val);
         return _Ret;
@@ -131,13 +132,13 @@ internal partial class Module1
     /// <summary>
     /// Appends at the end through skv.
     /// </summary>
-    internal static unsafe void sku(std.aop* _This, cc.inner_ColorDifferenceValues** _Val) => skv(_This, _Val);
+    internal static unsafe void ColorDifferenceValuesVectorPushBack(std.aop* _This, cc.inner_ColorDifferenceValues** _Val) => skv(_This, _Val);
 
     /// <summary>
     /// A fresh list holds no buffer: all three words are zero, which the freeing and empty checks
     /// treat as owning nothing.
     /// </summary>
-    internal static unsafe std.aop* skx(std.aop* _This)
+    internal static unsafe std.aop* ColorDifferenceValuesVectorConstruct(std.aop* _This)
     {
         ((int*)_This)[0] = 0;
         ((int*)_This)[1] = 0;
@@ -182,7 +183,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the ColorValues list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the ColorValues list.
     /// </summary>
     internal static unsafe void slg(std.aoq* _This)
     {
@@ -199,7 +200,7 @@ internal partial class Module1
     internal static unsafe cc.inner_ColorValues** slh(std.aoq* _This) => (cc.inner_ColorValues**)(((int*)_This)[1] - 4);
 
     /// <summary>
-    /// Checked access like skl. Positions at or past the count go to tni.
+    /// Checked access like ColorDifferenceValuesVectorAt. Positions at or past the count go to tni.
     /// </summary>
     internal static unsafe cc.inner_ColorValues** sli(std.aoq* _This, uint _Pos)
     {
@@ -317,7 +318,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the PrivateColorValues list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the PrivateColorValues list.
     /// </summary>
     internal static unsafe void smh(std.aor* _This)
     {
@@ -428,7 +429,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the PrivateSpectrum list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the PrivateSpectrum list.
     /// </summary>
     internal static unsafe void snf(std.aos* _This)
     {
@@ -517,7 +518,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the ProfileType list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the ProfileType list.
     /// </summary>
     internal static unsafe void sof(std.apb* _This)
     {
@@ -621,7 +622,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the Parameters list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the Parameters list.
     /// </summary>
     internal static unsafe void soz(std.apc* _This)
     {
@@ -742,7 +743,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the SpectralPoint list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the SpectralPoint list.
     /// </summary>
     internal static unsafe void spx(std.apg* _This)
     {
@@ -957,7 +958,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same freeing rule as skj, for the CustomResources list.
+    /// Same freeing rule as ColorDifferenceValuesVectorTidy, for the CustomResources list.
     /// </summary>
     internal static unsafe void srf(std.apk* _This)
     {

@@ -94,12 +94,13 @@ internal partial class Module1
         return _TRet;
     }
 
-    internal static unsafe void sda(std.anw* _This)
+    internal static unsafe void CustomAttributeValueVectorTidy(std.anw* _This)
     {
         cc.CustomAttributeValue** _First;
         _First = (cc.CustomAttributeValue**)((int*)_This)[0];
-        // An all-null list, as built by sdl, owns no buffer, so nothing is freed. Because the
-        // three slots are nulled after jxx, calling sda twice on the same list frees only once.
+        // An all-null list, as built by CustomAttributeValueVectorConstruct, owns no buffer, so
+        // nothing is freed. Because the three slots are nulled after jxx, calling
+        // CustomAttributeValueVectorTidy twice on the same list frees only once.
         if (_First != null)
         {
             // Frees the whole buffer, so the byte span runs from first to end (slot 2), which is
@@ -113,14 +114,15 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe cc.CustomAttributeValue** sdb(std.anw* _This)
+    internal static unsafe cc.CustomAttributeValue** CustomAttributeValueVectorBack(std.anw* _This)
     {
         // Returns the slot just before last, so the list must hold at least one element. On an
-        // empty list this points before first, or before null for a list from sdl.
+        // empty list this points before first, or before null for a list from
+        // CustomAttributeValueVectorConstruct.
         return (cc.CustomAttributeValue**)(((int*)_This)[1] - 4);
     }
 
-    internal static unsafe cc.CustomAttributeValue** sdc(std.anw* _This, uint _Pos)
+    internal static unsafe cc.CustomAttributeValue** CustomAttributeValueVectorAt(std.anw* _This, uint _Pos)
     {
         // The count is last minus first, in elements. Any _Pos at or past it goes to tfe before
         // the element pointer is formed. On an empty list that is every _Pos. Both sides are
@@ -131,7 +133,7 @@ internal partial class Module1
         return (cc.CustomAttributeValue**)(((int*)_This)[0] + 4 * (int)_Pos);
     }
 
-    internal static unsafe uint sdd(std.anw* _This)
+    internal static unsafe uint CustomAttributeValueVectorSize(std.anw* _This)
     {
         // The byte distance >> 2 counts elements, not bytes. For example, first and last 12 bytes
         // apart with 4-byte pointers give 3. The uint cast relies on last never being before
@@ -151,7 +153,7 @@ internal partial class Module1
         return _Ret;
     }
 
-    internal static unsafe void sdg(std.anw* _This, std.anw* _Right)
+    internal static unsafe void CustomAttributeValueVectorSwap(std.anw* _This, std.anw* _Right)
     {
         if (_This != _Right)
         {
@@ -176,13 +178,13 @@ internal partial class Module1
         ((int*)_This)[1] = ((int*)_This)[0];
     }
 
-    internal static unsafe void sdi(std.anw* _This, cc.CustomAttributeValue** _Val)
+    internal static unsafe void CustomAttributeValueVectorPushBack(std.anw* _This, cc.CustomAttributeValue** _Val)
     {
         // Forwards unchanged to sdj.
         sdj(_This, _Val);
     }
 
-    internal static unsafe std.anw* sdl(std.anw* _TRet)
+    internal static unsafe std.anw* CustomAttributeValueVectorConstruct(std.anw* _TRet)
     {
         ((int*)_TRet)[0] = 0;
         ((int*)_TRet)[1] = 0;
@@ -234,8 +236,8 @@ internal partial class Module1
         _First = (cc.CustomAttributeString**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda, sized from first to slot 2 and rounded down to a
-            // multiple of 4.
+            // Same capacity-based free as CustomAttributeValueVectorTidy, sized from first to slot
+            // 2 and rounded down to a multiple of 4.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -245,7 +247,7 @@ internal partial class Module1
 
     internal static unsafe cc.CustomAttributeString** sdu(std.anx* _This)
     {
-        // Requires at least one element, as with sdb.
+        // Requires at least one element, as with CustomAttributeValueVectorBack.
         return (cc.CustomAttributeString**)(((int*)_This)[1] - 4);
     }
 
@@ -355,7 +357,8 @@ internal partial class Module1
         _First = (cc.Opacity**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -474,7 +477,8 @@ internal partial class Module1
         _First = (cc.Gloss**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -608,7 +612,8 @@ internal partial class Module1
         _First = (cc.inner_MultiAngleType**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -743,7 +748,8 @@ internal partial class Module1
         _First = (cc.BRDFAngle**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -862,7 +868,8 @@ internal partial class Module1
         _First = (cc.Colorant**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -981,7 +988,8 @@ internal partial class Module1
         _First = (cc.Tag**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;
@@ -1100,7 +1108,8 @@ internal partial class Module1
         _First = (cc.inner_DeviceColorValues**)((int*)_This)[0];
         if (_First != null)
         {
-            // Same capacity-based free as sda. An all-null list skips it.
+            // Same capacity-based free as CustomAttributeValueVectorTidy. An all-null list skips
+            // it.
             jxx(_First, (uint)((int)((byte*)((int*)_This)[2] - (byte*)_First) >> 2 << 2));
             ((int*)_This)[0] = 0;
             ((int*)_This)[1] = 0;

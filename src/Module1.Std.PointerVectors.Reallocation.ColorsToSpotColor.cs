@@ -231,7 +231,7 @@ internal partial class Module1
 	/// <summary>
 	/// Uses the same swap as vbm, where the old block is released before the new start is recorded.
 	/// </summary>
-	internal unsafe static void vbw(std.alz* a, cc.ColorCMYK** _Newvec, uint _Newsize, uint _Newcapacity)
+	internal unsafe static void ColorCMYKVectorChangeArray(std.alz* a, cc.ColorCMYK** _Newvec, uint _Newsize, uint _Newcapacity)
 	{
 		uint num = (uint)*(int*)a;
 		if (num != 0U)
@@ -246,7 +246,7 @@ internal partial class Module1
 	/// <summary>
 	/// Uses the same growth as vbn: capacity plus half, or the request if that is larger.
 	/// </summary>
-	internal unsafe static uint vbx(std.alz* a, uint _Newsize)
+	internal unsafe static uint ColorCMYKVectorCalculateGrowth(std.alz* a, uint _Newsize)
 	{
 		uint num = (uint)(*(int*)((byte*)a + 8) - *(int*)a >> 2);
 		uint result;
@@ -273,7 +273,7 @@ internal partial class Module1
 		return result;
 	}
 	
-	internal unsafe static void vby(std.alz* a, cc.ColorCMYK** _First, cc.ColorCMYK** _Last, cc.ColorCMYK** _Dest)
+	internal unsafe static void ColorCMYKVectorMoveRange(std.alz* a, cc.ColorCMYK** _First, cc.ColorCMYK** _Last, cc.ColorCMYK** _Dest)
 	{
 		memmove(_Dest, _First, (uint)_Last - (uint)_First);
 	}
@@ -294,7 +294,7 @@ internal partial class Module1
 	/// <summary>
 	/// Uses the same sizing and allocator split as vbh.
 	/// </summary>
-	internal unsafe static cc.ColorCMYK** vcb(std.ave* a, uint _Count)
+	internal unsafe static cc.ColorCMYK** ColorCMYKVectorAllocate(std.ave* a, uint _Count)
 	{
 		uint num;
 		num = _Count << 2;

@@ -717,7 +717,7 @@ internal partial class Module1
     /// <summary>
     /// Starts with three zero words; kli releases through rli on the same storage.
     /// </summary>
-    internal unsafe static lmx.c_binary* klh(lmx.c_binary* self)
+    internal unsafe static lmx.c_binary* BinaryConstruct(lmx.c_binary* self)
     {
         *(int*)self = 0;
         *(int*)((byte*)self + 4) = 0;
@@ -816,7 +816,7 @@ internal partial class Module1
         *((short*)ar_out) = (short)atoi(data);
     }
 
-    internal unsafe static void klz(lmx.c_binary* ar_out, std.ig* ar_in)
+    internal unsafe static void BinaryFromBase64(lmx.c_binary* ar_out, std.ig* ar_in)
     {
         wnd(ar_out, ar_in);
     }
@@ -826,9 +826,9 @@ internal partial class Module1
         return wnt(ar_os, *((int*)ar_v));
     }
 
-    internal unsafe static std.ir* kmc(std.ir* ar_os, lmx.vt* ar_v)
+    internal unsafe static std.ir* StreamWriteValue(std.ir* ar_os, lmx.vt* ar_v)
     {
-        return wnw(ar_os, *((int*)ar_v));
+        return BinaryWriteBase64(ar_os, *((int*)ar_v));
     }
 
     /// <summary>

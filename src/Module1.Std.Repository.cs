@@ -61,7 +61,7 @@ internal partial class Module1
     }
 
     /// <summary>is_defined: whether the namespace map holds ap_key.</summary>
-    internal static unsafe bool zcs(lmx.iy* self, sbyte* ap_key)
+    internal static unsafe bool RepositoryContains(lmx.iy* self, sbyte* ap_key)
     {
         return RepositoryFind(self, ap_key) != null;
     }

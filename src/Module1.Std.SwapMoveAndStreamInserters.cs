@@ -421,7 +421,7 @@ internal partial class Module1
 
     internal unsafe static std.ir* txx(std.ir* ar_os, lmx.c_datetime* ar_v)
     {
-        Module1.kmc(ar_os, ar_v);
+        Module1.StreamWriteValue(ar_os, ar_v);
         // Returns the stream it was given, so output calls can be chained.
         return ar_os;
     }
@@ -463,7 +463,7 @@ internal partial class Module1
 
     internal unsafe static std.ir* tzp(std.ir* ar_os, lmx.c_binary* ar_v)
     {
-        Module1.wnw(ar_os, ar_v);
+        Module1.BinaryWriteBase64(ar_os, ar_v);
         return ar_os;
     }
 

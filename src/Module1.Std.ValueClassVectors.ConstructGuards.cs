@@ -837,7 +837,7 @@ internal partial class Module1
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ypd(lmx.c_binary* ar_binary)
-        => wnk(ar_binary);
+        => BinaryIsEmpty(ar_binary);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool yph(int x)

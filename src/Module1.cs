@@ -228,12 +228,12 @@ internal partial class Module1
 
     internal static unsafe void ConvertValue(double* ar_out, std.ig* ar_in)
     {
-        *ar_out = iiw(ar_in);
+        *ar_out = DoubleParse(ar_in);
     }
 
     internal static unsafe void ConvertValue(std.iq* ar_out, std.ig* ar_in)
     {
-        wjj(ar_out, ar_in);
+        WideStringAssignUtf8(ar_out, ar_in);
     }
 
     internal static lmx.elmx_error ReturnError(lmx.elmx_error a_error)
@@ -729,7 +729,7 @@ internal partial class Module1
     {
         // A failing value is reported to the reader as ELMX_VALUE_BAD_FORMAT. The reader's answer
         // decides the result, so if it returns ELMX_OK the value is accepted.
-        if (!wjo(ar_v))
+        if (!DoubleIsValid(ar_v))
         {
             lmx.elmx_error error = ikr(ar_reader, lmx.elmx_error.ELMX_VALUE_BAD_FORMAT);
             if (error != lmx.elmx_error.ELMX_OK)

@@ -16,8 +16,8 @@ namespace std
         [FieldOffset(16)] internal uint length;
     }
 
-    // Vector iterators taken by value by the insert members (VectorInsert, sgu, skt, ...): the
-    // element address is their only word.
+    // Vector iterators taken by value by the insert members (VectorInsert, sgu,
+    // ColorDifferenceValuesVectorInsert, ...): the element address is their only word.
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal partial struct yv { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal partial struct yw { }
     [StructLayout(LayoutKind.Sequential, Size = 4)] internal partial struct yx { }

@@ -4,8 +4,9 @@ using Xunit;
 
 // The ColorPage extension (cp): a ColorPage of Pages of Rows of Objs, read, written and copied
 // through the first commit's members (CpColorPageUnmarshal/CpColorPageMarshal read and write a
-// ColorPage, CpPageMarshal writes a Page, CpPageClone clones one; wyr, wzc and wzn count pages,
-// rows and objects; wwu sets a page's number, wze appends a row).
+// ColorPage, CpPageMarshal writes a Page, CpPageClone clones one; CpPageListCount, CpRowListCount
+// and CpObjListCount count pages, rows and objects; CpPageSetNumber sets a page's number,
+// CpRowListAppendNew appends a row).
 public unsafe class ColorPageTests
 {
     internal const string Document =
@@ -58,7 +59,7 @@ public unsafe class ColorPageTests
 
     static cp.Page* PageAt(cp.ColorPage* colorPage, uint index)
     {
-        return (cp.Page*)*(int*)Module1.xbj((std.bdg*)((byte*)colorPage + 68), index);
+        return (cp.Page*)*(int*)Module1.CpPageVectorAt((std.bdg*)((byte*)colorPage + 68), index);
     }
 
     [Fact]
@@ -69,17 +70,17 @@ public unsafe class ColorPageTests
         cp.ColorPage* back = Read(written);
 
         Assert.Equal(written, Write(back));
-        Assert.Equal(2u, Module1.wyr((lmx.bcy*)((byte*)back + 60)));
+        Assert.Equal(2u, Module1.CpPageListCount((lmx.bcy*)((byte*)back + 60)));
         for (uint i = 0; i < 2; i++)
         {
             cp.Page* page = PageAt(back, i);
-            Assert.Equal(1u, Module1.wzc((lmx.bcw*)((byte*)page + 44)));
-            cp.Row* row = (cp.Row*)*(int*)Module1.xcc((std.bdh*)((byte*)page + 52), 0);
-            Assert.Equal(2u, Module1.wzn((lmx.bcu*)((byte*)row + 44)));
+            Assert.Equal(1u, Module1.CpRowListCount((lmx.bcw*)((byte*)page + 44)));
+            cp.Row* row = (cp.Row*)*(int*)Module1.CpRowVectorAt((std.bdh*)((byte*)page + 52), 0);
+            Assert.Equal(2u, Module1.CpObjListCount((lmx.bcu*)((byte*)row + 44)));
             cp.Obj* second = (cp.Obj*)*(int*)((int*)*(int*)((byte*)row + 52) + 1);
-            Assert.True(Module1.wtu(second));
+            Assert.True(Module1.CpObjIsOccursOk(second));
             std.iq* id = (std.iq*)((byte*)second + 8);
-            Assert.Equal(i == 0 ? "o2" : "o4", new string(Module1.xqr(id), 0, (int)Module1.StringSize(id)));
+            Assert.Equal(i == 0 ? "o2" : "o4", new string(Module1.WideStringChars(id), 0, (int)Module1.StringSize(id)));
         }
         Assert.Contains("<cp:Obj ObjectId=\"o3\"/>", written);
     }
@@ -90,7 +91,7 @@ public unsafe class ColorPageTests
         cc.CxF* document = CxfTests.ReadText(CxfTests.Extended, lmx.elmx_error.ELMX_OK, null);
         cp.ColorPage* colorPage = Module1.CpColorPageConstruct((cp.ColorPage*)Module1.@new(80));
         Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.CpColorPageUnmarshal(colorPage, CxfTests.CustomResource(document, 1), null));
-        Assert.Equal(2u, Module1.wyr((lmx.bcy*)((byte*)colorPage + 60)));
+        Assert.Equal(2u, Module1.CpPageListCount((lmx.bcy*)((byte*)colorPage + 60)));
         Assert.Equal(Write(Read(Document)), Write(colorPage));
     }
 
@@ -102,10 +103,10 @@ public unsafe class ColorPageTests
         string before = Write(source);
 
         Assert.Equal(before, Write(copy));
-        Module1.wwu(source, 9);
-        Module1.wze((lmx.bcw*)((byte*)source + 44));
-        Assert.Equal(2u, Module1.wzc((lmx.bcw*)((byte*)source + 44)));
-        Assert.Equal(1u, Module1.wzc((lmx.bcw*)((byte*)copy + 44)));
+        Module1.CpPageSetNumber(source, 9);
+        Module1.CpRowListAppendNew((lmx.bcw*)((byte*)source + 44));
+        Assert.Equal(2u, Module1.CpRowListCount((lmx.bcw*)((byte*)source + 44)));
+        Assert.Equal(1u, Module1.CpRowListCount((lmx.bcw*)((byte*)copy + 44)));
         Assert.Equal(before, Write(copy));
     }
 }

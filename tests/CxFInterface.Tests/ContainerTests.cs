@@ -6,7 +6,7 @@ public unsafe class ContainerTests
 {
     static lmx.abx* NewHslList()
     {
-        return Module1.ncw((lmx.abx*)Module1.@new(20));
+        return Module1.HSLColorsConstruct((lmx.abx*)Module1.@new(20));
     }
 
     static cc.ColorHSL* NewHsl()
@@ -16,7 +16,7 @@ public unsafe class ContainerTests
 
     static cc.ColorHSL* Item(lmx.abx* list, uint index)
     {
-        return Module1.pry((int)list, index);
+        return Module1.HSLColorsItem((int)list, index);
     }
 
     [Fact]

@@ -88,17 +88,17 @@ public unsafe class CxfTests
         Assert.Equal("o2", new string((char*)Module1.StringChars(Module1.ObjectId(ObjectAt(document, 1)), 2)));
 
         cc.inner_ColorValues* spectrum = ColorValue(ObjectAt(document, 0), 0);
-        Assert.Equal(0, (int)Module1.xkt(spectrum)); // the first alternative, ReflectanceSpectrum
-        cc.ReflectanceSpectrum* reflectance = Module1.xku(spectrum);
-        Assert.Equal(6u, Module1.xkj(reflectance));
+        Assert.Equal(0, (int)Module1.InnerColorValuesChosen(spectrum)); // the first alternative, ReflectanceSpectrum
+        cc.ReflectanceSpectrum* reflectance = Module1.InnerColorValuesGetReflectanceSpectrum(spectrum);
+        Assert.Equal(6u, Module1.ReflectanceSpectrumValueCount(reflectance));
         Assert.Equal(0.61, ((double*)*(int*)((byte*)reflectance + 120))[5]);
 
         // The CIELab choice holds its object in a holder, at +8.
         int holder = *(int*)((byte*)ColorValue(ObjectAt(document, 1), 1) + 8);
         var lab = (cc.ColorCIELab*)*(int*)(holder + 8);
-        Assert.Equal(38.0, Module1.xli(lab));
-        Assert.Equal(-4.5, Module1.xlj(lab));
-        Assert.Equal(-31.75, Module1.xlk(lab));
+        Assert.Equal(38.0, Module1.ColorCIELabGetL(lab));
+        Assert.Equal(-4.5, Module1.ColorCIELabGetA(lab));
+        Assert.Equal(-31.75, Module1.ColorCIELabGetB(lab));
     }
 
     [Fact]
@@ -160,14 +160,14 @@ public unsafe class CxfTests
         // An object's clone keeps its spectrum when its source's value becomes a colour-space list.
         cc.Object* obj = ObjectAt(document, 0);
         cc.Object* objectClone = Module1.ObjectClone(obj);
-        Module1.mzb(ColorValue(obj, 0));
-        Assert.Equal(16, (int)Module1.xkt(ColorValue(obj, 0)));
-        Assert.Equal(0, (int)Module1.xkt(ColorValue(objectClone, 0)));
-        Assert.Equal(6u, Module1.xkj(Module1.xku(ColorValue(objectClone, 0))));
+        Module1.InnerColorValuesChooseCustomColorSpace(ColorValue(obj, 0));
+        Assert.Equal(16, (int)Module1.InnerColorValuesChosen(ColorValue(obj, 0)));
+        Assert.Equal(0, (int)Module1.InnerColorValuesChosen(ColorValue(objectClone, 0)));
+        Assert.Equal(6u, Module1.ReflectanceSpectrumValueCount(Module1.InnerColorValuesGetReflectanceSpectrum(ColorValue(objectClone, 0))));
         Assert.Equal(text, Write(clone));
 
         cc.CxF* empty = Module1.CxFConstruct((cc.CxF*)Module1.@new(40));
-        Module1.oyp(empty, clone);
+        Module1.CxFSwap(empty, clone);
         Assert.Equal(text, Write(empty));
 
         // Moving a MeasurementSpec holder leaves its source empty.
@@ -184,17 +184,17 @@ public unsafe class CxfTests
     public void CollectionItemsAndCmykSetters()
     {
         cc.inner_ColorValues* values = ColorValue(ObjectAt(Read(Sample), 0), 0);
-        Assert.Equal(0u, Module1.mza(values));
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.myu(values));
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.myu(values));
-        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.myu(values));
-        Assert.Equal(3u, Module1.mza(values));
-        cc.CustomColorSpace* last = Module1.myt(values, 2);
-        Module1.myx(values, 0);
-        Assert.Equal(2u, Module1.mza(values));
-        Assert.True(last == Module1.myt(values, 1));
-        Module1.myy(values);
-        Assert.Equal(0u, Module1.mza(values));
+        Assert.Equal(0u, Module1.InnerColorValuesCountCustomColorSpaces(values));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.InnerColorValuesAppendCustomColorSpace(values));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.InnerColorValuesAppendCustomColorSpace(values));
+        Assert.Equal(lmx.elmx_error.ELMX_OK, Module1.InnerColorValuesAppendCustomColorSpace(values));
+        Assert.Equal(3u, Module1.InnerColorValuesCountCustomColorSpaces(values));
+        cc.CustomColorSpace* last = Module1.InnerColorValuesGetCustomColorSpace(values, 2);
+        Module1.InnerColorValuesEraseCustomColorSpace(values, 0);
+        Assert.Equal(2u, Module1.InnerColorValuesCountCustomColorSpaces(values));
+        Assert.True(last == Module1.InnerColorValuesGetCustomColorSpace(values, 1));
+        Module1.InnerColorValuesClearCustomColorSpaces(values);
+        Assert.Equal(0u, Module1.InnerColorValuesCountCustomColorSpaces(values));
 
         // The setters fill a new colour, which stays incomplete without its ColorSpecification.
         var cmyk = Module1.ColorCMYKPlusNConstruct((cc.ColorCMYKPlusN*)Module1.@new(224));

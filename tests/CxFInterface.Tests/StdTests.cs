@@ -15,61 +15,66 @@ public unsafe class StdTests
     [Fact]
     public void PointerListGrowsInsertsAndChecksPositions()
     {
-        // The list of inner_ColorDifferenceValues pointers (Module1.Std.PointerVectors.InnerValuesProfiles.cs): push_back through sku,
-        // insert through skt, checked access through skl.
-        std.aop* list = Module1.skx((std.aop*)Module1.@new(12));
+        // The list of inner_ColorDifferenceValues pointers
+        // (Module1.Std.PointerVectors.InnerValuesProfiles.cs): push_back through
+        // ColorDifferenceValuesVectorPushBack, insert through ColorDifferenceValuesVectorInsert,
+        // checked access through ColorDifferenceValuesVectorAt.
+        std.aop* list = Module1.ColorDifferenceValuesVectorConstruct((std.aop*)Module1.@new(12));
         int* value = (int*)Module1.@new(4);
         for (int i = 1; i <= 5; i++)
         {
             *value = 0x100 * i;
-            Module1.sku(list, (cc.inner_ColorDifferenceValues**)value);
+            Module1.ColorDifferenceValuesVectorPushBack(list, (cc.inner_ColorDifferenceValues**)value);
         }
         // Capacities grow 1, 2, 3, 4, 6: the fifth push_back moved the slots to a new block.
-        Assert.Equal(5u, Module1.skn(list));
+        Assert.Equal(5u, Module1.ColorDifferenceValuesVectorSize(list));
         Assert.Equal(24, ((int*)list)[2] - ((int*)list)[0]);
 
         // Insert before the first slot; the returned position addresses the new slot.
-        std.atw* begin = Module1.skp(list, (std.atw*)Module1.@new(4));
+        std.atw* begin = Module1.ColorDifferenceValuesVectorBegin(list, (std.atw*)Module1.@new(4));
         std.atw* inserted = (std.atw*)Module1.@new(4);
         *value = 0x50;
-        Module1.skt(list, inserted, *(std.zv*)begin, (cc.inner_ColorDifferenceValues**)value);
-        Assert.Equal(6u, Module1.skn(list));
+        Module1.ColorDifferenceValuesVectorInsert(list, inserted, *(std.zv*)begin, (cc.inner_ColorDifferenceValues**)value);
+        Assert.Equal(6u, Module1.ColorDifferenceValuesVectorSize(list));
         Assert.Equal(*(int*)list, *(int*)inserted);
         int[] expected = { 0x50, 0x100, 0x200, 0x300, 0x400, 0x500 };
         for (uint i = 0; i < 6; i++)
         {
-            Assert.Equal(expected[i], *(int*)Module1.skl(list, i));
+            Assert.Equal(expected[i], *(int*)Module1.ColorDifferenceValuesVectorAt(list, i));
         }
 
         // Position 6 is past the end: std::out_of_range "invalid vector subscript".
-        var error = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.skl(list, 6));
+        var error = Assert.Throws<ArgumentOutOfRangeException>(() => Module1.ColorDifferenceValuesVectorAt(list, 6));
         Assert.Equal("invalid vector subscript", error.Message);
-        Module1.skj(list);
+        Module1.ColorDifferenceValuesVectorTidy(list);
         Assert.Equal(0, *(int*)list);
     }
 
     [Fact]
     public void CustomAttributeListKeepsFourByteSlots()
     {
-        // Module1.Std.PointerVectors.ObjectParts.cs's list of CustomAttributeValue pointers: push_back (sdi), checked access
-        // (sdc), back (sdb), size (sdd), swap (sdg) and destruction (sda).
-        std.anw* list = Module1.sdl((std.anw*)Module1.@new(12));
-        std.anw* other = Module1.sdl((std.anw*)Module1.@new(12));
+        // Module1.Std.PointerVectors.ObjectParts.cs's list of CustomAttributeValue pointers:
+        // push_back (CustomAttributeValueVectorPushBack), checked access
+        // (CustomAttributeValueVectorAt), back (CustomAttributeValueVectorBack), size
+        // (CustomAttributeValueVectorSize), swap (CustomAttributeValueVectorSwap) and destruction
+        // (CustomAttributeValueVectorTidy).
+        std.anw* list = Module1.CustomAttributeValueVectorConstruct((std.anw*)Module1.@new(12));
+        std.anw* other = Module1.CustomAttributeValueVectorConstruct((std.anw*)Module1.@new(12));
         int* value = (int*)Module1.@new(4);
         for (int i = 1; i <= 3; i++)
         {
             *value = 0x10 * i;
-            Module1.sdi(list, (cc.CustomAttributeValue**)value);
+            Module1.CustomAttributeValueVectorPushBack(list, (cc.CustomAttributeValue**)value);
         }
-        Assert.Equal(3u, Module1.sdd(list));
-        Assert.Equal(0x20, *(int*)Module1.sdc(list, 1));
-        Assert.Equal(0x30, *(int*)Module1.sdb(list));
-        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.sdc(list, 3));
+        Assert.Equal(3u, Module1.CustomAttributeValueVectorSize(list));
+        Assert.Equal(0x20, *(int*)Module1.CustomAttributeValueVectorAt(list, 1));
+        Assert.Equal(0x30, *(int*)Module1.CustomAttributeValueVectorBack(list));
+        Assert.Throws<ArgumentOutOfRangeException>(() => Module1.CustomAttributeValueVectorAt(list, 3));
 
-        Module1.sdg(list, other);
-        Assert.Equal(0u, Module1.sdd(list));
-        Assert.Equal(3u, Module1.sdd(other));
-        Module1.sda(other);
+        Module1.CustomAttributeValueVectorSwap(list, other);
+        Assert.Equal(0u, Module1.CustomAttributeValueVectorSize(list));
+        Assert.Equal(3u, Module1.CustomAttributeValueVectorSize(other));
+        Module1.CustomAttributeValueVectorTidy(other);
         Assert.Equal(0, ((int*)other)[0] | ((int*)other)[1] | ((int*)other)[2]);
     }
 
@@ -116,8 +121,8 @@ public unsafe class StdTests
     public void LocalNameDropsThePrefix()
     {
         std.ig* local = NarrowString("");
-        Assert.Equal("item", Text(Module1.ywx(NarrowString("ns:item"), local)));
-        Assert.Equal("item", Text(Module1.ywx(NarrowString("item"), local)));
+        Assert.Equal("item", Text(Module1.XmlLocalName(NarrowString("ns:item"), local)));
+        Assert.Equal("item", Text(Module1.XmlLocalName(NarrowString("item"), local)));
     }
 
     [Fact]
@@ -127,9 +132,9 @@ public unsafe class StdTests
         byte* xml = (byte*)Module1.@new(300);
         for (int i = 0; i < 300; i++) { xml[i] = 0; }
         sbyte* uri = LowHeap.CopyString("http://colorexchangeformat.com/CxF3-core");
-        Module1.yws((lmx.c_xml*)xml, uri, 7);
-        Module1.yws((lmx.c_xml*)xml, LowHeap.CopyString("http://colorexchangeformat.com/CxF3-core"), 9);
-        Assert.True(Module1.zcs((lmx.iy*)(xml + 196), uri));
+        Module1.XmlAddNamespace((lmx.c_xml*)xml, uri, 7);
+        Module1.XmlAddNamespace((lmx.c_xml*)xml, LowHeap.CopyString("http://colorexchangeformat.com/CxF3-core"), 9);
+        Assert.True(Module1.RepositoryContains((lmx.iy*)(xml + 196), uri));
         // One item, whose id is the first one registered; the next id is one past the highest.
         int* first = (int*)*(int*)(xml + 200);
         Assert.Equal(8, *(int*)(xml + 204) - (int)first);

@@ -34,7 +34,7 @@ public unsafe class ValueTypeTests
     {
         lmx.c_big_int* big = (lmx.c_big_int*)Module1.@new(24);
         Module1.StringConstruct(big, 1);
-        Module1.wkc(big, value);
+        Module1.BigIntAssignInt(big, value);
         return big;
     }
 
@@ -151,10 +151,10 @@ public unsafe class ValueTypeTests
         Assert.Equal(30.5f, *(float*)(f + 5));
         Assert.Equal(-300, f[6]);
         std.ir* os = NewStream();
-        Module1.kmc(os, dt);
+        Module1.StreamWriteValue(os, dt);
         Assert.Equal("2024-02-29T23:59:30.5-05:00", Text(os));
         os = NewStream();
-        Module1.kmc(os, (int)NewDateTime("0099-01-02T03:04:05Z"));
+        Module1.StreamWriteValue(os, (int)NewDateTime("0099-01-02T03:04:05Z"));
         Assert.Equal("0099-01-02T03:04:05Z", Text(os));
     }
 
@@ -177,7 +177,7 @@ public unsafe class ValueTypeTests
     [InlineData("2024-01-01T12:00:00+15:00", false)]
     public void DateTimeLexicalFormIsChecked(string text, bool valid)
     {
-        Assert.Equal(valid, Module1.wlq(NewString(text)));
+        Assert.Equal(valid, Module1.DateTimeIsValid(NewString(text)));
     }
 
     [Fact]
@@ -200,22 +200,22 @@ public unsafe class ValueTypeTests
         Assert.True(Module1.IsValidBase64(NewString("SGVsbG8gd29ybGQh", true)));
         std.iq* wide = (std.iq*)Module1.@new(24);
         Module1.StringConstruct(wide, 2);
-        Module1.wjj(wide, NewString("Farbe \u00fcber 16 Bytes", true));
+        Module1.WideStringAssignUtf8(wide, NewString("Farbe \u00fcber 16 Bytes", true));
         Assert.Equal("Farbe \u00fcber 16 Bytes", new string((char*)Module1.StringChars(wide, 2), 0, (int)Module1.StringSize(wide)));
     }
 
     [Fact]
     public void Base64DecodesAndEncodesBothWays()
     {
-        lmx.c_binary* binary = Module1.klh((lmx.c_binary*)Module1.@new(12));
-        Module1.klz(binary, NewString("SGVs\nbG8h"));
+        lmx.c_binary* binary = Module1.BinaryConstruct((lmx.c_binary*)Module1.@new(12));
+        Module1.BinaryFromBase64(binary, NewString("SGVs\nbG8h"));
         Assert.Equal("Hello!", Encoding.ASCII.GetString((byte*)*(int*)binary, *((int*)binary + 1) - *(int*)binary));
         std.ir* os = NewStream();
         byte* bytes = (byte*)LowHeap.CopyString("Hi?");
-        Module1.wnw(os, Module1.ConstructBinary((lmx.c_binary*)Module1.@new(12), bytes, 3));
-        Module1.wnw(os, Module1.ConstructBinary((lmx.c_binary*)Module1.@new(12), bytes, 2));
+        Module1.BinaryWriteBase64(os, Module1.ConstructBinary((lmx.c_binary*)Module1.@new(12), bytes, 3));
+        Module1.BinaryWriteBase64(os, Module1.ConstructBinary((lmx.c_binary*)Module1.@new(12), bytes, 2));
         Assert.Equal("SGk/SGk=", Text(os));
-        Assert.True(Module1.wnk(Module1.ConstructBinary((lmx.c_binary*)Module1.@new(12), bytes, 0)));
+        Assert.True(Module1.BinaryIsEmpty(Module1.ConstructBinary((lmx.c_binary*)Module1.@new(12), bytes, 0)));
     }
 
     [Theory]
@@ -225,7 +225,7 @@ public unsafe class ValueTypeTests
     [InlineData("SGV*bG8=", false)]
     public void Base64LexicalFormIsChecked(string text, bool valid)
     {
-        Assert.Equal(valid, Module1.wmz(NewString(text)));
+        Assert.Equal(valid, Module1.Base64BinaryIsValid(NewString(text)));
     }
 
     [Theory]
@@ -235,8 +235,8 @@ public unsafe class ValueTypeTests
     [InlineData("e5", false, 0.0)]
     public void DoubleTextIsCheckedAndRead(string text, bool valid, double value)
     {
-        Assert.Equal(valid, Module1.wjo(NewString(text)));
-        Assert.Equal(value, Module1.iiw(NewString(text)));
+        Assert.Equal(valid, Module1.DoubleIsValid(NewString(text)));
+        Assert.Equal(value, Module1.DoubleParse(NewString(text)));
     }
 
     [Fact]
@@ -245,7 +245,7 @@ public unsafe class ValueTypeTests
         double* values = (double*)Module1.@new(24);
         values[0] = 1.5e-7; values[1] = 1e21; values[2] = double.NaN;
         std.ir* os = NewStream();
-        for (int i = 0; i < 3; i++) { Module1.jvg(os, (int)(values + i)); Module1.StreamWrite(os, " "); }
+        for (int i = 0; i < 3; i++) { Module1.StreamWriteDouble(os, (int)(values + i)); Module1.StreamWrite(os, " "); }
         Assert.Equal("0.00000015 1000000000000000000000 NaN ", Text(os));
     }
 }

@@ -2,7 +2,7 @@ using System.Text;
 using Xunit;
 
 // The XML writer's typed value members (c_xml_writer::marshal_attribute / marshal_element),
-// called through the forwarders zam..zav.
+// called through the forwarders WriterMarshalAttribute..zav.
 public unsafe class WriterTests
 {
     static lmx.c_xml_writer* NewWriter(std.ir** os)
@@ -47,9 +47,9 @@ public unsafe class WriterTests
         *unset = 0;
 
         Module1.WriterStartElement(w, "cc:Root");
-        Module1.zam(w, LowHeap.CopyString("Note"), Target<lmx.lr>(note, null), (lmx.iz*)NewSpec());
-        Module1.zam(w, LowHeap.CopyString("Unset"), Target<lmx.lp>(value, unset), (lmx.jb*)NewSpec());
-        Module1.zas(w, LowHeap.CopyString("cc:L"), Target<lmx.lp>(value, null), (lmx.jb*)NewSpec());
+        Module1.WriterMarshalAttribute(w, LowHeap.CopyString("Note"), Target<lmx.lr>(note, null), (lmx.iz*)NewSpec());
+        Module1.WriterMarshalAttribute(w, LowHeap.CopyString("Unset"), Target<lmx.lp>(value, unset), (lmx.jb*)NewSpec());
+        Module1.WriterMarshalElement(w, LowHeap.CopyString("cc:L"), Target<lmx.lp>(value, null), (lmx.jb*)NewSpec());
         Module1.WriterEndElement(w, "cc:Root");
 
         string xml = Text(os);
@@ -70,8 +70,8 @@ public unsafe class WriterTests
         vector[0] = (int)items; vector[1] = (int)(items + 3); vector[2] = (int)(items + 3);
 
         Module1.WriterStartElement(w, "cc:Root");
-        Module1.zao(w, LowHeap.CopyString("Codes"), Target<lmx.afq>(vector, null), (lmx.aaw*)NewSpec());
-        Module1.zav(w, LowHeap.CopyString("cc:Values"), Target<lmx.afq>(vector, null), (lmx.aaw*)NewSpec());
+        Module1.WriterMarshalAttributeList(w, LowHeap.CopyString("Codes"), Target<lmx.afq>(vector, null), (lmx.aaw*)NewSpec());
+        Module1.WriterMarshalElementList(w, LowHeap.CopyString("cc:Values"), Target<lmx.afq>(vector, null), (lmx.aaw*)NewSpec());
         Module1.WriterEndElement(w, "cc:Root");
 
         string xml = Text(os);

@@ -127,7 +127,7 @@ internal partial class Module1
         return *(double*)((nint)self + 40);
     }
 
-    internal static unsafe std.iq* xkh(cc.ReflectanceSpectrum* self)
+    internal static unsafe std.iq* ReflectanceSpectrumGetColorSpecification(cc.ReflectanceSpectrum* self)
     {
         return (std.iq*)((nint)self + 88);
     }
@@ -161,7 +161,7 @@ internal partial class Module1
         return (uint)(*(int*)((nint)self + 116 + 4) - *(int*)((nint)self + 116) >> 2);
     }
 
-    internal static unsafe std.iq* xkq(cc.ProfileType* self)
+    internal static unsafe std.iq* ProfileTypeGetId(cc.ProfileType* self)
     {
         return (std.iq*)((nint)self + 8);
     }
@@ -223,46 +223,46 @@ internal partial class Module1
         return pvr(*(int*)((nint)self + 8), a_index);
     }
 
-    internal static unsafe double xla(cc.ColorDensity* self)
+    internal static unsafe double ColorDensityGetDensity(cc.ColorDensity* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe short xlb(cc.ColorSRGB* self)
+    internal static unsafe short ColorSRGBGetR(cc.ColorSRGB* self)
     {
         return *(short*)((nint)self + 80);
     }
 
-    internal static unsafe short xlc(cc.ColorSRGB* self)
+    internal static unsafe short ColorSRGBGetG(cc.ColorSRGB* self)
     {
         return *(short*)((nint)self + 88);
     }
 
-    internal static unsafe short xld(cc.ColorSRGB* self)
+    internal static unsafe short ColorSRGBGetB(cc.ColorSRGB* self)
     {
         return *(short*)((nint)self + 96);
     }
 
     /// <summary>
     /// The three components are shorts at offsets 116, 124 and 132, spaced 8 bytes apart. The
-    /// double read by xlh follows them at 144.
+    /// double read by ColorAdobeRGBGetAlpha follows them at 144.
     /// </summary>
-    internal static unsafe short xle(cc.ColorAdobeRGB* self)
+    internal static unsafe short ColorAdobeRGBGetR(cc.ColorAdobeRGB* self)
     {
         return *(short*)((nint)self + 116);
     }
 
-    internal static unsafe short xlf(cc.ColorAdobeRGB* self)
+    internal static unsafe short ColorAdobeRGBGetG(cc.ColorAdobeRGB* self)
     {
         return *(short*)((nint)self + 124);
     }
 
-    internal static unsafe short xlg(cc.ColorAdobeRGB* self)
+    internal static unsafe short ColorAdobeRGBGetB(cc.ColorAdobeRGB* self)
     {
         return *(short*)((nint)self + 132);
     }
 
-    internal static unsafe double xlh(cc.ColorAdobeRGB* self)
+    internal static unsafe double ColorAdobeRGBGetAlpha(cc.ColorAdobeRGB* self)
     {
         return *(double*)((nint)self + 144);
     }
@@ -286,92 +286,92 @@ internal partial class Module1
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe double xll(cc.ColorCIELCh* self)
+    internal static unsafe double ColorCIELChGetL(cc.ColorCIELCh* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xlm(cc.ColorCIELCh* self)
+    internal static unsafe double ColorCIELChGetC(cc.ColorCIELCh* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xln(cc.ColorCIELCh* self)
+    internal static unsafe double ColorCIELChGetH(cc.ColorCIELCh* self)
     {
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe double xlo(cc.ColorCIELuv* self)
+    internal static unsafe double ColorCIELuvGetL(cc.ColorCIELuv* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xlp(cc.ColorCIELuv* self)
+    internal static unsafe double ColorCIELuvGetU(cc.ColorCIELuv* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xlq(cc.ColorCIELuv* self)
+    internal static unsafe double ColorCIELuvGetV(cc.ColorCIELuv* self)
     {
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe double xlr(cc.ColorCIEXYZ* self)
+    internal static unsafe double ColorCIEXYZGetX(cc.ColorCIEXYZ* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xls(cc.ColorCIEXYZ* self)
+    internal static unsafe double ColorCIEXYZGetY(cc.ColorCIEXYZ* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xlt(cc.ColorCIEXYZ* self)
+    internal static unsafe double ColorCIEXYZGetZ(cc.ColorCIEXYZ* self)
     {
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe double xlu(cc.ColorEmissiveCIEXYZ* self)
+    internal static unsafe double ColorEmissiveCIEXYZGetX(cc.ColorEmissiveCIEXYZ* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xlv(cc.ColorEmissiveCIEXYZ* self)
+    internal static unsafe double ColorEmissiveCIEXYZGetY(cc.ColorEmissiveCIEXYZ* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xlw(cc.ColorEmissiveCIEXYZ* self)
+    internal static unsafe double ColorEmissiveCIEXYZGetZ(cc.ColorEmissiveCIEXYZ* self)
     {
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe double xlx(cc.ColorCIExyY* self)
+    internal static unsafe double ColorCIExyYGetx(cc.ColorCIExyY* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xly(cc.ColorCIExyY* self)
+    internal static unsafe double ColorCIExyYGety(cc.ColorCIExyY* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xlz(cc.ColorCIExyY* self)
+    internal static unsafe double ColorCIExyYGetY(cc.ColorCIExyY* self)
     {
         return *(double*)((nint)self + 128);
     }
 
-    internal static unsafe double xma(cc.ColorEmissiveCIExyY* self)
+    internal static unsafe double ColorEmissiveCIExyYGetx(cc.ColorEmissiveCIExyY* self)
     {
         return *(double*)((nint)self + 80);
     }
 
-    internal static unsafe double xmb(cc.ColorEmissiveCIExyY* self)
+    internal static unsafe double ColorEmissiveCIExyYGety(cc.ColorEmissiveCIExyY* self)
     {
         return *(double*)((nint)self + 104);
     }
 
-    internal static unsafe double xmc(cc.ColorEmissiveCIExyY* self)
+    internal static unsafe double ColorEmissiveCIExyYGetY(cc.ColorEmissiveCIExyY* self)
     {
         return *(double*)((nint)self + 128);
     }
@@ -428,7 +428,7 @@ internal partial class Module1
     /// Raw read of the word 8 bytes into the holder at offset 4; ResourcesObjectCollection goes
     /// through pcx on that holder.
     /// </summary>
-    internal static unsafe cc.ObjectCollection* xml(cc.Resources* self)
+    internal static unsafe cc.ObjectCollection* ResourcesObjectCollectionOrNull(cc.Resources* self)
     {
         return (cc.ObjectCollection*)(*(int*)((nint)self + 12));
     }
@@ -443,7 +443,7 @@ internal partial class Module1
         return (cc.ColorSpecificationCollection*)(*(int*)((nint)self + 24));
     }
 
-    internal static unsafe cc.ProfileCollection* xmn(cc.Resources* self)
+    internal static unsafe cc.ProfileCollection* ResourcesGetProfileCollection(cc.Resources* self)
     {
         return (cc.ProfileCollection*)(*(int*)((nint)self + 36));
     }

@@ -80,17 +80,17 @@ internal partial class Module1 {
         *(sbyte*)((byte*)color + 68 + 6) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nmx(cc.ColorSRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorSRGBSetR(cc.ColorSRGB* color, short value) {
         *(short*)((byte*)color + 76 + 4) = value;
         *(sbyte*)((byte*)color + 76 + 6) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nmy(cc.ColorSRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorSRGBSetG(cc.ColorSRGB* color, short value) {
         *(short*)((byte*)color + 84 + 4) = value;
         *(sbyte*)((byte*)color + 84 + 6) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nmz(cc.ColorSRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorSRGBSetB(cc.ColorSRGB* color, short value) {
         *(short*)((byte*)color + 92 + 4) = value;
         *(sbyte*)((byte*)color + 92 + 6) = 1;
         return 0;
@@ -98,8 +98,8 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool nna(cc.ColorSRGB* color) {
         // Each byte tested is a flag inside a field. 64 is 36+28, the flag of the second lmx.ls
-        // field. 82, 90 and 98 are 76+6, 84+6 and 92+6, the set-flags written by nmx, nmy and nmz.
-        // The field at 68 (flag at 74) is not tested.
+        // field. 82, 90 and 98 are 76+6, 84+6 and 92+6, the set-flags written by ColorSRGBSetR,
+        // ColorSRGBSetG and ColorSRGBSetB. The field at 68 (flag at 74) is not tested.
         if (*((byte*)color + 64) != 0 && *((byte*)color + 82) != 0 && *((byte*)color + 90) != 0 && *((byte*)color + 98) != 0) {
             return true;
         }
@@ -461,22 +461,22 @@ internal partial class Module1 {
     /// Double setters write the value at field offset +8 and the set-flag at +16. nra tests that
     /// flag, at 120 for this field.
     /// </summary>
-    internal unsafe static lmx.elmx_error nqw(cc.ColorCMYK* color, double value) {
+    internal unsafe static lmx.elmx_error ColorCMYKSetCyan(cc.ColorCMYK* color, double value) {
         *(double*)((byte*)color + 104 + 8) = value;
         *(sbyte*)((byte*)color + 104 + 16) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nqx(cc.ColorCMYK* color, double value) {
+    internal unsafe static lmx.elmx_error ColorCMYKSetMagenta(cc.ColorCMYK* color, double value) {
         *(double*)((byte*)color + 128 + 8) = value;
         *(sbyte*)((byte*)color + 128 + 16) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nqy(cc.ColorCMYK* color, double value) {
+    internal unsafe static lmx.elmx_error ColorCMYKSetYellow(cc.ColorCMYK* color, double value) {
         *(double*)((byte*)color + 152 + 8) = value;
         *(sbyte*)((byte*)color + 152 + 16) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nqz(cc.ColorCMYK* color, double value) {
+    internal unsafe static lmx.elmx_error ColorCMYKSetBlack(cc.ColorCMYK* color, double value) {
         *(double*)((byte*)color + 176 + 8) = value;
         *(sbyte*)((byte*)color + 176 + 16) = 1;
         return 0;
@@ -600,22 +600,22 @@ internal partial class Module1 {
         }
         return r_p;
     }
-    internal unsafe static lmx.elmx_error nrz(cc.ColorAdobeRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorAdobeRGBSetMaxRange(cc.ColorAdobeRGB* color, short value) {
         *(short*)((byte*)color + 104 + 4) = value;
         *(sbyte*)((byte*)color + 104 + 6) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nsa(cc.ColorAdobeRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorAdobeRGBSetR(cc.ColorAdobeRGB* color, short value) {
         *(short*)((byte*)color + 112 + 4) = value;
         *(sbyte*)((byte*)color + 112 + 6) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nsb(cc.ColorAdobeRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorAdobeRGBSetG(cc.ColorAdobeRGB* color, short value) {
         *(short*)((byte*)color + 120 + 4) = value;
         *(sbyte*)((byte*)color + 120 + 6) = 1;
         return 0;
     }
-    internal unsafe static lmx.elmx_error nsc(cc.ColorAdobeRGB* color, short value) {
+    internal unsafe static lmx.elmx_error ColorAdobeRGBSetB(cc.ColorAdobeRGB* color, short value) {
         *(short*)((byte*)color + 128 + 4) = value;
         *(sbyte*)((byte*)color + 128 + 6) = 1;
         return 0;
@@ -624,7 +624,7 @@ internal partial class Module1 {
     /// Only this field of ColorAdobeRGB is a double, so its flag sits at +16 (byte 152) rather than
     /// +6.
     /// </summary>
-    internal unsafe static lmx.elmx_error nsd(cc.ColorAdobeRGB* color, double value) {
+    internal unsafe static lmx.elmx_error ColorAdobeRGBSetAlpha(cc.ColorAdobeRGB* color, double value) {
         *(double*)((byte*)color + 136 + 8) = value;
         *(sbyte*)((byte*)color + 136 + 16) = 1;
         return 0;

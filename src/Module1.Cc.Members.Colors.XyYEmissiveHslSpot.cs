@@ -75,7 +75,7 @@ internal partial class Module1
     /// 80 and 88. Any double is stored, NaN and infinities included, and ELMX_OK is always
     /// returned.
     /// </summary>
-    internal static unsafe lmx.elmx_error nya(cc.ColorEmissiveCIEXYZ* self, double value)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZSetX(cc.ColorEmissiveCIEXYZ* self, double value)
     {
         *(double*)((nint)self + 72 + 8) = value;
         *(sbyte*)((nint)self + 72 + 16) = 1;
@@ -85,7 +85,7 @@ internal partial class Module1
     /// <summary>
     /// Same layout as the setter above, shifted to 96: value at 104, presence byte at 112.
     /// </summary>
-    internal static unsafe lmx.elmx_error nyb(cc.ColorEmissiveCIEXYZ* self, double value)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZSetY(cc.ColorEmissiveCIEXYZ* self, double value)
     {
         *(double*)((nint)self + 96 + 8) = value;
         *(sbyte*)((nint)self + 96 + 16) = 1;
@@ -95,7 +95,7 @@ internal partial class Module1
     /// <summary>
     /// Value at 128, presence byte at 136, the last byte nyd reads.
     /// </summary>
-    internal static unsafe lmx.elmx_error nyc(cc.ColorEmissiveCIEXYZ* self, double value)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIEXYZSetZ(cc.ColorEmissiveCIEXYZ* self, double value)
     {
         *(double*)((nint)self + 120 + 8) = value;
         *(sbyte*)((nint)self + 120 + 16) = 1;
@@ -231,21 +231,21 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe lmx.elmx_error nyz(cc.ColorCIExyY* self, double value)
+    internal static unsafe lmx.elmx_error ColorCIExyYSetx(cc.ColorCIExyY* self, double value)
     {
         *(double*)((nint)self + 72 + 8) = value;
         *(sbyte*)((nint)self + 72 + 16) = 1;
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error nza(cc.ColorCIExyY* self, double value)
+    internal static unsafe lmx.elmx_error ColorCIExyYSety(cc.ColorCIExyY* self, double value)
     {
         *(double*)((nint)self + 96 + 8) = value;
         *(sbyte*)((nint)self + 96 + 16) = 1;
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error nzb(cc.ColorCIExyY* self, double value)
+    internal static unsafe lmx.elmx_error ColorCIExyYSetY(cc.ColorCIExyY* self, double value)
     {
         *(double*)((nint)self + 120 + 8) = value;
         *(sbyte*)((nint)self + 120 + 16) = 1;
@@ -362,21 +362,21 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe lmx.elmx_error nzy(cc.ColorEmissiveCIExyY* self, double value)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYSetx(cc.ColorEmissiveCIExyY* self, double value)
     {
         *(double*)((nint)self + 72 + 8) = value;
         *(sbyte*)((nint)self + 72 + 16) = 1;
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error nzz(cc.ColorEmissiveCIExyY* self, double value)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYSety(cc.ColorEmissiveCIExyY* self, double value)
     {
         *(double*)((nint)self + 96 + 8) = value;
         *(sbyte*)((nint)self + 96 + 16) = 1;
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error oaa(cc.ColorEmissiveCIExyY* self, double value)
+    internal static unsafe lmx.elmx_error ColorEmissiveCIExyYSetY(cc.ColorEmissiveCIExyY* self, double value)
     {
         *(double*)((nint)self + 120 + 8) = value;
         *(sbyte*)((nint)self + 120 + 16) = 1;
@@ -499,21 +499,21 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe lmx.elmx_error oax(cc.ColorHSL* self, double value)
+    internal static unsafe lmx.elmx_error ColorHSLSetHue(cc.ColorHSL* self, double value)
     {
         *(double*)((nint)self + 72 + 8) = value;
         *(sbyte*)((nint)self + 72 + 16) = 1;
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error oay(cc.ColorHSL* self, double value)
+    internal static unsafe lmx.elmx_error ColorHSLSetSaturation(cc.ColorHSL* self, double value)
     {
         *(double*)((nint)self + 96 + 8) = value;
         *(sbyte*)((nint)self + 96 + 16) = 1;
         return lmx.elmx_error.ELMX_OK;
     }
 
-    internal static unsafe lmx.elmx_error oaz(cc.ColorHSL* self, double value)
+    internal static unsafe lmx.elmx_error ColorHSLSetLightness(cc.ColorHSL* self, double value)
     {
         *(double*)((nint)self + 120 + 8) = value;
         *(sbyte*)((nint)self + 120 + 16) = 1;
@@ -626,7 +626,7 @@ internal partial class Module1
     /// qhp receives the field's payload at +4 and value. After that the presence byte at +28
     /// (absolute 36, the first byte oby tests) is set. ELMX_OK is always returned.
     /// </summary>
-    internal static unsafe lmx.elmx_error obw(cc.SpotColorType* self, std.iq* value)
+    internal static unsafe lmx.elmx_error SpotColorTypeSetName(cc.SpotColorType* self, std.iq* value)
     {
         lmx.ls* field = (lmx.ls*)((nint)self + 8);
         qhp((std.iq*)((nint)field + 4), value);
@@ -637,7 +637,7 @@ internal partial class Module1
     /// <summary>
     /// Value at 48, presence byte at 56, the second byte oby tests.
     /// </summary>
-    internal static unsafe lmx.elmx_error obx(cc.SpotColorType* self, double value)
+    internal static unsafe lmx.elmx_error SpotColorTypeSetPercentage(cc.SpotColorType* self, double value)
     {
         *(double*)((nint)self + 40 + 8) = value;
         *(sbyte*)((nint)self + 40 + 16) = 1;
@@ -785,7 +785,7 @@ internal partial class Module1
     /// <summary>
     /// Same pattern as the spot colour text setter: payload at +4, presence byte at absolute 36.
     /// </summary>
-    internal static unsafe lmx.elmx_error oda(cc.SingleAngleType* self, std.iq* value)
+    internal static unsafe lmx.elmx_error SingleAngleTypeSetSingleAngleConfiguration(cc.SingleAngleType* self, std.iq* value)
     {
         lmx.ls* field = (lmx.ls*)((nint)self + 8);
         qhp((std.iq*)((nint)field + 4), value);

@@ -697,7 +697,7 @@ internal unsafe partial class Module1
     /// 114 (108 + 6). Any ushort from 0 to 65535 is accepted and the result is always 0. For
     /// example, value 400 puts 400 into bytes 112–113 and 1 into byte 114.
     /// </summary>
-    internal static lmx.elmx_error lly(cc.PrivateSpectrum* spectrum, ushort value)
+    internal static lmx.elmx_error PrivateSpectrumSetStartWL(cc.PrivateSpectrum* spectrum, ushort value)
     {
         *((ushort*)((byte*)spectrum + 108 + 4)) = value;
         *((sbyte*)((byte*)spectrum + 108 + 6)) = 1;
@@ -925,10 +925,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Same layout as lly, but the block starts at offset 76, so the value goes to 80 (76 + 4) and
-    /// the presence byte to 82 (76 + 6). There is no range check and the result is always 0.
+    /// Same layout as PrivateSpectrumSetStartWL, but the block starts at offset 76, so the value
+    /// goes to 80 (76 + 4) and the presence byte to 82 (76 + 6). There is no range check and the
+    /// result is always 0.
     /// </summary>
-    internal static lmx.elmx_error lnu(cc.ReflectanceSpectrum* spectrum, ushort value)
+    internal static lmx.elmx_error ReflectanceSpectrumSetStartWL(cc.ReflectanceSpectrum* spectrum, ushort value)
     {
         *((ushort*)((byte*)spectrum + 76 + 4)) = value;
         *((sbyte*)((byte*)spectrum + 76 + 6)) = 1;
@@ -1028,9 +1029,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Value at offset 80 and presence byte at 82, as in lnu. Always returns 0.
+    /// Value at offset 80 and presence byte at 82, as in ReflectanceSpectrumSetStartWL. Always
+    /// returns 0.
     /// </summary>
-    internal static lmx.elmx_error lor(cc.TransmittanceSpectrum* spectrum, ushort value)
+    internal static lmx.elmx_error TransmittanceSpectrumSetStartWL(cc.TransmittanceSpectrum* spectrum, ushort value)
     {
         *((ushort*)((byte*)spectrum + 76 + 4)) = value;
         *((sbyte*)((byte*)spectrum + 76 + 6)) = 1;
@@ -1129,9 +1131,10 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Value at offset 80 and presence byte at 82, as in lnu. Always returns 0.
+    /// Value at offset 80 and presence byte at 82, as in ReflectanceSpectrumSetStartWL. Always
+    /// returns 0.
     /// </summary>
-    internal static lmx.elmx_error lpo(cc.EmissiveSpectrum* spectrum, ushort value)
+    internal static lmx.elmx_error EmissiveSpectrumSetStartWL(cc.EmissiveSpectrum* spectrum, ushort value)
     {
         *((ushort*)((byte*)spectrum + 76 + 4)) = value;
         *((sbyte*)((byte*)spectrum + 76 + 6)) = 1;

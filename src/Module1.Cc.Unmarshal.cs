@@ -481,7 +481,10 @@ internal partial class Module1
         return ReadMemberElement(alt, (byte*)ChoiceSelect(choice, item, index), r, local);
     }
 
-    /// <summary>Whether the group item can take the element: its member has room and no later member was read.</summary>
+    /// <summary>
+    /// Whether the group item can take the element: its member has room and no later member was
+    /// read.
+    /// </summary>
     static unsafe bool GroupItemTakes(CcClass group, void* item, string local, bool core)
     {
         bool seen = false;

@@ -28,6 +28,7 @@ internal partial class Module1
     {
         ReaderZeroBytes(x, 272);
         GetterConstruct((lmx.c_get_as_utf8*)x, ap_source, ap_error);
+        EntityCharacters = 0;
         StringConstruct((byte*)x + 116, 1);
         StringConstruct((byte*)x + 164, 1);
         // The internal DTD reads from this c_xml.

@@ -16,6 +16,13 @@ internal partial class Module1
     internal static readonly int EntityNameReaderForGetMarker = TypeMarker(), EntityNameReaderForAttributeMarker = TypeMarker(), EntityNameReaderForStringMarker = TypeMarker();
 
     const int EntityNestingLimit = 16;
+    /// <summary>
+    /// The most characters of replacement text that a document's entities may give in all, as
+    /// nested references multiply them (XmlReaderSettings.MaxCharactersFromEntities's default).
+    /// </summary>
+    const uint EntityCharactersLimit = 10000000;
+    /// <summary>Characters of replacement text read so far in the document this thread reads.</summary>
+    [System.ThreadStatic] static uint EntityCharacters;
 
     static unsafe void ReaderZeroBytes(void* p, uint count)
     {
@@ -422,9 +429,22 @@ internal partial class Module1
     }
 
     /// <summary>
+    /// Counts ap_text against EntityCharactersLimit: false, with ELMX_RECURSIVE_ENTITY_DEFINITION
+    /// recorded, once the document's entities give more.
+    /// </summary>
+    static unsafe bool EntityCharactersCount(lmx.c_get_with_entities* s, sbyte* ap_text)
+    {
+        EntityCharacters += ReaderTextLength(ap_text);
+        if (EntityCharacters <= EntityCharactersLimit) { return true; }
+        GetterError((lmx.c_get_as_utf8*)s, lmx.elmx_error.ELMX_RECURSIVE_ENTITY_DEFINITION);
+        return false;
+    }
+
+    /// <summary>
     /// Starts reading ap_text as input (an entity's replacement text). The text must stay alive
     /// while it is read. An entity already being read is a recursive definition: false, with
-    /// ELMX_RECURSIVE_ENTITY_DEFINITION recorded.
+    /// ELMX_RECURSIVE_ENTITY_DEFINITION recorded, as is more replacement text than
+    /// EntityCharactersLimit allows.
     /// </summary>
     internal static unsafe bool EntityPush(lmx.c_get_with_entities* s, sbyte* ap_text)
     {
@@ -441,6 +461,10 @@ internal partial class Module1
         if (count >= EntityNestingLimit)
         {
             GetterError((lmx.c_get_as_utf8*)s, lmx.elmx_error.ELMX_RECURSIVE_ENTITY_DEFINITION);
+            return false;
+        }
+        if (!EntityCharactersCount(s, ap_text))
+        {
             return false;
         }
         if ((*stack).last == (*stack).end)
@@ -465,6 +489,7 @@ internal partial class Module1
     internal static unsafe void yqj(lmx.c_get_with_entities* s)
     {
         (*s).second_stack.last = (*s).second_stack.first;
+        EntityCharacters = 0;
         EntityRepositoryClear(&(*s).predefined_entities);
         EntityRepositoryClear(&(*s).general_entities);
         (*s).whitespace_mode = 0;
@@ -675,6 +700,10 @@ internal partial class Module1
         if (a_depth >= EntityNestingLimit)
         {
             GetterError((lmx.c_get_as_utf8*)s, lmx.elmx_error.ELMX_RECURSIVE_ENTITY_DEFINITION);
+            return false;
+        }
+        if (!EntityCharactersCount(s, ap_text))
+        {
             return false;
         }
         for (int i = 0; ap_text[i] != 0; i++)

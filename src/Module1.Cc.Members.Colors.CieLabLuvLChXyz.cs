@@ -69,6 +69,7 @@ internal partial class Module1
 
     internal static unsafe void nsu(cc.ColorPantoneHexachrome* a)
     {
+        CcDestroy(ColorPantoneHexachromeClass, a);
     }
 
     /// <summary>

@@ -142,7 +142,7 @@ internal partial class Module1 {
         return ColorSRGBUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
     internal unsafe static void nnw(cc.ColorRecipe* recipe) {
-        return;
+        CcDestroy(ColorRecipeClass, recipe);
     }
     /// <summary>
     /// Only the member at +4 is touched. The method returns target so calls can be chained, as with
@@ -224,7 +224,7 @@ internal partial class Module1 {
         return ColorRecipeUnmarshalBodyCore(*(int*)((byte*)helper + 32), *(int*)((byte*)helper + 36), ap_error);
     }
     internal unsafe static void nov(cc.ColorNotation* notation) {
-        return;
+        CcDestroy(ColorNotationClass, notation);
     }
     internal unsafe static void noy(cc.ColorNotation* notation, cc.ColorNotation* ar_rhs) {
         lmx.ls* lhs = (lmx.ls*)((byte*)notation + 4);
@@ -301,7 +301,7 @@ internal partial class Module1 {
         return true;
     }
     internal unsafe static void npr(cc.ColorHTML* color) {
-        return;
+        CcDestroy(ColorHTMLClass, color);
     }
     internal unsafe static void npu(cc.ColorHTML* color, cc.ColorHTML* ar_rhs) {
         lmx.ls* lhs = (lmx.ls*)((byte*)color + 4);
@@ -401,7 +401,7 @@ internal partial class Module1 {
         return 0;
     }
     internal unsafe static void nqq(cc.ColorCMYK* color) {
-        return;
+        CcDestroy(ColorCMYKClass, color);
     }
     /// <summary>
     /// Same exchange pattern as nmt. Here the lmx.ls fields start at 8, 40 and 72, and the lmx.lq

@@ -445,6 +445,7 @@ internal partial class Module1
 
     internal static unsafe void oar(cc.ColorHSL* self)
     {
+        CcDestroy(ColorHSLClass, self);
     }
 
     /// <summary>

@@ -782,6 +782,7 @@ internal unsafe partial class Module1
 
     internal static void lmp(cc.PrivateColorValues* values)
     {
+        CcDestroy(PrivateColorValuesClass, values);
     }
 
     internal static cc.PrivateColorValues* PrivateColorValuesClone(cc.PrivateColorValues* source)

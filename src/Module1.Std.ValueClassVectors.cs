@@ -143,12 +143,13 @@ internal partial class Module1
         VectorMoveInto(self, block, capacity, 224, index, 1);
     }
 
-    /// <summary>
-    /// Frees the storage. The library has no destructor member for ColorCMYKPlusN, so the elements'
-    /// own storage is not released here.
-    /// </summary>
+    /// <summary>Destroys every element (the library has no destructor member for ColorCMYKPlusN), then frees the storage.</summary>
     internal static unsafe void xsj(std.beo* self)
     {
+        for (byte* p = (byte*)*(int*)self; p != (byte*)*(int*)((byte*)self + 4); p += 224)
+        {
+            CcDestroy(ColorCMYKPlusNClass, p);
+        }
         VectorFree(self);
     }
 
@@ -266,12 +267,13 @@ internal partial class Module1
         VectorMoveInto(self, block, capacity, 132, index, 1);
     }
 
-    /// <summary>
-    /// Frees the storage. The library has no destructor member for ColorRGB, so the elements'
-    /// own storage is not released here.
-    /// </summary>
+    /// <summary>Destroys every element (the library has no destructor member for ColorRGB), then frees the storage.</summary>
     internal static unsafe void xsz(std.bel* self)
     {
+        for (byte* p = (byte*)*(int*)self; p != (byte*)*(int*)((byte*)self + 4); p += 132)
+        {
+            CcDestroy(ColorRGBClass, p);
+        }
         VectorFree(self);
     }
 

@@ -142,3 +142,48 @@ public unsafe class StdTests
         Assert.Equal(10, *(int*)(xml + 192));
     }
 }
+
+// Runs alone: it checks that blocks went back to the low heap, where a test running beside it
+// could take them again at once.
+[CollectionDefinition(nameof(ValueVectorTests), DisableParallelization = true)]
+[Collection(nameof(ValueVectorTests))]
+public unsafe class ValueVectorTests
+{
+    // A block that is no longer live is refused by delete.
+    static void AssertReleased(int block)
+    {
+        Assert.Throws<InvalidOperationException>(() => Module1.delete((void*)block));
+    }
+
+    [Fact]
+    public void DestroyingAValueVectorReleasesWhatItsElementsOwn()
+    {
+        // Each element is a copy whose Name (a wide string at +8 in ColorRGB, at +44 in
+        // ColorCMYKPlusN and ColorCMYK) is too long to stay inline, so its characters have a block.
+        char* name = LowHeap.CopyWideString(new string('n', 300));
+
+        cc.ColorRGB* rgb = Module1.ColorRGBConstruct((cc.ColorRGB*)Module1.@new(132));
+        Module1.StringAssign((byte*)rgb + 8, (byte*)name, 300, 2);
+        std.bel* rgbs = Module1.xpw((std.bel*)Module1.@new(12));
+        Module1.xps(rgbs, rgb);
+        int rgbName = *(int*)(*(int*)rgbs + 8);
+        Module1.xpv(rgbs);
+        AssertReleased(rgbName);
+
+        cc.ColorCMYKPlusN* plusN = Module1.ColorCMYKPlusNConstruct((cc.ColorCMYKPlusN*)Module1.@new(224));
+        Module1.StringAssign((byte*)plusN + 44, (byte*)name, 300, 2);
+        std.beo* plusNs = Module1.xpc((std.beo*)Module1.@new(12));
+        Module1.xoy(plusNs, plusN);
+        int plusNName = *(int*)(*(int*)plusNs + 44);
+        Module1.xpb(plusNs);
+        AssertReleased(plusNName);
+
+        cc.ColorCMYK* cmyk = Module1.ColorCMYKConstruct((cc.ColorCMYK*)Module1.@new(200));
+        Module1.StringAssign((byte*)cmyk + 44, (byte*)name, 300, 2);
+        std.ben* cmyks = Module1.xpm((std.ben*)Module1.@new(12));
+        Module1.xpi(cmyks, cmyk);
+        int cmykName = *(int*)(*(int*)cmyks + 44);
+        Module1.xpl(cmyks);
+        AssertReleased(cmykName);
+    }
+}
